@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
                 invoice.initFromVendInvoiceInfoTable(vendInvoiceInfoTable);
                 if (!invoice.Validatewrite())
                 {
-                    throw global::Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)global::Dynamics.AX.Application.Global.error(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@global::Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"DLWIP", "DLWIP0016"), new System.Object[]{vendInvoiceInfoTable.Num})));
+                    throw global::Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)global::Dynamics.AX.Application.Global.error(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(global::Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel(@"DLWIP", "DLWIP0016"), new System.Object[]{vendInvoiceInfoTable.Num})));
                 }
                 invoice.Insert();
             }

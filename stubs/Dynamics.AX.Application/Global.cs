@@ -1,0 +1,118 @@
+// Stand-in for the Dynamics 365 host: Global functions, Args, Application, DictEnum and SysQuery.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public static class Global
+    {
+        /// <summary>Adds to the infolog; returns the X++ Exception value (0 Info, 1 Warning, 3 Error).</summary>
+        public static int info(string text) { Session.Current.Add("Info", text); return 0; }
+        public static int warning(string text) { Session.Current.Add("Warning", text); return 1; }
+        public static int error(string text) { Session.Current.Add("Error", text); return 3; }
+        public static bool checkFailed(string text) { warning(text); return false; }
+
+        /// <summary>queryValue: a value as a query range string.</summary>
+        public static string queryValue(object value)
+        {
+            if (value is Enum e) return Convert.ToInt64(e).ToString(CultureInfo.InvariantCulture);
+            string s = PredefinedFunctions.Str(value);
+            return s.IndexOfAny(new[] { ',', '*', '?', '(', ')', '!', '.', '<', '>' }) >= 0 ? "\"" + s + "\"" : s;
+        }
+
+        public static int enumName2Id(string name) => PredefinedFunctions.Typename2id(name);
+        public static DateTime dateNull() => new DateTime(1900, 1, 1);
+    }
+
+    /// <summary>DictEnum over a C# enum of the host or the model, found by name.</summary>
+    public class DictEnum : XppObjectBase
+    {
+        private readonly Type type;
+
+        public DictEnum(int enumId)
+        {
+            string name = IdsName(enumId);
+            type = name == null ? null : XppTypes.Find(name) ?? XppTypes.Find(name, "Microsoft.Dynamics.Ax.Xpp");
+        }
+
+        private static string IdsName(int id) => Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TypeName(id);
+
+        public int values() => type == null ? 0 : Enum.GetValues(type).Length;
+        public int index2Value(int index) => Convert.ToInt32(Enum.GetValues(type).GetValue(index));
+        public string index2Symbol(int index) => Enum.GetValues(type).GetValue(index).ToString();
+        public string name() => type?.Name ?? "";
+    }
+
+    public class Application : XppObjectBase
+    {
+        public void setDefaultCompany(string company) => Session.Current.Company = company;
+    }
+
+    /// <summary>The arguments a menu item, class or form is started with.</summary>
+    public class Args : XppObjectBase
+    {
+        private Common recordValue;
+        private object callerValue;
+        private string nameValue = "";
+        private string parmValue = "";
+        private object parmObjectValue;
+        private Enum parmEnumValue;
+        private int parmEnumTypeValue;
+        private string menuItemNameValue = "";
+        private MenuItemType menuItemTypeValue;
+        private OpenMode openModeValue;
+
+        public Args() { }
+        public Args(string name) { nameValue = name; }
+
+        public Common record() => recordValue;
+        public Common record(Common value) => recordValue = value;
+        public object caller() => callerValue;
+        public object caller(object value) => callerValue = value;
+        public string callerName() => callerValue is IXppNamed n ? n.name() : "";
+        public string name() => nameValue;
+        public string name(string value) => nameValue = value;
+        public string parm() => parmValue;
+        public string parm(string value) => parmValue = value;
+        public object parmObject() => parmObjectValue;
+        public object parmObject(object value) => parmObjectValue = value;
+        public Enum parmEnum() => parmEnumValue;
+        public Enum parmEnum(Enum value) => parmEnumValue = value;
+        public int parmEnumType() => parmEnumTypeValue;
+        public int parmEnumType(int value) => parmEnumTypeValue = value;
+        public string menuItemName() => menuItemNameValue;
+        public string menuItemName(string value) => menuItemNameValue = value;
+        public MenuItemType menuItemType() => menuItemTypeValue;
+        public MenuItemType menuItemType(MenuItemType value) => menuItemTypeValue = value;
+        public OpenMode openMode() => openModeValue;
+        public OpenMode openMode(OpenMode value) => openModeValue = value;
+    }
+
+    /// <summary>Something with an X++ name (a form run), for Args.callerName.</summary>
+    public interface IXppNamed
+    {
+        string name();
+    }
+
+    public enum MenuItemType { Display = 0, Output = 1, Action = 2 }
+    public enum OpenMode { Auto = 0, View = 1, Edit = 2, New = 3 }
+
+    public static class SysQuery
+    {
+        public static string valueEmptyString() => "\"\"";
+        public static string valueNotEmptyString() => "!\"\"";
+        public static string valueNot(object value) => "!" + Global.queryValue(value);
+        public static string valueUnlimited() => "";
+    }
+}
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    public static partial class PredefinedFunctions
+    {
+        public static string TypeName(int id) => Ids.OtherName("type", id);
+    }
+}

@@ -1,0 +1,196 @@
+// Stand-in for the Dynamics 365 host: number sequences (data types, references, sequences, the module framework).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using Microsoft.Dynamics.Ax.Xpp;
+using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>Number sequence modules; models extend it with values of their own.</summary>
+    public enum NumberSeqModule { None = 0, Vend = 1, Purch = 2, Ledger = 3 }
+
+    public class NumberSequenceDatatype : Common
+    {
+        public static readonly int __k_NumberSequenceDatatypeId = Tablename2id("NumberSequenceDatatype");
+        public static readonly int __k_DatatypeId_ID = Fieldname2id(__k_NumberSequenceDatatypeId, "DatatypeId");
+        public static readonly int __k_Module_ID = Fieldname2id(__k_NumberSequenceDatatypeId, "Module");
+        public NumberSequenceDatatype() : base(__k_NumberSequenceDatatypeId) { }
+        public override Common makeRecord() => new NumberSequenceDatatype();
+        public override bool SaveDataPerCompany => false;
+        public int DatatypeId { get => (int)Field(__k_DatatypeId_ID); set => FieldSet(value, __k_DatatypeId_ID); }
+        public NumberSeqModule Module { get => (NumberSeqModule)Field(__k_Module_ID); set => FieldSet(value, __k_Module_ID); }
+
+        public static NumberSequenceDatatype find(int datatypeId)
+        {
+            var d = new NumberSequenceDatatype();
+            d.Find(d.__tablehandle());
+            d.FirstOnly();
+            Where(newBinNode(newFieldExpr(d, __k_DatatypeId_ID), new valueNode(datatypeId), 18), d);
+            d.EndFind();
+            return d;
+        }
+    }
+
+    /// <summary>Which number sequence a data type draws from (per company).</summary>
+    public class NumberSequenceReference : Common
+    {
+        public static readonly int __k_NumberSequenceReferenceId = Tablename2id("NumberSequenceReference");
+        public static readonly int __k_NumberSequenceDatatype_ID = Fieldname2id(__k_NumberSequenceReferenceId, "NumberSequenceDatatype");
+        public static readonly int __k_NumberSequenceId_ID = Fieldname2id(__k_NumberSequenceReferenceId, "NumberSequenceId");
+        public NumberSequenceReference() : base(__k_NumberSequenceReferenceId) { }
+        public override Common makeRecord() => new NumberSequenceReference();
+        public long NumberSequenceDatatype { get => (long)Field(__k_NumberSequenceDatatype_ID); set => FieldSet(value, __k_NumberSequenceDatatype_ID); }
+        public long NumberSequenceId { get => (long)Field(__k_NumberSequenceId_ID); set => FieldSet(value, __k_NumberSequenceId_ID); }
+    }
+
+    /// <summary>A number sequence: its code, format (# stands for a digit) and next number.</summary>
+    public class NumberSequenceTable : Common
+    {
+        public static readonly int __k_NumberSequenceTableId = Tablename2id("NumberSequenceTable");
+        public static readonly int __k_NumberSequence_ID = Fieldname2id(__k_NumberSequenceTableId, "NumberSequence");
+        public static readonly int __k_Format_ID = Fieldname2id(__k_NumberSequenceTableId, "Format");
+        public static readonly int __k_NextNumber_ID = Fieldname2id(__k_NumberSequenceTableId, "NextNumber");
+        public NumberSequenceTable() : base(__k_NumberSequenceTableId) { }
+        public override Common makeRecord() => new NumberSequenceTable();
+        public override bool SaveDataPerCompany => false;
+        public string NumberSequence { get => (string)Field(__k_NumberSequence_ID); set => FieldSet(value, __k_NumberSequence_ID); }
+        public string Format { get => (string)Field(__k_Format_ID); set => FieldSet(value, __k_Format_ID); }
+        public long NextNumber { get => (long)Field(__k_NextNumber_ID); set => FieldSet(value, __k_NextNumber_ID); }
+
+        public static NumberSequenceTable find(long recId, bool forUpdate = false)
+        {
+            var t = new NumberSequenceTable();
+            t.Find(t.__tablehandle());
+            t.FirstOnly();
+            Where(newBinNode(newFieldExpr(t, Fieldname2id(t.__tablehandle(), "RecId")), new valueNode(recId), 18), t);
+            t.EndFind();
+            return t;
+        }
+    }
+
+    public class NumberSeqScope : XppObjectBase
+    {
+        public long getId() => 0;
+    }
+
+    public static class NumberSeqScopeFactory
+    {
+        public static NumberSeqScope createGlobalScope() => new NumberSeqScope();
+    }
+
+    public static class NumberSeqReference
+    {
+        /// <summary>The reference of a data type in the current company.</summary>
+        public static NumberSequenceReference findReference(int datatypeId, NumberSeqScope scope)
+        {
+            var datatype = NumberSequenceDatatype.find(datatypeId);
+            var reference = new NumberSequenceReference();
+            reference.Find(reference.__tablehandle());
+            reference.FirstOnly();
+            Where(newBinNode(newFieldExpr(reference, NumberSequenceReference.__k_NumberSequenceDatatype_ID), new valueNode(datatype.RecId), 18), reference);
+            reference.EndFind();
+            return reference;
+        }
+    }
+
+    /// <summary>Hands out the next number of the sequence a reference points to.</summary>
+    public class NumberSeq : XppObjectBase
+    {
+        private readonly NumberSequenceReference reference;
+        private NumberSeq(NumberSequenceReference reference) { this.reference = reference; }
+
+        public static NumberSeq newGetNum(NumberSequenceReference reference, bool makeDecisionLater = false, bool dontThrowOnMissingRefSetUp = false) => new NumberSeq(reference);
+
+        public string num()
+        {
+            ttsbegin();
+            var sequence = NumberSequenceTable.find(reference.NumberSequenceId, true);
+            if (sequence.RecId == 0)
+            {
+                ttsabort();
+                throw XppExceptions.Throw((int)Global.error("Number sequence is not set up for reference " + reference.NumberSequenceDatatype.ToString(CultureInfo.InvariantCulture) + "."));
+            }
+            long next = sequence.NextNumber == 0 ? 1 : sequence.NextNumber;
+            sequence.NextNumber = next + 1;
+            sequence.Update();
+            ttscommit();
+            return Format(sequence.Format, next);
+        }
+
+        internal static string Format(string format, long number)
+        {
+            if (string.IsNullOrEmpty(format)) return number.ToString(CultureInfo.InvariantCulture);
+            int first = format.IndexOf('#');
+            if (first < 0) return format + number.ToString(CultureInfo.InvariantCulture);
+            int last = format.LastIndexOf('#');
+            string digits = number.ToString(CultureInfo.InvariantCulture).PadLeft(last - first + 1, '0');
+            return format.Substring(0, first) + digits + format.Substring(last + 1);
+        }
+    }
+
+    /// <summary>What a module declares about one of its number sequence data types.</summary>
+    public class NumberSeqDatatype : XppObjectBase
+    {
+        private int datatypeId;
+        public static NumberSeqDatatype construct() => new NumberSeqDatatype();
+        public int parmDatatypeId(int value = 0) => value != 0 ? datatypeId = value : datatypeId;
+        public string parmReferenceHelp(string value = "") => value;
+        public NoYes parmWizardIsContinuous(NoYes value = NoYes.No) => value;
+        public NoYes parmWizardIsManual(NoYes value = NoYes.No) => value;
+        public NoYes parmWizardIsChangeDownAllowed(NoYes value = NoYes.No) => value;
+        public NoYes parmWizardIsChangeUpAllowed(NoYes value = NoYes.No) => value;
+        public int parmSortField(int value = 0) => value;
+        public long parmWizardHighest(long value = 0) => value;
+    }
+
+    /// <summary>Base of a module's number sequence set-up: loadModule declares the data types, create stores them.</summary>
+    public abstract class NumberSeqApplicationModule : XppObjectBase
+    {
+        public abstract NumberSeqModule numberSeqModule();
+        protected abstract void loadModule();
+
+        public void load() => loadModule();
+
+        /// <summary>Stores a data type of this module and a reference for it in the current company.</summary>
+        protected void create(NumberSeqDatatype datatype)
+        {
+            ttsbegin();
+            var d = NumberSequenceDatatype.find(datatype.parmDatatypeId());
+            if (d.RecId == 0)
+            {
+                d.DatatypeId = datatype.parmDatatypeId();
+                d.Module = numberSeqModule();
+                d.Insert();
+            }
+            var reference = NumberSeqReference.findReference(datatype.parmDatatypeId(), null);
+            if (reference.RecId == 0)
+            {
+                reference.NumberSequenceDatatype = d.RecId;
+                reference.Insert();
+            }
+            ttscommit();
+        }
+    }
+
+    public class NumberSeqGlobal : XppObjectBase
+    {
+        public static void addModuleToMap(int classId, Map map) => map.insert(classId, classId);
+    }
+}
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    /// <summary>The X++ Map.</summary>
+    public class Map : XppObjectBase
+    {
+        private readonly Dictionary<object, object> items = new Dictionary<object, object>();
+        public Map() { }
+        public Map(int keyType, int valueType) { }
+        public bool insert(object key, object value) { items[key] = value; return true; }
+        public object lookup(object key) => items.TryGetValue(key, out var v) ? v : null;
+        public bool exists(object key) => items.ContainsKey(key);
+        public bool remove(object key) => items.Remove(key);
+        public int elements() => items.Count;
+    }
+}

@@ -1,0 +1,103 @@
+// Stand-in for the Dynamics 365 host: queries with data sources and ranges, lookups, form controls and attributes.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public class Query : XppObjectBase
+    {
+        internal readonly List<QueryBuildDataSource> DataSources = new List<QueryBuildDataSource>();
+        public Query() { }
+        public QueryBuildDataSource addDataSource(int tableId)
+        {
+            var ds = new QueryBuildDataSource(tableId);
+            DataSources.Add(ds);
+            return ds;
+        }
+        public QueryBuildDataSource dataSourceNo(int n) => DataSources[n - 1];
+        public QueryBuildDataSource dataSourceTable(int tableId) => DataSources.FirstOrDefault(d => d.table() == tableId);
+    }
+
+    public class QueryBuildDataSource : XppObjectBase
+    {
+        private readonly int tableId;
+        internal readonly List<QueryBuildRange> Ranges = new List<QueryBuildRange>();
+        public QueryBuildDataSource(int tableId) { this.tableId = tableId; }
+        public int table() => tableId;
+        public QueryBuildRange addRange(int fieldId)
+        {
+            var r = new QueryBuildRange(fieldId);
+            Ranges.Add(r);
+            return r;
+        }
+        public QueryBuildRange findRange(int fieldId) => Ranges.FirstOrDefault(r => r.field() == fieldId);
+    }
+
+    public enum RangeStatus { Open = 0, Locked = 1, Hidden = 2 }
+
+    public class QueryBuildRange : XppObjectBase
+    {
+        private readonly int fieldId;
+        private string rangeValue = "";
+        private int rangeStatus;
+        public QueryBuildRange(int fieldId) { this.fieldId = fieldId; }
+        public int field() => fieldId;
+        public string value() => rangeValue;
+        public string value(string v) => rangeValue = v;
+        public int status() => rangeStatus;
+        public int status(int s) => rangeStatus = s;
+    }
+
+    /// <summary>A control of a form; the stand-in renders nothing.</summary>
+    public class FormControl : XppObjectBase
+    {
+    }
+
+    /// <summary>A lookup list over a table; with no client to show it, performFormLookup only builds it.</summary>
+    public class SysTableLookup : XppObjectBase
+    {
+        private int tableId;
+        private Query query;
+        private readonly List<int> fields = new List<int>();
+        private readonly List<string> methods = new List<string>();
+
+        public static SysTableLookup newParameters(int tableId, FormControl control, bool useLookupValue = true)
+            => new SysTableLookup { tableId = tableId };
+        public void addLookupfield(int fieldId, bool returnItem = false) => fields.Add(fieldId);
+        public void addLookupMethod(string method, bool returnItem = false) => methods.Add(method);
+        public Query parmQuery(Query q) => query = q;
+        public void performFormLookup() { }
+    }
+}
+
+namespace Dynamics.AX.Application.Attributes
+{
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class ExtensionOfAttribute : Attribute
+    {
+        public ExtensionOfAttribute(string element) { Element = element; }
+        public ExtensionOfAttribute(string element, string parent) { Element = element; }
+        public string Element { get; }
+    }
+
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public sealed class SubscribesToAttribute : Attribute
+    {
+        public SubscribesToAttribute(string element, string member) { }
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public sealed class SysClientCacheDataMethodAttribute : Attribute
+    {
+        public SysClientCacheDataMethodAttribute() { }
+        public SysClientCacheDataMethodAttribute(bool cache) { }
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public sealed class SuppressBPWarningAttribute : Attribute
+    {
+        public SuppressBPWarningAttribute(string rule, string reason) { }
+    }
+}
