@@ -7,7 +7,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public static class Global
+    public static partial class Global
     {
         /// <summary>Adds to the infolog; returns the X++ Exception value (0 Info, 1 Warning, 3 Error).</summary>
         public static int info(string text) { Session.Current.Add("Info", text); return 0; }
@@ -28,7 +28,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>DictEnum over a C# enum of the host or the model, found by name.</summary>
-    public class DictEnum : XppObjectBase
+    public partial class DictEnum : XppObjectBase
     {
         private readonly Type type;
 
@@ -46,13 +46,13 @@ namespace Dynamics.AX.Application
         public string name() => type?.Name ?? "";
     }
 
-    public class Application : XppObjectBase
+    public partial class Application : XppObjectBase
     {
         public void setDefaultCompany(string company) => Session.Current.Company = company;
     }
 
     /// <summary>The arguments a menu item, class or form is started with.</summary>
-    public class Args : XppObjectBase
+    public partial class Args : XppObjectBase
     {
         private Common recordValue;
         private object callerValue;
@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application
     public enum MenuItemType { Display = 0, Output = 1, Action = 2 }
     public enum OpenMode { Auto = 0, View = 1, Edit = 2, New = 3 }
 
-    public static class SysQuery
+    public static partial class SysQuery
     {
         public static string valueEmptyString() => "\"\"";
         public static string valueNotEmptyString() => "!\"\"";

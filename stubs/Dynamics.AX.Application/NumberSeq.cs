@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     /// <summary>Number sequence modules; models extend it with values of their own.</summary>
     public enum NumberSeqModule { None = 0, Vend = 1, Purch = 2, Ledger = 3 }
 
-    public class NumberSequenceDatatype : Common
+    public partial class NumberSequenceDatatype : Common
     {
         public static readonly int __k_NumberSequenceDatatypeId = Tablename2id("NumberSequenceDatatype");
         public static readonly int __k_DatatypeId_ID = Fieldname2id(__k_NumberSequenceDatatypeId, "DatatypeId");
@@ -33,7 +33,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>Which number sequence a data type draws from (per company).</summary>
-    public class NumberSequenceReference : Common
+    public partial class NumberSequenceReference : Common
     {
         public static readonly int __k_NumberSequenceReferenceId = Tablename2id("NumberSequenceReference");
         public static readonly int __k_NumberSequenceDatatype_ID = Fieldname2id(__k_NumberSequenceReferenceId, "NumberSequenceDatatype");
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>A number sequence: its code, format (# stands for a digit) and next number.</summary>
-    public class NumberSequenceTable : Common
+    public partial class NumberSequenceTable : Common
     {
         public static readonly int __k_NumberSequenceTableId = Tablename2id("NumberSequenceTable");
         public static readonly int __k_NumberSequence_ID = Fieldname2id(__k_NumberSequenceTableId, "NumberSequence");
@@ -69,17 +69,17 @@ namespace Dynamics.AX.Application
         }
     }
 
-    public class NumberSeqScope : XppObjectBase
+    public partial class NumberSeqScope : XppObjectBase
     {
         public long getId() => 0;
     }
 
-    public static class NumberSeqScopeFactory
+    public static partial class NumberSeqScopeFactory
     {
         public static NumberSeqScope createGlobalScope() => new NumberSeqScope();
     }
 
-    public static class NumberSeqReference
+    public static partial class NumberSeqReference
     {
         /// <summary>The reference of a data type in the current company.</summary>
         public static NumberSequenceReference findReference(int datatypeId, NumberSeqScope scope)
@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>Hands out the next number of the sequence a reference points to.</summary>
-    public class NumberSeq : XppObjectBase
+    public partial class NumberSeq : XppObjectBase
     {
         private readonly NumberSequenceReference reference;
         private NumberSeq(NumberSequenceReference reference) { this.reference = reference; }
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>What a module declares about one of its number sequence data types.</summary>
-    public class NumberSeqDatatype : XppObjectBase
+    public partial class NumberSeqDatatype : XppObjectBase
     {
         private int datatypeId;
         public static NumberSeqDatatype construct() => new NumberSeqDatatype();
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>Base of a module's number sequence set-up: loadModule declares the data types, create stores them.</summary>
-    public abstract class NumberSeqApplicationModule : XppObjectBase
+    public abstract partial class NumberSeqApplicationModule : XppObjectBase
     {
         public abstract NumberSeqModule numberSeqModule();
         protected abstract void loadModule();
@@ -173,7 +173,7 @@ namespace Dynamics.AX.Application
         }
     }
 
-    public class NumberSeqGlobal : XppObjectBase
+    public partial class NumberSeqGlobal : XppObjectBase
     {
         public static void addModuleToMap(int classId, Map map) => map.insert(classId, classId);
     }
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     /// <summary>The X++ Map.</summary>
-    public class Map : XppObjectBase
+    public partial class Map : XppObjectBase
     {
         private readonly Dictionary<object, object> items = new Dictionary<object, object>();
         public Map() { }

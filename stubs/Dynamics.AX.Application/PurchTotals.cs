@@ -6,7 +6,7 @@ using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
 
 namespace Dynamics.AX.Application
 {
-    public class VendInvoiceInfoLine : Common
+    public partial class VendInvoiceInfoLine : Common
     {
         public static readonly int __k_VendInvoiceInfoLineId = Tablename2id("VendInvoiceInfoLine");
         public static readonly int __k_ParmId_ID = Fieldname2id(__k_VendInvoiceInfoLineId, "ParmId");
@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application
         public decimal LineAmount { get => (decimal)Field(__k_LineAmount_ID); set => FieldSet(value, __k_LineAmount_ID); }
     }
 
-    public class PurchTotals : XppObjectBase
+    public partial class PurchTotals : XppObjectBase
     {
         private VendInvoiceInfoTable header;
         private decimal totalAmount;
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class MinusHelper
+    public static partial class MinusHelper
     {
         public static object Minus(object a, object b) => CastHelper.ObjectToReal(a) - CastHelper.ObjectToReal(b);
     }

@@ -6,7 +6,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public class Query : XppObjectBase
+    public partial class Query : XppObjectBase
     {
         internal readonly List<QueryBuildDataSource> DataSources = new List<QueryBuildDataSource>();
         public Query() { }
@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         public QueryBuildDataSource dataSourceTable(int tableId) => DataSources.FirstOrDefault(d => d.table() == tableId);
     }
 
-    public class QueryBuildDataSource : XppObjectBase
+    public partial class QueryBuildDataSource : XppObjectBase
     {
         private readonly int tableId;
         internal readonly List<QueryBuildRange> Ranges = new List<QueryBuildRange>();
@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
 
     public enum RangeStatus { Open = 0, Locked = 1, Hidden = 2 }
 
-    public class QueryBuildRange : XppObjectBase
+    public partial class QueryBuildRange : XppObjectBase
     {
         private readonly int fieldId;
         private string rangeValue = "";
@@ -51,12 +51,12 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>A control of a form; the stand-in renders nothing.</summary>
-    public class FormControl : XppObjectBase
+    public partial class FormControl : XppObjectBase
     {
     }
 
     /// <summary>A lookup list over a table; with no client to show it, performFormLookup only builds it.</summary>
-    public class SysTableLookup : XppObjectBase
+    public partial class SysTableLookup : XppObjectBase
     {
         private int tableId;
         private Query query;
@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
 namespace Dynamics.AX.Application.Attributes
 {
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-    public sealed class ExtensionOfAttribute : Attribute
+    public sealed partial class ExtensionOfAttribute : Attribute
     {
         public ExtensionOfAttribute(string element) { Element = element; }
         public ExtensionOfAttribute(string element, string parent) { Element = element; }
@@ -83,20 +83,20 @@ namespace Dynamics.AX.Application.Attributes
     }
 
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
-    public sealed class SubscribesToAttribute : Attribute
+    public sealed partial class SubscribesToAttribute : Attribute
     {
         public SubscribesToAttribute(string element, string member) { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-    public sealed class SysClientCacheDataMethodAttribute : Attribute
+    public sealed partial class SysClientCacheDataMethodAttribute : Attribute
     {
         public SysClientCacheDataMethodAttribute() { }
         public SysClientCacheDataMethodAttribute(bool cache) { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-    public sealed class SuppressBPWarningAttribute : Attribute
+    public sealed partial class SuppressBPWarningAttribute : Attribute
     {
         public SuppressBPWarningAttribute(string rule, string reason) { }
     }

@@ -5,7 +5,7 @@ using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
 
 namespace Dynamics.AX.Application
 {
-    public class VendTable : Common
+    public partial class VendTable : Common
     {
         public static readonly int __k_VendTableId = Tablename2id("VendTable");
         public static readonly int __k_AccountNum_ID = Fieldname2id(__k_VendTableId, "AccountNum");
@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
 
     /// <summary>The pending vendor invoice header; insert, update, validateWrite, modifiedField and
     /// determineAccessToWorkflowActions run through the CoC lists the model adds to.</summary>
-    public class VendInvoiceInfoTable : Common
+    public partial class VendInvoiceInfoTable : Common
     {
         public static readonly int __k_VendInvoiceInfoTableId = Tablename2id("VendInvoiceInfoTable");
         public static readonly int __k_InvoiceAccount_ID = Fieldname2id(__k_VendInvoiceInfoTableId, "InvoiceAccount");
@@ -82,7 +82,7 @@ namespace Dynamics.AX.Application
         public override void modifiedField(int _fieldId) => CoCChain.Run(this, "modifiedField", VendInvoiceInfoTableCoCHelper.modifiedFieldList, VendInvoiceInfoTableCoCHelper.modifiedFieldTypeList, d => d(this, _fieldId), () => base.modifiedField(_fieldId));
         public bool determineAccessToWorkflowActions(string _action) => CoCChain.Run(this, "determineAccessToWorkflowActions", VendInvoiceInfoTableCoCHelper.determineAccessToWorkflowActionsList, VendInvoiceInfoTableCoCHelper.determineAccessToWorkflowActionsTypeList, d => d(this, _action), () => true);
 
-        public class VendInvoiceInfoTableCoCHelper
+        public partial class VendInvoiceInfoTableCoCHelper
         {
             public static System.Collections.Generic.List<__n842d714b8ab406aa412b94a8> validateWriteList = new System.Collections.Generic.List<__n842d714b8ab406aa412b94a8>();
             public static System.Collections.Generic.List<Type> validateWriteTypeList = new System.Collections.Generic.List<Type>();
@@ -114,12 +114,12 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>A table map over vendor document headers; VendInvoiceInfoTable is one.</summary>
-    public class VendDocumentTableMap : Common
+    public partial class VendDocumentTableMap : Common
     {
         public VendDocumentTableMap() : base(Tablename2id("VendDocumentTableMap")) { }
     }
 
-    public class VendBankAccount : Common
+    public partial class VendBankAccount : Common
     {
         public static readonly int __k_VendBankAccountId = Tablename2id("VendBankAccount");
         public static readonly int __k_VendAccount_ID = Fieldname2id(__k_VendBankAccountId, "VendAccount");
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>One row per legal entity; shared across companies.</summary>
-    public class CompanyInfo : Common
+    public partial class CompanyInfo : Common
     {
         public static readonly int __k_CompanyInfoId = Tablename2id("CompanyInfo");
         public static readonly int __k_DataArea_ID = Fieldname2id(__k_CompanyInfoId, "DataArea");
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>Business event inbox rows, per company.</summary>
-    public class EventInboxData : Common
+    public partial class EventInboxData : Common
     {
         public static readonly int __k_EventInboxDataId = Tablename2id("EventInboxData");
         public static readonly int __k_Data_ID = Fieldname2id(__k_EventInboxDataId, "Data");

@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     /// <summary>Runs a host method through the wrappers that the model added to its CoC list.</summary>
-    public static class CoCChain
+    public static partial class CoCChain
     {
         private static readonly ConditionalWeakTable<object, Dictionary<string, Stack<int>>> stacks = new ConditionalWeakTable<object, Dictionary<string, Stack<int>>>();
         private static readonly object staticKey = new object();
@@ -59,7 +59,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>Chain of command of table methods registered by type: the wrapper is a static method of the extension class named as the method.</summary>
-    public static class CommonChainOfCommandManager
+    public static partial class CommonChainOfCommandManager
     {
         private static readonly Dictionary<string, List<Type>> registrations = new Dictionary<string, List<Type>>(StringComparer.OrdinalIgnoreCase);
         private static readonly ConditionalWeakTable<object, Dictionary<string, Stack<Frame>>> frames = new ConditionalWeakTable<object, Dictionary<string, Stack<Frame>>>();

@@ -8,7 +8,7 @@ using System.Reflection;
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     /// <summary>A table buffer: field values by field id, and the select statement it drives.</summary>
-    public class Common : XppObjectBase
+    public partial class Common : XppObjectBase
     {
         private readonly int tableId;
         internal Dictionary<int, object> values = new Dictionary<int, object>();
@@ -251,9 +251,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>A select statement over one or more joined buffers.</summary>
-    internal class Statement
+    internal partial class Statement
     {
-        internal class Part
+        internal partial class Part
         {
             internal Common Record;
             internal int JoinKind;
@@ -395,7 +395,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>The one in-memory database of the process, with nested transactions that roll back on abort.</summary>
-    public static class Database
+    public static partial class Database
     {
         private static readonly object gate = new object();
         private static readonly Dictionary<int, List<Dictionary<int, object>>> tables = new Dictionary<int, List<Dictionary<int, object>>>();
@@ -509,7 +509,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>The fields that the model adds to host tables, with their types, from the model's table-extension resource.</summary>
-    public class TableExtensionFields
+    public partial class TableExtensionFields
     {
         private static Dictionary<string, string> fields;
 
@@ -533,7 +533,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public class TableSystemFields
+    public partial class TableSystemFields
     {
         public TableSystemFields(Common record) { }
     }

@@ -9,7 +9,7 @@ using Newtonsoft.Json.Linq;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public static class Host
+    public static partial class Host
     {
         public const string ModelAssemblyName = "Dynamics.AX.BRALERIXInvoiceProcessing";
         private static Assembly model;

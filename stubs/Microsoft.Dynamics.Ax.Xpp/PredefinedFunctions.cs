@@ -6,19 +6,19 @@ using System.Linq;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public abstract class exprNode
+    public abstract partial class exprNode
     {
         internal abstract object Evaluate(Dictionary<Common, Dictionary<int, object>> current);
     }
 
-    public class valueNode : exprNode
+    public partial class valueNode : exprNode
     {
         private readonly object value;
         public valueNode(object value) { this.value = value; }
         internal override object Evaluate(Dictionary<Common, Dictionary<int, object>> current) => value;
     }
 
-    public class fieldExpr : exprNode
+    public partial class fieldExpr : exprNode
     {
         private readonly Common record;
         private readonly int fieldId;
@@ -32,7 +32,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public class notNode : exprNode
+    public partial class notNode : exprNode
     {
         private readonly exprNode inner;
         public notNode(exprNode inner) { this.inner = inner; }
@@ -40,7 +40,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>A binary node; operator codes as the generated code writes them (13 &amp;&amp;, 14 ||, 15 &lt;, 16 &gt;, 17 &lt;=, 18 ==, 19 !=, 20 like, 21 &gt;=).</summary>
-    public class binNode : exprNode
+    public partial class binNode : exprNode
     {
         private readonly exprNode left, right;
         private readonly int op;
@@ -75,7 +75,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>The field list of a select (field id and aggregate kind).</summary>
-    public class FieldList
+    public partial class FieldList
     {
         internal readonly List<KeyValuePair<int, int>> Fields = new List<KeyValuePair<int, int>>();
         public void Add(int fieldId, int kind) => Fields.Add(new KeyValuePair<int, int>(fieldId, kind));

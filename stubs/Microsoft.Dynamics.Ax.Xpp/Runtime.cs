@@ -10,13 +10,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public enum CompilerElementType { ClassDeclaration = 0, Class = 1, Table = 2, Form = 3, FormRun = 4, AxForm = 5, View = 6, DataEntityView = 7, Map = 8 }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-    public sealed class CompilerTypeAttribute : Attribute
+    public sealed partial class CompilerTypeAttribute : Attribute
     {
         public CompilerTypeAttribute(CompilerElementType type) { }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-    public sealed class OptionalParameterGeneratedMethodAttribute : Attribute { }
+    public sealed partial class OptionalParameterGeneratedMethodAttribute : Attribute { }
 
     public enum NoYes { No = 0, Yes = 1 }
 
@@ -25,7 +25,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public delegate void XppPrePostDelegate(XppPrePostArgs args);
 
     /// <summary>The arguments a pre or post event handler sees.</summary>
-    public class XppPrePostArgs
+    public partial class XppPrePostArgs
     {
         private readonly Dictionary<string, object> args = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         private readonly List<object> ordered = new List<object>();
@@ -46,7 +46,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>Base of every X++ class object.</summary>
-    public class XppObjectBase
+    public partial class XppObjectBase
     {
         public virtual int handle() => 0;
         public virtual object VerifyKernelClass() => this;
@@ -62,7 +62,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public static class ReflectionCallHelper
+    public static partial class ReflectionCallHelper
     {
         public static void InitializeXppType(string name) { }
 
@@ -97,26 +97,26 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>Values that live once per session, keyed by type and slot.</summary>
-    public static class XppSessionStaticVariableHelper
+    public static partial class XppSessionStaticVariableHelper
     {
         public static long GetKey(long typeHandle, int slot) => typeHandle * 1000 + slot;
         public static object GetObjectInSession(long key) => Session.Current.Statics.TryGetValue(key, out var v) ? v : null;
         public static void SetObjectInSession(long key, object value) => Session.Current.Statics[key] = value;
     }
 
-    public static class ManagedSessionState
+    public static partial class ManagedSessionState
     {
         public static bool EnterPublisherScope(string name, int kind, string publisher) => true;
         public static void LeavePublisherScope(string name, int kind, string publisher) { }
     }
 
-    public static class ExtensionClassDebugSupport
+    public static partial class ExtensionClassDebugSupport
     {
         public static object GetExtensionsOnObject(Type type, object obj) => null;
     }
 
     /// <summary>Casts with X++ semantics (null and empty values become defaults).</summary>
-    public static class CastHelper
+    public static partial class CastHelper
     {
         public static bool ToBoolean(object value)
         {
@@ -148,28 +148,28 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public enum CommonCastContext { standard = 0 }
 
     /// <summary>Equality with X++ semantics: strings compare without regard to case, enums by value.</summary>
-    public static class EqualHelper
+    public static partial class EqualHelper
     {
         public static bool Equal(object a, object b) => Values.Compare(a, b) == 0;
         public static bool Equal(string a, string b) => string.Equals(a ?? "", b ?? "", StringComparison.OrdinalIgnoreCase);
         public static bool Equal(Enum a, Enum b) => Values.Compare(a, b) == 0;
     }
 
-    public static class TrueFalseHelper
+    public static partial class TrueFalseHelper
     {
         public static bool TrueFalse(object value) => CastHelper.ToBoolean(value);
         public static bool TrueFalse(Common value) => value != null && value.RecId != 0;
         public static bool TrueFalse(string value) => !string.IsNullOrEmpty(value);
     }
 
-    public static class EdtHelper
+    public static partial class EdtHelper
     {
         /// <summary>Cuts a string to the length of its extended data type; the stand-in knows no lengths and keeps it whole.</summary>
         public static string GetEdtStringTruncated(string value, string edtName) => value ?? "";
     }
 
     /// <summary>Comparison of field and statement values with X++ semantics.</summary>
-    internal static class Values
+    internal static partial class Values
     {
         internal static object Normalize(object v)
         {
@@ -215,7 +215,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public class ContainerHelper
+    public partial class ContainerHelper
     {
         public static object[] connull() => new object[0];
     }
@@ -247,7 +247,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
 
 namespace Microsoft.Dynamics.AX.XppExecutionTraces
 {
-    public static class Microsoft_Dynamics_AX_XppExecutionTraces
+    public static partial class Microsoft_Dynamics_AX_XppExecutionTraces
     {
         public static void WriteEventXppMethodEnter(string source, string method, uint line) { }
         public static void WriteEventXppMethodExit(string source, string method, uint line) { }

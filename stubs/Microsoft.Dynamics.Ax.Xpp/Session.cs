@@ -7,7 +7,7 @@ using System.Reflection;
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     /// <summary>One user's session: current company, user, infolog and session statics.</summary>
-    public class Session
+    public partial class Session
     {
         private static Session current = new Session("dat", "Admin");
         public static Session Current => current;
@@ -47,7 +47,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>Stable ids handed out on first use; names compare without regard to case.</summary>
-    internal static class Ids
+    internal static partial class Ids
     {
         internal const int RecIdField = 65534;
         internal const int DataAreaIdField = 61448;
@@ -131,7 +131,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>Finds the X++ types (tables, classes, enums) among the loaded assemblies by name.</summary>
-    public static class XppTypes
+    public static partial class XppTypes
     {
         private static readonly Dictionary<string, Type> cache = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
 
@@ -157,7 +157,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>The model's resources, copied beside the assemblies.</summary>
-    public static class ModelResources
+    public static partial class ModelResources
     {
         public static string Folder => System.IO.Path.Combine(AppContext.BaseDirectory, "Model");
 
@@ -182,7 +182,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public static class LabelHelper
+    public static partial class LabelHelper
     {
         private static Dictionary<string, string> labels;
 
@@ -200,7 +200,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     }
 
     /// <summary>An exception raised by X++ throw; carries the infolog at the time.</summary>
-    public class XppException : System.Exception
+    public partial class XppException : System.Exception
     {
         public int Kind { get; }
         public IReadOnlyList<string> Messages { get; }
@@ -213,7 +213,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public static class XppExceptions
+    public static partial class XppExceptions
     {
         public static System.Exception Throw(int kind) => new XppException(kind, Session.Current.Infolog.ToList());
         public static System.Exception Throw(object kind) => Throw(Convert.ToInt32(kind));
