@@ -52,49 +52,10 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>The arguments a menu item, class or form is started with.</summary>
-    public partial class Args : XppObjectBase
+    public partial class Args : xArgs
     {
-        private Common recordValue;
-        private object callerValue;
-        private string nameValue = "";
-        private string parmValue = "";
-        private object parmObjectValue;
-        private Enum parmEnumValue;
-        private int parmEnumTypeValue;
-        private string menuItemNameValue = "";
-        private MenuItemType menuItemTypeValue;
-        private OpenMode openModeValue;
-
         public Args() { }
-        public Args(string name) { nameValue = name; }
-
-        public Common record() => recordValue;
-        public Common record(Common value) => recordValue = value;
-        public object caller() => callerValue;
-        public object caller(object value) => callerValue = value;
-        public string callerName() => callerValue is IXppNamed n ? n.name() : "";
-        public string name() => nameValue;
-        public string name(string value) => nameValue = value;
-        public string parm() => parmValue;
-        public string parm(string value) => parmValue = value;
-        public object parmObject() => parmObjectValue;
-        public object parmObject(object value) => parmObjectValue = value;
-        public Enum parmEnum() => parmEnumValue;
-        public Enum parmEnum(Enum value) => parmEnumValue = value;
-        public int parmEnumType() => parmEnumTypeValue;
-        public int parmEnumType(int value) => parmEnumTypeValue = value;
-        public string menuItemName() => menuItemNameValue;
-        public string menuItemName(string value) => menuItemNameValue = value;
-        public MenuItemType menuItemType() => menuItemTypeValue;
-        public MenuItemType menuItemType(MenuItemType value) => menuItemTypeValue = value;
-        public OpenMode openMode() => openModeValue;
-        public OpenMode openMode(OpenMode value) => openModeValue = value;
-    }
-
-    /// <summary>Something with an X++ name (a form run), for Args.callerName.</summary>
-    public interface IXppNamed
-    {
-        string name();
+        public Args(string name) { this.name(name); }
     }
 
     public enum MenuItemType { Display = 0, Output = 1, Action = 2 }

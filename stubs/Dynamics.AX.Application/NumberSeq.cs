@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
 using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
 
@@ -21,7 +22,9 @@ namespace Dynamics.AX.Application
         public int DatatypeId { get => (int)Field(__k_DatatypeId_ID); set => FieldSet(value, __k_DatatypeId_ID); }
         public NumberSeqModule Module { get => (NumberSeqModule)Field(__k_Module_ID); set => FieldSet(value, __k_Module_ID); }
 
-        public static NumberSequenceDatatype find(int datatypeId)
+        public static NumberSequenceDatatype find(long recId) => Lookup.First<NumberSequenceDatatype>(Fieldname2id(__k_NumberSequenceDatatypeId, "RecId"), recId);
+
+        public static NumberSequenceDatatype findByDatatypeId(int datatypeId)
         {
             var d = new NumberSequenceDatatype();
             d.Find(d.__tablehandle());
@@ -42,6 +45,12 @@ namespace Dynamics.AX.Application
         public override Common makeRecord() => new NumberSequenceReference();
         public long NumberSequenceDatatype { get => (long)Field(__k_NumberSequenceDatatype_ID); set => FieldSet(value, __k_NumberSequenceDatatype_ID); }
         public long NumberSequenceId { get => (long)Field(__k_NumberSequenceId_ID); set => FieldSet(value, __k_NumberSequenceId_ID); }
+        public static readonly int __k_AllowSameAs_ID = Fieldname2id(__k_NumberSequenceReferenceId, "AllowSameAs");
+        public NoYes AllowSameAs { get => (NoYes)Field(__k_AllowSameAs_ID); set => FieldSet(value, __k_AllowSameAs_ID); }
+        public new NumberSequenceReference orig() => (NumberSequenceReference)base.orig();
+
+        /// <summary>The configuration keys of the modules' references; the stand-in has every key on.</summary>
+        public static TmpIdRef configurationKeyTableMulti(object[] modules) => new TmpIdRef();
     }
 
     /// <summary>A number sequence: its code, format (# stands for a digit) and next number.</summary>
@@ -57,6 +66,10 @@ namespace Dynamics.AX.Application
         public string NumberSequence { get => (string)Field(__k_NumberSequence_ID); set => FieldSet(value, __k_NumberSequence_ID); }
         public string Format { get => (string)Field(__k_Format_ID); set => FieldSet(value, __k_Format_ID); }
         public long NextNumber { get => (long)Field(__k_NextNumber_ID); set => FieldSet(value, __k_NextNumber_ID); }
+        public static readonly int __k_NumberSequenceScope_ID = Fieldname2id(__k_NumberSequenceTableId, "NumberSequenceScope");
+        public long NumberSequenceScope { get => (long)Field(__k_NumberSequenceScope_ID); set => FieldSet(value, __k_NumberSequenceScope_ID); }
+
+        public static NumberSequenceTable findByNaturalKey(string code, long scope) => Lookup.First<NumberSequenceTable>(__k_NumberSequence_ID, code);
 
         public static NumberSequenceTable find(long recId, bool forUpdate = false)
         {
@@ -71,7 +84,7 @@ namespace Dynamics.AX.Application
 
     public partial class NumberSeqScope : XppObjectBase
     {
-        public long getId() => 0;
+        public long getId(bool create = false) => 0;
     }
 
     public static partial class NumberSeqScopeFactory
@@ -81,10 +94,23 @@ namespace Dynamics.AX.Application
 
     public static partial class NumberSeqReference
     {
+        /// <summary>The references of the data types of the given modules, as a query run.</summary>
+        public static QueryRun buildQueryRunMulti(NumberSequenceReference reference, TmpIdRef tmpIdRef, NumberSequenceTable table, object[] modules, NumberSeqScope scope)
+        {
+            var datatype = new NumberSequenceDatatype();
+            datatype.Search(datatype.__tablehandle());
+            var ids = new List<string>();
+            while (datatype.NextRec())
+                if (modules.Any(m => Convert.ToInt32(m) == (int)datatype.Module)) ids.Add(datatype.RecId.ToString(CultureInfo.InvariantCulture));
+            var query = new Query();
+            query.addDataSource(reference.__tablehandle()).addRange(NumberSequenceReference.__k_NumberSequenceDatatype_ID).value(ids.Count > 0 ? string.Join(",", ids) : "0");
+            return new QueryRun(query);
+        }
+
         /// <summary>The reference of a data type in the current company.</summary>
         public static NumberSequenceReference findReference(int datatypeId, NumberSeqScope scope)
         {
-            var datatype = NumberSequenceDatatype.find(datatypeId);
+            var datatype = NumberSequenceDatatype.findByDatatypeId(datatypeId);
             var reference = new NumberSequenceReference();
             reference.Find(reference.__tablehandle());
             reference.FirstOnly();
@@ -147,6 +173,18 @@ namespace Dynamics.AX.Application
     /// <summary>Base of a module's number sequence set-up: loadModule declares the data types, create stores them.</summary>
     public abstract partial class NumberSeqApplicationModule : XppObjectBase
     {
+        /// <summary>Loads every module class that NumberSeqGlobal knows and whose module is among the given ones: their references are created.</summary>
+        public static void createReferencesMulti(object[] modules, NumberSeqScope scope)
+        {
+            foreach (var classId in NumberSeqGlobal.buildModulesMap().Values())
+            {
+                var type = XppTypes.Find(PredefinedFunctions.ClassName(Convert.ToInt32(classId)));
+                if (type == null) continue;
+                var module = (NumberSeqApplicationModule)Activator.CreateInstance(type);
+                if (modules.Any(m => Convert.ToInt32(m) == (int)module.numberSeqModule())) module.load();
+            }
+        }
+
         public abstract NumberSeqModule numberSeqModule();
         protected abstract void loadModule();
 
@@ -156,7 +194,7 @@ namespace Dynamics.AX.Application
         protected void create(NumberSeqDatatype datatype)
         {
             ttsbegin();
-            var d = NumberSequenceDatatype.find(datatype.parmDatatypeId());
+            var d = NumberSequenceDatatype.findByDatatypeId(datatype.parmDatatypeId());
             if (d.RecId == 0)
             {
                 d.DatatypeId = datatype.parmDatatypeId();
@@ -173,9 +211,20 @@ namespace Dynamics.AX.Application
         }
     }
 
+    /// <summary>The map of number sequence module classes; models add theirs through buildModulesMapDelegate.</summary>
     public partial class NumberSeqGlobal : XppObjectBase
     {
+        public delegate void buildModulesMapDelegateType(Map numberSeqModuleNamesMap);
+        public static buildModulesMapDelegateType __ne8c09c1275094e0747d17290;
+
         public static void addModuleToMap(int classId, Map map) => map.insert(classId, classId);
+
+        public static Map buildModulesMap()
+        {
+            var map = new Map();
+            __ne8c09c1275094e0747d17290?.Invoke(map);
+            return map;
+        }
     }
 }
 
@@ -192,5 +241,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public bool exists(object key) => items.ContainsKey(key);
         public bool remove(object key) => items.Remove(key);
         public int elements() => items.Count;
+        internal IEnumerable<object> Values() => items.Values;
     }
 }

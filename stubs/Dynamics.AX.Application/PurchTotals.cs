@@ -6,19 +6,6 @@ using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
 
 namespace Dynamics.AX.Application
 {
-    public partial class VendInvoiceInfoLine : Common
-    {
-        public static readonly int __k_VendInvoiceInfoLineId = Tablename2id("VendInvoiceInfoLine");
-        public static readonly int __k_ParmId_ID = Fieldname2id(__k_VendInvoiceInfoLineId, "ParmId");
-        public static readonly int __k_TableRefId_ID = Fieldname2id(__k_VendInvoiceInfoLineId, "TableRefId");
-        public static readonly int __k_LineAmount_ID = Fieldname2id(__k_VendInvoiceInfoLineId, "LineAmount");
-        public VendInvoiceInfoLine() : base(__k_VendInvoiceInfoLineId) { }
-        public override Common makeRecord() => new VendInvoiceInfoLine();
-        public string ParmId { get => (string)Field(__k_ParmId_ID); set => FieldSet(value, __k_ParmId_ID); }
-        public string TableRefId { get => (string)Field(__k_TableRefId_ID); set => FieldSet(value, __k_TableRefId_ID); }
-        public decimal LineAmount { get => (decimal)Field(__k_LineAmount_ID); set => FieldSet(value, __k_LineAmount_ID); }
-    }
-
     public partial class PurchTotals : XppObjectBase
     {
         private VendInvoiceInfoTable header;

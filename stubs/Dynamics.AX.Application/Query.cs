@@ -9,7 +9,11 @@ namespace Dynamics.AX.Application
     public partial class Query : XppObjectBase
     {
         internal readonly List<QueryBuildDataSource> DataSources = new List<QueryBuildDataSource>();
+        private readonly string queryName = "";
         public Query() { }
+        public Query(string name) { queryName = name; }
+        public Query(Query other) { DataSources.AddRange(other.DataSources); queryName = other.queryName; }
+        public string name() => queryName;
         public QueryBuildDataSource addDataSource(int tableId)
         {
             var ds = new QueryBuildDataSource(tableId);
@@ -23,9 +27,17 @@ namespace Dynamics.AX.Application
     public partial class QueryBuildDataSource : XppObjectBase
     {
         private readonly int tableId;
+        private string dsName = "";
         internal readonly List<QueryBuildRange> Ranges = new List<QueryBuildRange>();
+        internal readonly List<KeyValuePair<int, int>> Links = new List<KeyValuePair<int, int>>();
+        internal readonly List<KeyValuePair<int, bool>> SortFields = new List<KeyValuePair<int, bool>>();
         public QueryBuildDataSource(int tableId) { this.tableId = tableId; }
         public int table() => tableId;
+        public string name() => dsName;
+        public string name(string value) => dsName = value;
+        /// <summary>Links a field of the parent data source's record (fromField) to a field of this one (toField).</summary>
+        public void addLink(int fromField, int toField) => Links.Add(new KeyValuePair<int, int>(fromField, toField));
+        public void addSortField(int fieldId, SortOrder order = SortOrder.Ascending) => SortFields.Add(new KeyValuePair<int, bool>(fieldId, order == SortOrder.Descending));
         public QueryBuildRange addRange(int fieldId)
         {
             var r = new QueryBuildRange(fieldId);
@@ -35,6 +47,7 @@ namespace Dynamics.AX.Application
         public QueryBuildRange findRange(int fieldId) => Ranges.FirstOrDefault(r => r.field() == fieldId);
     }
 
+    public enum SortOrder { Ascending = 0, Descending = 1 }
     public enum RangeStatus { Open = 0, Locked = 1, Hidden = 2 }
 
     public partial class QueryBuildRange : XppObjectBase

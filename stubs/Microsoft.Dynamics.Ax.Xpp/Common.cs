@@ -210,17 +210,24 @@ namespace Microsoft.Dynamics.Ax.Xpp
         // ---- select statements ----
 
         /// <summary>Starts a select statement (select ...; fetched by EndFind).</summary>
-        public void Find(int tableHandle) => statement = new Statement(this);
+        public void Find(int tableHandle) => Search(tableHandle);
 
         /// <summary>Starts a while select statement (fetched by NextRec).</summary>
-        public void Search(int tableHandle) => statement = new Statement(this);
+        public void Search(int tableHandle)
+        {
+            statement = new Statement(this) { CrossCompany = pendingCrossCompany };
+            pendingCrossCompany = null;
+        }
 
         public void FirstOnly() => statement.FirstOnly = true;
         public void FirstOnly(int n) => statement.FirstOnly = true;
         public void ForUpdate() => statement.ForUpdate = true;
         public void ForUpdate(bool on) => statement.ForUpdate = on;
         public void AggregationList(FieldList list) => part.Fields = list;
-        public void CrossCompany(object companies, int kind) => statement.CrossCompany = companies as object[] ?? (companies == null ? null : new[] { companies });
+        [ThreadStatic] private static object[] pendingCrossCompany;
+
+        /// <summary>crossCompany: the next select statement started reads every company (or the companies given).</summary>
+        public static void CrossCompany(object companies, int kind) => pendingCrossCompany = companies as object[] ?? new object[0];
 
         /// <summary>Joins this buffer into the statement that another buffer drives (0 inner, 1 outer, 2 exists, 3 notexists).</summary>
         public void Join(int kind, Common outer, int tableHandle)

@@ -79,11 +79,28 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     return null;
                 }
             }
-            var form = XppTypes.Find(objectName, "Dynamics.AX.Application.Forms");
+            var formRun = (global::Dynamics.AX.Application.FormRun)CreateForm(objectName, args);
+            formRun.init();
+            formRun.run();
+            return formRun;
+        }
+
+        /// <summary>Creates a form (the generated class, or the host form's stand-in) with its args, without running it.</summary>
+        public static object Create(string name, global::Dynamics.AX.Application.Args args)
+        {
+            if (MenuItems().TryGetValue(name, out var target)) name = target.Split(':')[2];
+            args.name(name);
+            return CreateForm(name, args);
+        }
+
+        private static object CreateForm(string name, global::Dynamics.AX.Application.Args args)
+        {
+            var form = XppTypes.Find(name, "Dynamics.AX.Application.Forms");
             if (form == null) throw new ArgumentException("No menu item, class with main or form named " + name);
-            var formRun = Activator.CreateInstance(form);
-            ReflectionCallHelper.Call(formRun, "init", new object[0]);
-            ReflectionCallHelper.Call(formRun, "run", new object[0]);
+            var ctor = form.GetConstructor(new[] { typeof(xArgs) });
+            if (ctor != null) return ctor.Invoke(new object[] { args });
+            var formRun = (global::Dynamics.AX.Application.FormRun)Activator.CreateInstance(form);
+            if (formRun.args() == null) formRun.@new(args);
             return formRun;
         }
     }

@@ -2,3 +2,4 @@
 namespace Microsoft.Dynamics.AX.Metadata.MetaModel { internal static class NamespaceMarker { } }
 namespace Microsoft.Dynamics.AX.Metadata.Providers { internal static class NamespaceMarker { } }
 namespace Microsoft.Dynamics.AX.Xpp.ExceptionHierarchy { internal static class NamespaceMarker { } }
+namespace Microsoft.Dynamics.ApplicationPlatform.FeatureExposure.Implementation { internal static class NamespaceMarker { } }

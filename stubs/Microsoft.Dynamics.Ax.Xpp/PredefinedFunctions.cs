@@ -88,6 +88,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int Indexname2id(int tableId, string name) => Ids.Other("index:" + tableId, name);
         public static int ClassName2Id(string name) => Ids.Other("class", name);
         public static int Typename2id(string name) => Ids.Other("type", name);
+        public static string ClassName(int id) => Ids.OtherName("class", id);
 
         public static binNode newBinNode(exprNode left, exprNode right, int op) => new binNode(left, right, op);
         public static fieldExpr newFieldExpr(Common record, int fieldId) => new fieldExpr(record, fieldId);

@@ -52,6 +52,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual object VerifyKernelClass() => this;
         public virtual void dispose() { }
         public virtual void @new() { }
+        protected virtual bool __shouldCallNew(Type type) => true;
 
         public static object GetApplVar(string name) => Session.Current.GetApplVar(name);
 
@@ -74,12 +75,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 .FirstOrDefault();
         }
 
+        /// <summary>Calls a method by name; on a form, the methods of its extension classes count too.</summary>
         public static object Call(object obj, string methodName, object[] parameters)
         {
             var method = FindMethod(obj.GetType(), methodName, parameters.Length);
-            if (method == null)
-                throw new MissingMethodException(obj.GetType().Name, methodName);
-            return Call(method, obj, parameters);
+            if (method != null) return Call(method, obj, parameters);
+            var extension = obj is xFormRun form ? FormExtensions.Find(form, methodName) : null;
+            if (extension == null) throw new MissingMethodException(obj.GetType().Name, methodName);
+            return Call(extension, (object)null, new[] { obj }.Concat(parameters).ToArray());
         }
 
         public static object Call(MethodInfo method, object obj, object[] parameters)
@@ -217,7 +220,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public partial class ContainerHelper
     {
-        public static object[] connull() => new object[0];
+        public static object[] connull => new object[0];
     }
 }
 

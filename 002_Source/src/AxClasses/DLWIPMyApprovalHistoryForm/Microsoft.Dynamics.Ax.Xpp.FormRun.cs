@@ -158,7 +158,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public override void process(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _dateFrom, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _dateTo)
+        public virtual void process(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _dateFrom, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _dateTo)
         {
             if (DLWIPMyApprovalHistoryCoCHelper.processList.Count > 0)
             {

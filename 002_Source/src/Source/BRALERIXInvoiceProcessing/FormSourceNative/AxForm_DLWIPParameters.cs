@@ -1141,7 +1141,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void numberSeqPreInit()
+        public virtual void numberSeqPreInit()
         {
             if (DLWIPParameters.DLWIPParametersCoCHelper.numberSeqPreInitList.Count > 0)
             {
@@ -1218,7 +1218,7 @@ namespace Dynamics.AX.Application.Forms
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public override void numberSeqPostInit()
+        public virtual void numberSeqPostInit()
         {
             if (DLWIPParameters.DLWIPParametersCoCHelper.numberSeqPostInitList.Count > 0)
             {

@@ -245,7 +245,7 @@ namespace Dynamics.AX.Application.Forms
         }
         
         [System.Diagnostics.DebuggerHidden]
-        public override void setRecord([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable _invoice)
+        public virtual void setRecord([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable _invoice)
         {
             if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.DLWIPInvoiceViewerCoCHelper.setRecordList.Count > 0)
             {

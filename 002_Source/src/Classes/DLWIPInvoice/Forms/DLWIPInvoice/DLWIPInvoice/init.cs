@@ -333,7 +333,7 @@ public partial class DLWIPInvoice : FormRun
 
     [DebuggerHidden]
     [SuppressBPWarning("BPDeprecatedClassMethod", "No other option than waiting on the menuFunction")]
-    public override void openVendEditInvoice([In] SysAppCRUDOperation _crudMode)
+    public virtual void openVendEditInvoice([In] SysAppCRUDOperation _crudMode)
     {
         if (DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceList.Count > 0)
         {
