@@ -48,6 +48,9 @@ namespace Dynamics.AX.Application
         public static readonly int __k_VendBankAccountID_ID = Fieldname2id(__k_VendInvoiceInfoTableId, "VendBankAccountID");
         public static readonly int __k_NumberSequenceGroup_ID = Fieldname2id(__k_VendInvoiceInfoTableId, "NumberSequenceGroup");
         public static readonly int __k_LedgerVoucher_ID = Fieldname2id(__k_VendInvoiceInfoTableId, "LedgerVoucher");
+        public static readonly int __k_SourceDocumentHeader_ID = Fieldname2id(__k_VendInvoiceInfoTableId, "SourceDocumentHeader");
+        public static readonly int __k_TransDate_ID = Fieldname2id(__k_VendInvoiceInfoTableId, "TransDate");
+        public static readonly int __k_RequestStatus_ID = Fieldname2id(__k_VendInvoiceInfoTableId, "RequestStatus");
         public VendInvoiceInfoTable() : base(__k_VendInvoiceInfoTableId) { }
         public override Common makeRecord() => new VendInvoiceInfoTable();
         public string InvoiceAccount { get => (string)Field(__k_InvoiceAccount_ID); set => FieldSet(value, __k_InvoiceAccount_ID); }
@@ -64,6 +67,9 @@ namespace Dynamics.AX.Application
         public string VendBankAccountID { get => (string)Field(__k_VendBankAccountID_ID); set => FieldSet(value, __k_VendBankAccountID_ID); }
         public string NumberSequenceGroup { get => (string)Field(__k_NumberSequenceGroup_ID); set => FieldSet(value, __k_NumberSequenceGroup_ID); }
         public string LedgerVoucher { get => (string)Field(__k_LedgerVoucher_ID); set => FieldSet(value, __k_LedgerVoucher_ID); }
+        public long SourceDocumentHeader { get => (long)Field(__k_SourceDocumentHeader_ID); set => FieldSet(value, __k_SourceDocumentHeader_ID); }
+        public DateTime TransDate { get => (DateTime)Field(__k_TransDate_ID); set => FieldSet(value, __k_TransDate_ID); }
+        public VendInvoiceRequestStatus RequestStatus { get => (VendInvoiceRequestStatus)Field(__k_RequestStatus_ID); set => FieldSet(value, __k_RequestStatus_ID); }
 
         public VendTable vendTable_InvoiceAccount(bool forUpdate = false) => VendTable.find(InvoiceAccount, forUpdate);
         public new VendInvoiceInfoTable orig() => (VendInvoiceInfoTable)base.orig();
@@ -155,6 +161,7 @@ namespace Dynamics.AX.Application
         public string Data { get => (string)Field(__k_Data_ID); set => FieldSet(value, __k_Data_ID); }
     }
 
+    public enum VendInvoiceRequestStatus { Draft = 0, InReview = 1, Approved = 2, Rejected = 3, PendingCancellation = 4, Cancelled = 5, PendingComplete = 6 }
     public enum DocumentStatus { None = 0, Quotation = 1, PurchaseOrder = 2, Confirmation = 3, PackingSlip = 5, Invoice = 6, ApproveJournal = 14 }
     public enum PurchUpdate { All = 0, Ordered = 1, ReceiveNow = 2, PackingSlip = 3 }
     public enum ParmJobStatus { Waiting = 0, Executed = 1, ContainErrors = 2 }
