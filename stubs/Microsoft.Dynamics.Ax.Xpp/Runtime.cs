@@ -217,7 +217,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public partial class ContainerHelper
     {
-        public static object[] connull() => new object[0];
+        public static object[] connull => new object[0];
     }
 }
 

@@ -313,7 +313,7 @@ _azureBlobStorageImportPathNew);
                             memoryStream));
                         
                         
-                        erFile.set_SourceSettingsKey((string)DLWIPERImportFormatSourceAzureBlobStorageSettings.SettingsKey);
+                        erFile.set_SourceSettingsKey((string)DLWIPERImportFormatSourceAzureBlobStorageSettings.SettingsKey, false);
                         
                         
                         eRIFiles.Add((Microsoft.Dynamics365.LocalizationFramework.ERIFile)erFile);

@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
         {
             object[]        data = packedClass;
 
-            int version = Runbase.getVersion(data);
+            int version = RunBase.getVersion(data);
 
             if (version == CurrentVersion)
             {
