@@ -154,12 +154,6 @@ namespace Dynamics.AX.Application
         public static CompanyInfo current() => Lookup.First<CompanyInfo>(__k_DataArea_ID, curext());
     }
 
-    public static partial class DateTimeUtil
-    {
-        public static Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime utcNow() => DateTime.UtcNow;
-        public static Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime getSystemDateTime() => DateTime.UtcNow;
-    }
-
     /// <summary>Texts of the standard error messages.</summary>
     public static partial class Error
     {

@@ -52,7 +52,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public virtual object VerifyKernelClass() => this;
         public virtual void dispose() { }
         public virtual void @new() { }
-        protected virtual bool __shouldCallNew(Type type) => true;
 
         public static object GetApplVar(string name) => Session.Current.GetApplVar(name);
 

@@ -213,13 +213,4 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     .Cast<global::Dynamics.AX.Application.Attributes.ExtensionOfAttribute>().Any(e => string.Equals(e.Element, element, StringComparison.OrdinalIgnoreCase)));
     }
 
-    public static partial class CastHelper
-    {
-        public static AxShared.utcdatetime ObjectToDateTime(object value) => value is AxShared.utcdatetime u ? u : value is DateTime d ? new AxShared.utcdatetime(d) : new AxShared.utcdatetime(new DateTime(1900, 1, 1));
-    }
-
-    public static partial class PredefinedFunctions
-    {
-        public static string GetNullString() => "";
-    }
 }
