@@ -851,7 +851,7 @@ namespace Dynamics.AX.Application {
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public virtual void update()
+        public override void update()
         {
             if (global::Dynamics.AX.Application.DLWIPInvoice.DLWIPInvoiceCoCHelper.updateList.Count > 0)
             {

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using System.Linq;
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+using Xunit;
+
+namespace BRALERIXInvoiceProcessing.Tests
+{
+    public class EntityAndMigrationTests
+    {
+        [Fact]
+        public void InvoiceEntityImportStoresTheInvoice()
+        {
+            Start.Fresh();
+
+            Host.ImportEntityRecord("DLWIPInvoiceEntity", new Dictionary<string, object> { ["InvoiceId"] = "DLW-001", ["DataArea"] = "dat", ["Category"] = "SERVICE", ["CategoryDataArea"] = "dat" });
+
+            var row = Assert.Single(Database.Export("DLWIPInvoice"));
+            Assert.Equal("DLW-001", row["InvoiceId"]);
+            Assert.Equal("SERVICE", row["Category"]);
+        }
+
+        [Fact]
+        public void InvoiceEntityImportOfAKnownInvoiceIdChangesItsCategoryAndThePendingInvoice()
+        {
+            Start.Fresh();
+            new DLWIPInvoiceCategory { Category = "GOODS", NumberSequenceGroup = "NSG-GOODS" }.insert();
+            var header = new VendInvoiceInfoTable { Num = "INV-1" };
+            header.setFieldValue("DLWIPInvoiceId", "DLW-001");
+            header.insert();
+            new DLWIPInvoice { InvoiceId = "DLW-001", DataArea = "dat", Category = "SERVICE" }.Insert();
+
+            Host.ImportEntityRecord("DLWIPInvoiceEntity", new Dictionary<string, object> { ["InvoiceId"] = "DLW-001", ["Category"] = "GOODS" });
+
+            var row = Assert.Single(Database.Export("DLWIPInvoice"));
+            Assert.Equal("GOODS", row["Category"]);
+            Assert.Equal("dat", row["DataArea"]);
+            Assert.Equal("NSG-GOODS", Assert.Single(Database.Export("VendInvoiceInfoTable"))["NumberSequenceGroup"]);
+        }
+
+        [Fact]
+        public void ApprovalHistoryEntityReadsTheTmpRows()
+        {
+            Start.Fresh();
+            new DLWIPApprovalHistoryTmp { InvoiceId = "DLW-001", ApproverName = "Ann", TrackingAction = WorkflowTrackingType.Approval }.Insert();
+            new DLWIPApprovalHistoryTmp { InvoiceId = "DLW-002", ApproverName = "Bob", TrackingAction = WorkflowTrackingType.Rejection }.Insert();
+
+            var records = Host.ExportEntity("DLWIPApprovalHistoryTmpEntity").Cast<DLWIPApprovalHistoryTmpEntity>().OrderBy(r => r.InvoiceId).ToList();
+
+            Assert.Equal(new[] { "Ann", "Bob" }, records.Select(r => r.ApproverName));
+            Assert.Equal(WorkflowTrackingType.Rejection, records[1].TrackingAction);
+        }
+
+        [Fact]
+        public void ApprovalHistoryEntityRefusesAnImport()
+        {
+            var session = Start.Fresh();
+
+            Assert.Throws<XppException>(() => Host.ImportEntityRecord("DLWIPApprovalHistoryTmpEntity", new Dictionary<string, object> { ["InvoiceId"] = "DLW-001", ["ApproverName"] = "Ann" }));
+
+            Assert.Contains("Warning: " + LabelHelper.GetLabel("ApplicationPlatform", "DataEntityReadonlyDataSourceNotFound"), session.Infolog);
+            Assert.Empty(Database.Export("DLWIPApprovalHistoryTmp"));
+        }
+    }
+}
