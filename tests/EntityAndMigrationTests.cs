@@ -61,5 +61,28 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Contains("Warning: " + LabelHelper.GetLabel("ApplicationPlatform", "DataEntityReadonlyDataSourceNotFound"), session.Infolog);
             Assert.Empty(Database.Export("DLWIPApprovalHistoryTmp"));
         }
+
+        [Fact]
+        public void VendorInvoiceHeaderImportDefaultsTheMainContact()
+        {
+            Start.Fresh();
+            RegisterHeaderEntityExtension();
+            new VendTable { AccountNum = "V-100", MainContactWorker = 5637145001 }.insert();
+
+            Host.ImportEntityRecord("VendorInvoiceHeaderEntity", new Dictionary<string, object> { ["InvoiceAccount"] = "V-100", ["InvoiceNumber"] = "INV-1" });
+
+            var header = Assert.Single(Database.Export("VendInvoiceInfoTable"));
+            Assert.Equal("INV-1", header["Num"]);
+            Assert.Equal(5637145001L, header["DLWIPMainContactWorker"]);
+        }
+
+        /// <summary>The registration DLWIPChainOfCommandInitializeClass.InitMethod1 makes when the model loads (that file is not in the build yet).</summary>
+        private static void RegisterHeaderEntityExtension()
+        {
+            var list = VendorInvoiceHeaderEntity.VendorInvoiceHeaderEntityCoCHelper.mapEntityToDataSourceList;
+            if (list.Any(d => d.Method.DeclaringType == typeof(DLWIPVendorInvoiceHeaderEntityTable_Extension))) return;
+            list.Add(new VendorInvoiceHeaderEntity.__n44a1f3cae69147729effcf98(DLWIPVendorInvoiceHeaderEntityTable_Extension.mapEntityToDataSource));
+            VendorInvoiceHeaderEntity.VendorInvoiceHeaderEntityCoCHelper.mapEntityToDataSourceTypeList.Add(typeof(VendorInvoiceHeaderEntity));
+        }
     }
 }
