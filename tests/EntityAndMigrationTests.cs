@@ -76,6 +76,20 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Equal(5637145001L, header["DLWIPMainContactWorker"]);
         }
 
+        [Fact(Skip = "The migration service takes its data contract, whose file also holds a VendInvoiceInfoListPage form extension; both come into the build with the forms framework.")]
+        public void MigrationStopsAtTheLicenceCheckAndChangesNothing()
+        {
+            var session = Start.Fresh();
+            var header = new VendInvoiceInfoTable { Num = "INV-1" };
+            header.insert();
+
+            Assert.Throws<XppException>(() => Host.Run("DLWIPPendingVendorInvoiceMigration"));
+
+            Assert.Equal("Error: Licence for package " + DLWIPConstants.PackageCode + " could not be validated.", session.Infolog.Last());
+            Assert.False(Assert.Single(Database.Export("VendInvoiceInfoTable")).ContainsKey("DLWIPInvoiceId"));
+            Assert.Empty(Database.Export("DLWIPInvoice"));
+        }
+
         /// <summary>The registration DLWIPChainOfCommandInitializeClass.InitMethod1 makes when the model loads (that file is not in the build yet).</summary>
         private static void RegisterHeaderEntityExtension()
         {

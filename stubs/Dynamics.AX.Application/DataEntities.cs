@@ -87,13 +87,11 @@ namespace Dynamics.AX.Application
     {
         protected bool validateFieldFailed;
         private readonly Dictionary<string, int> dataSourceIds = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
-        private DataEntityRuntimeContext current;
 
         // ---- the kernel's calls ----
 
         internal override void Persist(DataEntityRuntimeContext ctx)
         {
-            current = ctx;
             var operation = ctx.getDatabaseOperation();
             this.validateConfigurationKeys(ctx);
             this.initializeDataSources(ctx);
@@ -135,7 +133,6 @@ namespace Dynamics.AX.Application
         internal override List<Common> Read(Common entityPrototype)
         {
             var ctx = new DataEntityRuntimeContext(DataEntityDatabaseOperation.None, entityPrototype, this);
-            current = ctx;
             this.validateConfigurationKeys(ctx);
             this.initializeDataSources(ctx);
             var root = ctx.DataSources[0];

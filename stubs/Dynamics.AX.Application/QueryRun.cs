@@ -1,0 +1,122 @@
+// Stand-in for the Dynamics 365 host: QueryRun, which runs a query's root data source and its ranges against the in-memory database.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    /// <summary>
+    /// Runs a query: the rows of its root data source (in the current company, unless the table is shared) that satisfy
+    /// its ranges. Ranges on the same field are or-ed, ranges on different fields and-ed. A range value is a list of
+    /// alternatives separated by commas; each is a value, "!value", "from..to", "..to", "from..", "&lt;value", "&gt;value"
+    /// or a value with * and ? wildcards; "" stands for the empty string and an empty range value for no restriction.
+    /// </summary>
+    public partial class QueryRun : XppObjectBase
+    {
+        private readonly Query queryValue;
+        private Common root;
+        private bool started;
+
+        public QueryRun(object _source)
+        {
+            queryValue = _source as Query ?? new Query(_source);
+        }
+
+        public Query query() => queryValue;
+
+        public bool next()
+        {
+            var dataSource = queryValue.DataSources.FirstOrDefault();
+            if (dataSource == null) return false;
+            if (!started)
+            {
+                var type = XppTypes.Table(dataSource.table());
+                root = type != null ? (Common)Activator.CreateInstance(type) : new Common(dataSource.table());
+                root.Search(dataSource.table());
+                started = true;
+            }
+            while (root.NextRec())
+                if (Matches(root, dataSource)) return true;
+            return false;
+        }
+
+        /// <summary>The current record of a data source of the query, by its table.</summary>
+        public Common get(int _tableId) => root != null && root.__tablehandle() == _tableId ? root : null;
+
+        private static bool Matches(Common record, QueryBuildDataSource dataSource)
+        {
+            foreach (var field in dataSource.Ranges.Where(r => !string.IsNullOrWhiteSpace(r.value())).GroupBy(r => r.field()))
+            {
+                object value = record.Field(field.Key);
+                Type type = record.FieldType(field.Key);
+                if (!field.Any(r => MatchesRange(value, type, r.value()))) return false;
+            }
+            return true;
+        }
+
+        private static bool MatchesRange(object value, Type type, string range)
+        {
+            foreach (var part in SplitAlternatives(range))
+            {
+                string p = part.Trim();
+                if (p.StartsWith("!", StringComparison.Ordinal))
+                {
+                    if (!MatchesOne(value, type, p.Substring(1))) return true;
+                }
+                else if (MatchesOne(value, type, p)) return true;
+            }
+            return false;
+        }
+
+        private static bool MatchesOne(object value, Type type, string p)
+        {
+            int dots = IndexOutsideQuotes(p, "..");
+            if (dots >= 0)
+            {
+                string from = p.Substring(0, dots), to = p.Substring(dots + 2);
+                return (from.Length == 0 || Values.Compare(value, Literal(type, from)) >= 0) && (to.Length == 0 || Values.Compare(value, Literal(type, to)) <= 0);
+            }
+            if (p.StartsWith("<", StringComparison.Ordinal)) return Values.Compare(value, Literal(type, p.Substring(1))) < 0;
+            if (p.StartsWith(">", StringComparison.Ordinal)) return Values.Compare(value, Literal(type, p.Substring(1))) > 0;
+            bool quoted = p.Length >= 2 && p[0] == '"' && p[p.Length - 1] == '"';
+            if (!quoted && (p.Contains("*") || p.Contains("?")))
+                return Values.Truth(new binNode(new valueNode(CastHelper.ObjectToString(value)), new valueNode(p), 20).Evaluate(null));
+            return Values.Compare(value, Literal(type, p)) == 0;
+        }
+
+        /// <summary>A range literal as a value of the field's type.</summary>
+        private static object Literal(Type type, string text)
+        {
+            text = text.Trim();
+            if (text.Length >= 2 && text[0] == '"' && text[text.Length - 1] == '"') text = text.Substring(1, text.Length - 2);
+            if (type == null || type == typeof(string)) return text;
+            try { return Common.Coerce(type, text); }
+            catch (Exception e) when (e is FormatException || e is ArgumentException || e is InvalidCastException || e is OverflowException) { return text; }
+        }
+
+        private static IEnumerable<string> SplitAlternatives(string range)
+        {
+            var current = new System.Text.StringBuilder();
+            bool inQuotes = false;
+            foreach (char c in range)
+            {
+                if (c == '"') inQuotes = !inQuotes;
+                if (c == ',' && !inQuotes) { yield return current.ToString(); current.Clear(); }
+                else current.Append(c);
+            }
+            yield return current.ToString();
+        }
+
+        private static int IndexOutsideQuotes(string text, string token)
+        {
+            bool inQuotes = false;
+            for (int i = 0; i + token.Length <= text.Length; i++)
+            {
+                if (text[i] == '"') inQuotes = !inQuotes;
+                else if (!inQuotes && string.CompareOrdinal(text, i, token, 0, token.Length) == 0) return i;
+            }
+            return -1;
+        }
+    }
+}
