@@ -1,88 +1,140 @@
-// Stand-in for the Dynamics 365 host: QueryRun, running a query's data sources and ranges over the in-memory database.
+// Stand-in for the Dynamics 365 host: QueryRun, which runs a query's root data source and its ranges against the in-memory database.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
-using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
 
 namespace Dynamics.AX.Application
 {
+    /// <summary>
+    /// Runs a query: the rows of its root data source (in the current company, unless the table is shared) that satisfy
+    /// its ranges. Ranges on the same field are or-ed, ranges on different fields and-ed. A range value is a list of
+    /// alternatives separated by commas; each is a value, "!value", "from..to", "..to", "from..", "&lt;value", "&gt;value"
+    /// or a value with * and ? wildcards; "" stands for the empty string and an empty range value for no restriction.
+    /// </summary>
     public partial class QueryRun : XppObjectBase
     {
-        private readonly Query runQuery;
-        private List<Common> rows;
-        private int position = -1;
+        private readonly Query queryValue;
+        private Common root;
+        private bool started;
 
-        public QueryRun(Query query) { runQuery = query; }
-        public QueryRun(string queryName) { runQuery = new Query(queryName); }
-        public Query query() => runQuery;
+        public QueryRun(object _source)
+        {
+            queryValue = _source as Query ?? new Query(_source);
+        }
 
-        /// <summary>The records of the first data source that pass its ranges and the extra field equalities given.</summary>
+        public Query query() => queryValue;
+
+        public bool next()
+        {
+            var dataSource = queryValue.DataSources.FirstOrDefault();
+            if (dataSource == null) return false;
+            if (!started)
+            {
+                var type = XppTypes.Table(dataSource.table());
+                root = type != null ? (Common)Activator.CreateInstance(type) : new Common(dataSource.table());
+                root.Search(dataSource.table());
+                started = true;
+            }
+            while (root.NextRec())
+                if (Matches(root, dataSource)) return true;
+            return false;
+        }
+
+        /// <summary>
+        /// The records of the root data source that pass its ranges and the extra field equalities given (a form data
+        /// source's links to its join source), sorted by its sort fields; each a copy of the buffer given.
+        /// </summary>
         internal List<Common> Records(Common template, IEnumerable<KeyValuePair<int, object>> equalities = null)
         {
-            var ds = runQuery.dataSourceNo(1);
+            var dataSource = queryValue.DataSources.First();
             var buffer = template.makeRecord();
             buffer.Search(buffer.__tablehandle());
-            exprNode where = null;
-            foreach (var range in ds.Ranges)
-            {
-                var node = RangeNode(buffer, range.field(), range.value());
-                if (node != null) where = where == null ? node : newBinNode(where, node, 13);
-            }
-            foreach (var eq in equalities ?? Enumerable.Empty<KeyValuePair<int, object>>())
-            {
-                var node = newBinNode(newFieldExpr(buffer, eq.Key), new valueNode(eq.Value), 18);
-                where = where == null ? node : newBinNode(where, node, 13);
-            }
-            if (where != null) Where(where, buffer);
             var result = new List<Common>();
-            while (buffer.NextRec()) result.Add(buffer.data());
-            foreach (var sort in ds.SortFields.AsEnumerable().Reverse())
+            while (buffer.NextRec())
+                if (Matches(buffer, dataSource) && (equalities ?? Enumerable.Empty<KeyValuePair<int, object>>()).All(e => Values.Compare(buffer.Field(e.Key), e.Value) == 0))
+                    result.Add(buffer.data());
+            foreach (var sort in dataSource.SortFields.AsEnumerable().Reverse())
                 result = (sort.Value ? result.OrderByDescending(r => Values.Normalize(r.Field(sort.Key)) as IComparable) : result.OrderBy(r => Values.Normalize(r.Field(sort.Key)) as IComparable)).ToList();
             return result;
         }
 
-        /// <summary>A range value in query syntax: comma-separated alternatives, each "v", "!v", "a..b", "&lt;v", "&gt;v", with * and ? wildcards and "" for empty.</summary>
-        internal static exprNode RangeNode(Common buffer, int fieldId, string value)
+        /// <summary>The current record of a data source of the query, by its table.</summary>
+        public Common get(int _tableId) => root != null && root.__tablehandle() == _tableId ? root : null;
+
+        private static bool Matches(Common record, QueryBuildDataSource dataSource)
         {
-            if (string.IsNullOrEmpty(value)) return null;
-            exprNode result = null;
-            foreach (var raw in value.Split(','))
+            foreach (var field in dataSource.Ranges.Where(r => !string.IsNullOrWhiteSpace(r.value())).GroupBy(r => r.field()))
             {
-                string part = raw.Trim();
-                int op = 18;
-                if (part.StartsWith("!", StringComparison.Ordinal)) { op = 19; part = part.Substring(1); }
-                else if (part.StartsWith("<", StringComparison.Ordinal)) { op = 15; part = part.Substring(1); }
-                else if (part.StartsWith(">", StringComparison.Ordinal)) { op = 16; part = part.Substring(1); }
-                exprNode node;
-                int dots = part.IndexOf("..", StringComparison.Ordinal);
-                if (dots >= 0 && op == 18)
-                    node = newBinNode(newBinNode(newFieldExpr(buffer, fieldId), new valueNode(Unquote(part.Substring(0, dots))), 21),
-                        newBinNode(newFieldExpr(buffer, fieldId), new valueNode(Unquote(part.Substring(dots + 2))), 17), 13);
-                else if (op == 18 && (part.Contains('*') || part.Contains('?')))
-                    node = newBinNode(newFieldExpr(buffer, fieldId), new valueNode(part), 20);
-                else
-                    node = newBinNode(newFieldExpr(buffer, fieldId), new valueNode(Unquote(part)), op);
-                result = result == null ? node : (op == 19 ? newBinNode(result, node, 13) : newBinNode(result, node, 14));
+                object value = record.Field(field.Key);
+                Type type = record.FieldType(field.Key);
+                if (!field.Any(r => MatchesRange(value, type, r.value()))) return false;
             }
-            return result;
+            return true;
         }
 
-        private static string Unquote(string s) => s.Length >= 2 && s[0] == '"' && s[s.Length - 1] == '"' ? s.Substring(1, s.Length - 2) : s;
-
-        public bool next()
+        private static bool MatchesRange(object value, Type type, string range)
         {
-            if (rows == null)
+            foreach (var part in SplitAlternatives(range))
             {
-                var ds = runQuery.dataSourceNo(1);
-                var type = XppTypes.Table(ds.table());
-                rows = Records(type != null ? (Common)Activator.CreateInstance(type) : new Common(ds.table()));
+                string p = part.Trim();
+                if (p.StartsWith("!", StringComparison.Ordinal))
+                {
+                    if (!MatchesOne(value, type, p.Substring(1))) return true;
+                }
+                else if (MatchesOne(value, type, p)) return true;
             }
-            return ++position < rows.Count;
+            return false;
         }
 
-        public Common get(int tableId) => position >= 0 && position < rows.Count ? rows[position] : null;
-        public Common getNo(int n) => get(0);
+        private static bool MatchesOne(object value, Type type, string p)
+        {
+            int dots = IndexOutsideQuotes(p, "..");
+            if (dots >= 0)
+            {
+                string from = p.Substring(0, dots), to = p.Substring(dots + 2);
+                return (from.Length == 0 || Values.Compare(value, Literal(type, from)) >= 0) && (to.Length == 0 || Values.Compare(value, Literal(type, to)) <= 0);
+            }
+            if (p.StartsWith("<", StringComparison.Ordinal)) return Values.Compare(value, Literal(type, p.Substring(1))) < 0;
+            if (p.StartsWith(">", StringComparison.Ordinal)) return Values.Compare(value, Literal(type, p.Substring(1))) > 0;
+            bool quoted = p.Length >= 2 && p[0] == '"' && p[p.Length - 1] == '"';
+            if (!quoted && (p.Contains("*") || p.Contains("?")))
+                return Values.Truth(new binNode(new valueNode(CastHelper.ObjectToString(value)), new valueNode(p), 20).Evaluate(null));
+            return Values.Compare(value, Literal(type, p)) == 0;
+        }
+
+        /// <summary>A range literal as a value of the field's type.</summary>
+        private static object Literal(Type type, string text)
+        {
+            text = text.Trim();
+            if (text.Length >= 2 && text[0] == '"' && text[text.Length - 1] == '"') text = text.Substring(1, text.Length - 2);
+            if (type == null || type == typeof(string)) return text;
+            try { return Common.Coerce(type, text); }
+            catch (Exception e) when (e is FormatException || e is ArgumentException || e is InvalidCastException || e is OverflowException) { return text; }
+        }
+
+        private static IEnumerable<string> SplitAlternatives(string range)
+        {
+            var current = new System.Text.StringBuilder();
+            bool inQuotes = false;
+            foreach (char c in range)
+            {
+                if (c == '"') inQuotes = !inQuotes;
+                if (c == ',' && !inQuotes) { yield return current.ToString(); current.Clear(); }
+                else current.Append(c);
+            }
+            yield return current.ToString();
+        }
+
+        private static int IndexOutsideQuotes(string text, string token)
+        {
+            bool inQuotes = false;
+            for (int i = 0; i + token.Length <= text.Length; i++)
+            {
+                if (text[i] == '"') inQuotes = !inQuotes;
+                else if (!inQuotes && string.CompareOrdinal(text, i, token, 0, token.Length) == 0) return i;
+            }
+            return -1;
+        }
     }
 }
