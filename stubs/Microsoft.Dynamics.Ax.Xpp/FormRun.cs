@@ -25,7 +25,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public Common record() => recordValue;
         public Common record(Common value) => recordValue = value;
-        public object caller() => callerValue;
+        public XppObjectBase caller() => callerValue as XppObjectBase;
         public object caller(object value) => callerValue = value;
         public string callerName() => callerValue is xFormRun f ? f.name() : "";
         public string name() => nameValue;

@@ -7,7 +7,7 @@ using System.Reflection;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { ClassDeclaration = 0, Class = 1, Table = 2, Form = 3, FormRun = 4, AxForm = 5, View = 6, DataEntityView = 7, Map = 8 }
+    public enum CompilerElementType { ClassDeclaration = 0, Class = 1, Table = 2, Form = 3, FormRun = 4, AxForm = 5, View = 6, DataEntityView = 7, Map = 8, Extension = 9 }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed partial class CompilerTypeAttribute : Attribute
@@ -147,8 +147,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public enum CommonCastMode { noTTSAbortIfNotFound = 0, ttsAbortIfNotFound = 1 }
-    public enum CommonCastContext { standard = 0 }
+    public enum CommonCastMode { noTTSAbortIfNotFound = 0, ttsAbortIfNotFound = 1, Implicit = 2 }
+    public enum CommonCastContext { standard = 0, None = 1 }
 
     /// <summary>Equality with X++ semantics: strings compare without regard to case, enums by value.</summary>
     public static partial class EqualHelper

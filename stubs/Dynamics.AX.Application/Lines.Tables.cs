@@ -1,0 +1,148 @@
+// Stand-in for the Dynamics 365 host: the table methods of the invoice lines' area that the model wraps, each run
+// through its CoC list into its plain body: VendTmpInvoiceInfoTable/Line.initFromVendInvoiceInfoTable,
+// VendInvoiceInfoSubTable.deleteIfNoLines, VendTable.checkInvoice.
+using System;
+using System.Collections.Generic;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
+using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
+
+namespace Dynamics.AX.Application
+{
+    public partial class VendTmpInvoiceInfoTable
+    {
+        public delegate void __nacd60a563b8971ddcedc6156(VendTmpInvoiceInfoTable _this, VendInvoiceInfoTable _vendInvoiceInfoTable);
+
+        /// <summary>Fills the buffer from a pending invoice header.</summary>
+        public void initFromVendInvoiceInfoTable(VendInvoiceInfoTable _vendInvoiceInfoTable)
+            => CoCChain.Run(this, "initFromVendInvoiceInfoTable", VendTmpInvoiceInfoTableCoCHelper.initFromVendInvoiceInfoTableList, VendTmpInvoiceInfoTableCoCHelper.initFromVendInvoiceInfoTableTypeList,
+                d => d(this, _vendInvoiceInfoTable), () => initFromVendInvoiceInfoTableBody(_vendInvoiceInfoTable));
+
+        private void initFromVendInvoiceInfoTableBody(VendInvoiceInfoTable _header)
+        {
+            ParmId = _header.ParmId;
+            TableRefId = _header.TableRefId;
+            Num = _header.Num;
+            InvoiceAccount = _header.InvoiceAccount;
+            PurchId = _header.PurchId;
+            DocumentDate = _header.DocumentDate;
+            CurrencyCode = _header.CurrencyCode;
+            Hold = _header.Hold;
+            Ordering = _header.Ordering;
+            VendInvoiceGroup = _header.VendInvoiceGroup;
+            VendPaymentGroup = _header.VendPaymentGroup;
+            VendInvoiceSaveStatus = _header.VendInvoiceSaveStatus;
+        }
+
+        public partial class VendTmpInvoiceInfoTableCoCHelper
+        {
+            public static List<__nacd60a563b8971ddcedc6156> initFromVendInvoiceInfoTableList = new List<__nacd60a563b8971ddcedc6156>();
+            public static List<Type> initFromVendInvoiceInfoTableTypeList = new List<Type>();
+
+            /// <summary>next of initFromVendInvoiceInfoTable.</summary>
+            public static void __naf3b2e7c0a1293f6400a844e(VendTmpInvoiceInfoTable instance, VendInvoiceInfoTable _vendInvoiceInfoTable)
+                => CoCChain.Next(instance, "initFromVendInvoiceInfoTable", initFromVendInvoiceInfoTableList, initFromVendInvoiceInfoTableTypeList,
+                    d => d(instance, _vendInvoiceInfoTable), () => instance.initFromVendInvoiceInfoTableBody(_vendInvoiceInfoTable));
+        }
+    }
+
+    public partial class VendTmpInvoiceInfoLine
+    {
+        public delegate void __nacd60a563b8971ddcedc6156(VendTmpInvoiceInfoLine _this, VendInvoiceInfoTable _vendInvoiceInfoTable);
+
+        /// <summary>Fills the buffer's header reference from a pending invoice header.</summary>
+        public void initFromVendInvoiceInfoTable(VendInvoiceInfoTable _vendInvoiceInfoTable)
+            => CoCChain.Run(this, "initFromVendInvoiceInfoTable", VendTmpInvoiceInfoLineCoCHelper.initFromVendInvoiceInfoTableList, VendTmpInvoiceInfoLineCoCHelper.initFromVendInvoiceInfoTableTypeList,
+                d => d(this, _vendInvoiceInfoTable), () => initFromVendInvoiceInfoTableBody(_vendInvoiceInfoTable));
+
+        private void initFromVendInvoiceInfoTableBody(VendInvoiceInfoTable _header)
+        {
+            ParmId = _header.ParmId;
+            TableRefId = _header.TableRefId;
+        }
+
+        public partial class VendTmpInvoiceInfoLineCoCHelper
+        {
+            public static List<__nacd60a563b8971ddcedc6156> initFromVendInvoiceInfoTableList = new List<__nacd60a563b8971ddcedc6156>();
+            public static List<Type> initFromVendInvoiceInfoTableTypeList = new List<Type>();
+
+            /// <summary>next of initFromVendInvoiceInfoTable.</summary>
+            public static void __naf3b2e7c0a1293f6400a844e(VendTmpInvoiceInfoLine instance, VendInvoiceInfoTable _vendInvoiceInfoTable)
+                => CoCChain.Next(instance, "initFromVendInvoiceInfoTable", initFromVendInvoiceInfoTableList, initFromVendInvoiceInfoTableTypeList,
+                    d => d(instance, _vendInvoiceInfoTable), () => instance.initFromVendInvoiceInfoTableBody(_vendInvoiceInfoTable));
+        }
+    }
+
+    public partial class VendInvoiceInfoSubTable
+    {
+        public delegate void __n0f0a2ad098a8185325da4ed2(string _origPurchId, string _parmId, string _tableRefId);
+
+        /// <summary>Deletes the purchase order reference of a pending invoice when none of its lines belongs to that order any more.</summary>
+        public static void deleteIfNoLines(string _origPurchId, string _parmId, string _tableRefId)
+            => CoCChain.Run<__n0f0a2ad098a8185325da4ed2>(null, "deleteIfNoLines", VendInvoiceInfoSubTableCoCHelper.deleteIfNoLinesList, null,
+                d => d(_origPurchId, _parmId, _tableRefId), () => deleteIfNoLinesBody(_origPurchId, _parmId, _tableRefId));
+
+        private static void deleteIfNoLinesBody(string _origPurchId, string _parmId, string _tableRefId)
+        {
+            var line = new VendInvoiceInfoLine();
+            line.Find(line.__tablehandle());
+            line.FirstOnly();
+            Where(newBinNode(newBinNode(newFieldExpr(line, VendInvoiceInfoLine.__k_OrigPurchId_ID), new valueNode(_origPurchId), 18),
+                newBinNode(newBinNode(newFieldExpr(line, VendInvoiceInfoLine.__k_ParmId_ID), new valueNode(_parmId), 18),
+                    newBinNode(newFieldExpr(line, VendInvoiceInfoLine.__k_TableRefId_ID), new valueNode(_tableRefId), 18), 13), 13), line);
+            line.EndFind();
+            if (line.RecId != 0) return;
+            ttsbegin();
+            var subTable = new VendInvoiceInfoSubTable();
+            subTable.Find(subTable.__tablehandle());
+            Where(newBinNode(newBinNode(newFieldExpr(subTable, __k_OrigPurchId_ID), new valueNode(_origPurchId), 18),
+                newBinNode(newBinNode(newFieldExpr(subTable, __k_ParmId_ID), new valueNode(_parmId), 18),
+                    newBinNode(newFieldExpr(subTable, __k_TableRefId_ID), new valueNode(_tableRefId), 18), 13), 13), subTable);
+            subTable.DeleteAll();
+            ttscommit();
+        }
+
+        public partial class VendInvoiceInfoSubTableCoCHelper
+        {
+            public static List<__n0f0a2ad098a8185325da4ed2> deleteIfNoLinesList = new List<__n0f0a2ad098a8185325da4ed2>();
+
+            /// <summary>next of deleteIfNoLines.</summary>
+            public static void __n61e26cc735c76cca1574a708(object instance, string _origPurchId, string _parmId, string _tableRefId)
+                => CoCChain.Next<__n0f0a2ad098a8185325da4ed2>(null, "deleteIfNoLines", deleteIfNoLinesList, null,
+                    d => d(_origPurchId, _parmId, _tableRefId), () => deleteIfNoLinesBody(_origPurchId, _parmId, _tableRefId));
+        }
+    }
+
+    public partial class VendTable
+    {
+        public delegate bool __nc6ab028004937b24bd7a5454(VendTable _this, string _invoiceId, Date _transDate, bool _silentMode);
+
+        /// <summary>Checks an invoice number of the vendor: a number that a posted invoice of the vendor already carries is refused.</summary>
+        public bool checkInvoice(string _invoiceId, Date _transDate, bool _silentMode = false)
+            => CoCChain.Run(this, "checkInvoice", VendTableCoCHelper.checkInvoiceList, VendTableCoCHelper.checkInvoiceTypeList,
+                d => d(this, _invoiceId, _transDate, _silentMode), () => checkInvoiceBody(_invoiceId, _silentMode));
+
+        private bool checkInvoiceBody(string _invoiceId, bool _silentMode)
+        {
+            if (string.IsNullOrEmpty(_invoiceId)) return true;
+            var jour = new VendInvoiceJour();
+            jour.Find(jour.__tablehandle());
+            jour.FirstOnly();
+            Where(newBinNode(newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceAccount_ID), new valueNode(AccountNum), 18),
+                newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceId_ID), new valueNode(_invoiceId), 18), 13), jour);
+            jour.EndFind();
+            if (jour.RecId == 0) return true;
+            return _silentMode ? false : Global.checkFailed(strfmt("Invoice number %1 is already used by vendor %2.", _invoiceId, AccountNum));
+        }
+
+        public partial class VendTableCoCHelper
+        {
+            public static List<__nc6ab028004937b24bd7a5454> checkInvoiceList = new List<__nc6ab028004937b24bd7a5454>();
+            public static List<Type> checkInvoiceTypeList = new List<Type>();
+
+            /// <summary>next of checkInvoice.</summary>
+            public static bool __n6826dc7844494a1aa81be982(VendTable instance, string _invoiceId, Date _transDate, bool _silentMode, bool _transDateIsDefault, bool _silentModeIsDefault)
+                => CoCChain.Next(instance, "checkInvoice", checkInvoiceList, checkInvoiceTypeList, d => d(instance, _invoiceId, _transDate, _silentMode), () => instance.checkInvoiceBody(_invoiceId, _silentMode));
+        }
+    }
+}
