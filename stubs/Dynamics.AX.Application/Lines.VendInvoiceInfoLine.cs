@@ -51,6 +51,14 @@ namespace Dynamics.AX.Application
             insert();
         }
 
+        /// <summary>A line needs an item or a procurement category.</summary>
+        protected override bool validateWriteBody()
+        {
+            if (string.IsNullOrEmpty(ItemId) && ProcurementCategory == 0)
+                return Global.checkFailed("Either item number or procurement category must be specified.");
+            return true;
+        }
+
         /// <summary>The pending invoice header of the line.</summary>
         public VendInvoiceInfoTable vendInvoiceInfoTable(bool _forUpdate = false) => VendInvoiceInfoTable.find(ParmId, TableRefId, _forUpdate);
 
@@ -123,18 +131,18 @@ namespace Dynamics.AX.Application
 
     public partial class VendInvoiceInfoSubLine
     {
-        public static readonly int __k_JournalRefRecId_ID = Fieldname2id(__k_VendInvoiceInfoSubLineId, "JournalRefRecId");
+        public static readonly int __k_JournalRefRecId_ID = Fieldname2id(Tablename2id("VendInvoiceInfoSubLine"), "JournalRefRecId");
         /// <summary>The product receipt line (VendPackingSlipTrans) the sub-line matches.</summary>
         public long JournalRefRecId { get => (long)Field(__k_JournalRefRecId_ID); set => FieldSet(value, __k_JournalRefRecId_ID); }
     }
 
     public partial class VendInvoiceInfoTable
     {
-        public static readonly int __k_CurrencyCode_ID = Fieldname2id(__k_VendInvoiceInfoTableId, "CurrencyCode");
-        public static readonly int __k_Hold_ID = Fieldname2id(__k_VendInvoiceInfoTableId, "Hold");
-        public static readonly int __k_VendInvoiceSaveStatus_ID = Fieldname2id(__k_VendInvoiceInfoTableId, "VendInvoiceSaveStatus");
-        public static readonly int __k_VendInvoiceGroup_ID = Fieldname2id(__k_VendInvoiceInfoTableId, "VendInvoiceGroup");
-        public static readonly int __k_VendPaymentGroup_ID = Fieldname2id(__k_VendInvoiceInfoTableId, "VendPaymentGroup");
+        public static readonly int __k_CurrencyCode_ID = Fieldname2id(Tablename2id("VendInvoiceInfoTable"), "CurrencyCode");
+        public static readonly int __k_Hold_ID = Fieldname2id(Tablename2id("VendInvoiceInfoTable"), "Hold");
+        public static readonly int __k_VendInvoiceSaveStatus_ID = Fieldname2id(Tablename2id("VendInvoiceInfoTable"), "VendInvoiceSaveStatus");
+        public static readonly int __k_VendInvoiceGroup_ID = Fieldname2id(Tablename2id("VendInvoiceInfoTable"), "VendInvoiceGroup");
+        public static readonly int __k_VendPaymentGroup_ID = Fieldname2id(Tablename2id("VendInvoiceInfoTable"), "VendPaymentGroup");
         public string CurrencyCode { get => (string)Field(__k_CurrencyCode_ID); set => FieldSet(value, __k_CurrencyCode_ID); }
         public NoYes Hold { get => (NoYes)Field(__k_Hold_ID); set => FieldSet(value, __k_Hold_ID); }
         public int VendInvoiceSaveStatus { get => (int)Field(__k_VendInvoiceSaveStatus_ID); set => FieldSet(value, __k_VendInvoiceSaveStatus_ID); }
