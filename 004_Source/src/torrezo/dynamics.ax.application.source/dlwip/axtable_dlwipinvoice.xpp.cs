@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application {
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public virtual bool validateDelete()
+        public override bool validateDelete()
         {
             if (global::Dynamics.AX.Application.DLWIPInvoice.DLWIPInvoiceCoCHelper.validateDeleteList.Count > 0)
             {
@@ -665,7 +665,7 @@ namespace Dynamics.AX.Application {
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public virtual void delete()
+        public override void delete()
         {
             if (global::Dynamics.AX.Application.DLWIPInvoice.DLWIPInvoiceCoCHelper.deleteList.Count > 0)
             {
@@ -917,7 +917,7 @@ namespace Dynamics.AX.Application {
         }
 
         [System.Diagnostics.DebuggerHidden]
-        public virtual void modifiedField(int _fieldId)
+        public override void modifiedField(int _fieldId)
         {
             if (global::Dynamics.AX.Application.DLWIPInvoice.DLWIPInvoiceCoCHelper.modifiedFieldList.Count > 0)
             {
