@@ -107,11 +107,12 @@ namespace Dynamics.AX.Application
             var q = dsQuery;
             var links = new List<KeyValuePair<int, object>>();
             var parent = joinSourceDataSource();
-            if (parent != null && linkSpec != null)
+            var linked = parent != null ? parent.cursor() : Dynalinked();
+            if (linked != null && linkSpec != null)
                 foreach (var pair in linkSpec.Split(','))
                 {
                     var fields = pair.Split('>');
-                    links.Add(new KeyValuePair<int, object>(PredefinedFunctions.Fieldname2id(buffer.__tablehandle(), fields[1]), parent.cursor().getFieldValue(fields[0])));
+                    links.Add(new KeyValuePair<int, object>(PredefinedFunctions.Fieldname2id(buffer.__tablehandle(), fields[1]), linked.getFieldValue(fields[0])));
                 }
             foreach (var link in queryBuildDataSource().Links)
                 if (parent != null) links.Add(new KeyValuePair<int, object>(link.Value, parent.cursor().Field(link.Key)));
@@ -121,6 +122,16 @@ namespace Dynamics.AX.Application
             position = -1;
             MoveTo(0);
             FormDataSourceEventManager.Raise(owner.name(), dsName, FormDataSourceEventType.QueryExecuted, this);
+        }
+
+        /// <summary>
+        /// The caller's record that a root data source is dynalinked to (its design's Link names the fields): the form's
+        /// args().record(), unless the data source's dynalinks were cleared.
+        /// </summary>
+        private Common Dynalinked()
+        {
+            var record = owner?.args()?.record();
+            return joinSourceName == null && !queryBuildDataSource().dynalinksCleared && record != null && record.RecId != 0 ? record : null;
         }
 
         private void MoveTo(int index)

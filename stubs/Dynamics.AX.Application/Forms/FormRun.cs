@@ -105,10 +105,25 @@ namespace Dynamics.AX.Application
         public FormControl control(int id) => id >= 1 && id <= controls.Count ? controls[id - 1] : null;
         public FormControl control(string name) => control(controlId(name));
 
-        /// <summary>Initialises the data sources (their init, with the model's wrappers).</summary>
+        /// <summary>Controls that the form's code added to its design (addControlEx) before init.</summary>
+        internal readonly List<FormBuildControl> addedControls = new List<FormBuildControl>();
+
+        /// <summary>
+        /// Initialises the form: the controls added to the design come to life (and the form's variables for them are set),
+        /// then the data sources initialise (their init, with the model's wrappers).
+        /// </summary>
         public virtual void init()
         {
             isInitialized = true;
+            foreach (var build in addedControls)
+            {
+                var type = XppTypes.Find(build.controlClass);
+                var control = type != null && typeof(FormControl).IsAssignableFrom(type) ? (FormControl)Activator.CreateInstance(type) : new FormControl();
+                control.Bind(this, build.buildName, build.dataSourceName, null);
+                controls.Add(control);
+            }
+            if (addedControls.Count > 0) __InitMember();
+            addedControls.Clear();
             foreach (var ds in dataSources.ToList()) ds.init();
         }
 
@@ -134,21 +149,36 @@ namespace Dynamics.AX.Application
     public partial class Form : XppObjectBase
     {
         private readonly FormRun formRun;
+        private FormBuildDesign buildDesign;
         public Form(FormRun formRun) { this.formRun = formRun; }
-        public FormBuildDesign design() => new FormBuildDesign();
+        public FormBuildDesign design() => buildDesign ?? (buildDesign = new FormBuildDesign { formRun = formRun });
         public FormBuildDataSource dataSource(string name) => new FormBuildDataSource();
         public string name() => formRun.name();
     }
 
     public partial class FormBuildDesign : XppObjectBase
     {
-        public object control(string name) => new FormBuildControl();
+        internal FormRun formRun;
+        public object control(string name) => new FormBuildControl { formRun = formRun, buildName = name };
         public FormBuildControl addControl(int type, string name) => new FormBuildControl();
     }
 
     public partial class FormBuildControl : XppObjectBase
     {
-        public object addControlEx(string className, string name, object a = null, bool b = false) => new QuickFilterControlBuild();
+        internal FormRun formRun;
+        internal string buildName = "", controlClass, dataSourceName;
+
+        /// <summary>Adds a control of the class given (its build object is the class's "...Build" type); it comes to life when the form initialises.</summary>
+        public object addControlEx(string className, string name, object a = null, bool b = false)
+        {
+            var type = XppTypes.Find(className + "Build");
+            var build = type != null && typeof(FormBuildControl).IsAssignableFrom(type) ? (FormBuildControl)Activator.CreateInstance(type) : new FormBuildControl();
+            build.formRun = formRun;
+            build.buildName = name;
+            build.controlClass = className;
+            formRun?.addedControls.Add(build);
+            return build;
+        }
         public FormBuildControl addControl(int type, string name) => new FormBuildControl();
     }
 
@@ -159,7 +189,6 @@ namespace Dynamics.AX.Application
 
     public partial class QuickFilterControlBuild : FormBuildControl
     {
-        public void name(string value) { }
         public void width(int value, int mode) { }
         public void targetControlName(string value) { }
         public void defaultColumnName(string value) { }

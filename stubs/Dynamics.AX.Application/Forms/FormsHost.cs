@@ -108,7 +108,9 @@ namespace Dynamics.AX.Application
     public partial class QueryBuildDataSource
     {
         public void addSelectionField(int fieldId, int function = 0) { }
-        public void clearDynalinks() => Links.Clear();
+        internal bool dynalinksCleared;
+        /// <summary>Drops the link to the caller's record (the dynalink); links added with addLink stay.</summary>
+        public void clearDynalinks() => dynalinksCleared = true;
     }
 
     public partial class FormReferenceControl
@@ -133,7 +135,7 @@ namespace Dynamics.AX.Application
 
     public partial class FormBuildControl
     {
-        public void name(string value) { }
+        public void name(string value) => buildName = value;
     }
 
     public static partial class AbsoluteFieldBinding

@@ -37,9 +37,8 @@ namespace Dynamics.AX.Application
     /// <summary>The design of a document viewer added at run time; the stand-in keeps no design.</summary>
     public partial class DocuViewerContainerBuild : FormBuildControl
     {
-        public void name(string value) { }
         public void autoDeclaration(bool value) { }
-        public void dataSource(string value) { }
+        public void dataSource(string value) => dataSourceName = value;
         public void neededPermission(int value) { }
         public void imageAnnotatorControllerClassName(string value) { }
         public void disableAnnotator(bool value) { }
