@@ -34,6 +34,25 @@ namespace BRALERIXInvoiceProcessing.Tests
             parameters.write();
 
             Assert.Equal("SERVICE", DLWIPParameters.find().DefaultInvoiceCategoryId);
+
+            var reopened = Host.Run("DLWIPParameters");
+            Assert.Equal("SERVICE", ((DLWIPParameters)Ds(reopened, "DLWIPParameters").cursor()).DefaultInvoiceCategoryId);
+            Assert.Single(Database.Export("NumberSequenceReference"));
+        }
+
+        [Fact]
+        public void ParametersFormStoresTheCompaniesPickedForDefaulting()
+        {
+            Start.Fresh();
+            var form = (FormRun)Host.Run("DLWIPParameters");
+            var companies = (FormStringControl)form.control("CompanyFilterDefaulting_SelectedCompaniesForDefaulting");
+
+            companies.lookup();
+            companies.text("DAT;USMF");
+            companies.modified();
+
+            Assert.Equal("DAT;USMF", DLWIPParameters.find().SelectedCompaniesForDefaulting);
+            Assert.Equal("DAT;USMF", ((FormStringControl)((FormRun)Host.Run("DLWIPParameters")).control("CompanyFilterDefaulting_SelectedCompaniesForDefaulting")).text());
         }
 
         [Fact]
@@ -62,6 +81,23 @@ namespace BRALERIXInvoiceProcessing.Tests
 
             Assert.Equal(0, DLWIPInvoiceCategory.find("SERVICE").FormRunConfigurationId);
             Assert.Equal(0, Ds(form, "FormRunConfiguration").cursor().RecId);
+        }
+
+        [Fact]
+        public void CategoryFormShowsTheSavedViewReadOnly()
+        {
+            Start.Fresh();
+            var view = new FormRunConfiguration { Owner = "VendEditInvoice", Name = "Services view" };
+            view.insert();
+            new DLWIPInvoiceCategory { Category = "SERVICE", FormRunConfigurationId = view.RecId }.insert();
+            var form = Host.Run("DLWIPInvoiceCategory");
+            var views = Ds(form, "FormRunConfiguration");
+            Assert.Equal("Services view", ((FormRunConfiguration)views.cursor()).Name);
+
+            ((FormRunConfiguration)views.cursor()).Name = "Renamed";
+            views.write();
+
+            Assert.Equal("Services view", (string)Assert.Single(Database.Export("FormRunConfiguration"))["Name"]);
         }
 
         /// <summary>The args a host form gives the form it opens: itself (a form of that name) as caller, and its current record.</summary>
@@ -154,6 +190,101 @@ namespace BRALERIXInvoiceProcessing.Tests
 
             Assert.Empty(Database.Export("VendInvoiceTemplate"));
             Assert.Contains(Session.Current.Infolog, m => m.StartsWith("Error") && m.Contains(LabelHelper.GetLabel("SYS", "@SYS120753")));
+        }
+
+        /// <summary>A workflow tracking row of the kind the approval history reads (work item context, tracking type 4), with its status and comment.</summary>
+        private static void Tracked(Common document, string user, string comment, int context = 5)
+        {
+            var status = new WorkflowTrackingStatusTable { ContextTableId = document.TableId, ContextRecId = document.RecId, DocumentType = "Vendor invoice" };
+            status.insert();
+            var tracking = new WorkflowTrackingTable { TrackingContext = context, TrackingType = (WorkflowTrackingType)4, User = user, WorkflowTrackingStatusTable = status.RecId, Name = "Approve invoice", createdDateTime = DateTime.UtcNow.AddMinutes(-1) };
+            tracking.insert();
+            new WorkflowTrackingCommentTable { WorkflowTrackingTable = tracking.RecId, Comment = comment }.insert();
+        }
+
+        [Fact]
+        public void MyApprovalHistoryRebuildsTheUsersApprovalsAndFiltersByCompany()
+        {
+            Start.Fresh();
+            var person = new DirPartyTable { Name = "Ada Admin" };
+            person.insert();
+            new DirPersonUser { User = "Admin", PersonParty = person.RecId }.insert();
+            new HcmWorker { Person = person.RecId, PersonnelNumber = "W-001" }.insert();
+            var header = new VendInvoiceInfoTable { Num = "INV-1", OrderAccount = "V-100", ParmId = "P1", TableRefId = "T1" };
+            header.insert();
+            var other = new VendInvoiceInfoTable { Num = "INV-2", OrderAccount = "V-200", ParmId = "P2", TableRefId = "T2" };
+            other.DataAreaId = "usmf";
+            other.insert();
+            var line = new VendInvoiceInfoLine { OrderAccount = "V-200", ParmId = "P2", TableRefId = "T2" };
+            line.DataAreaId = "usmf";
+            line.insert();
+            Tracked(header, "Admin", "Looks fine");
+            Tracked(line, "Admin", "Line checked");
+            Tracked(other, "Someone", "Not mine");
+            Tracked(other, "Admin", "Not a work item", context: 1);
+            new DLWIPApprovalHistoryTmp { InvoiceId = "STALE" }.insert();
+
+            var form = (FormRun)Host.Run("DLWIPMyApprovalHistory");
+            var history = Ds(form, "DLWIPApprovalHistoryTmp");
+
+            Assert.Equal(2, history.numberOfRowsLoaded());
+            var first = (DLWIPApprovalHistoryTmp)history.getFirst();
+            Assert.Equal(("dat", "INV-1", "V-100", "Looks fine", "W-001", "Ada Admin"), (first.Company, first.InvoiceId, first.VendorAccount, first.ApprovalComment, first.ApproverPersonnelNumber, first.ApproverName));
+            var second = (DLWIPApprovalHistoryTmp)history.getNext();
+            Assert.Equal(("usmf", "INV-2", "V-200"), (second.Company, second.InvoiceId, second.VendorAccount));
+
+            var companyFilter = (FormStringControl)form.control("CompanyFilter");
+            companyFilter.text("usmf");
+            companyFilter.modified();
+            Assert.Equal(1, history.numberOfRowsLoaded());
+            Assert.Equal("INV-2", ((DLWIPApprovalHistoryTmp)history.cursor()).InvoiceId);
+
+            companyFilter.text("dat;usmf");
+            companyFilter.modified();
+            Assert.Equal(2, history.numberOfRowsLoaded());
+        }
+
+        [Fact]
+        public void MyApprovalHistoryKeepsToTheDateRange()
+        {
+            Start.Fresh();
+            var header = new VendInvoiceInfoTable { Num = "INV-1" };
+            header.insert();
+            Tracked(header, "Admin", "Today");
+            var form = (Forms.DLWIPMyApprovalHistory)Host.Run("DLWIPMyApprovalHistory");
+            var history = Ds(form, "DLWIPApprovalHistoryTmp");
+
+            form.process(DateTime.UtcNow.AddDays(-2), DateTime.UtcNow.AddDays(-1));
+            history.research();
+
+            Assert.Equal(0, history.numberOfRowsLoaded());
+        }
+
+        [Fact]
+        public void InvoiceViewerFollowsTheInvoiceItIsNotifiedOf()
+        {
+            Start.Fresh();
+            var invoice = new VendInvoiceInfoTable { Num = "INV-9" };
+            invoice.DataAreaId = "usmf";
+            invoice.insert();
+            var viewer = (Forms.DLWIPInvoiceViewer)Host.Run("DLWIPInvoiceViewer");
+            var invoices = Ds(viewer, "VendInvoiceInfoTable");
+            var docuViewer = viewer.control("DocuViewerContainer");
+
+            DLWIPDocu.instance().notifyRecordChange(invoice);
+
+            Assert.Equal("INV-9", ((VendInvoiceInfoTable)invoices.cursor()).Num);
+            Assert.Equal("INV-9", ((FormStaticTextControl)viewer.control("InvoiceText")).text());
+            Assert.True(docuViewer.visible());
+
+            DLWIPDocu.instance().notifyRecordChange(new VendInvoiceInfoTable());
+
+            Assert.Equal(0, invoices.numberOfRowsLoaded());
+            Assert.False(docuViewer.visible());
+
+            viewer.close();
+            DLWIPDocu.instance().notifyRecordChange(invoice);
+            Assert.Equal(0, invoices.numberOfRowsLoaded());
         }
     }
 }

@@ -118,7 +118,8 @@ namespace Dynamics.AX.Application
                 if (parent != null) links.Add(new KeyValuePair<int, object>(link.Value, parent.cursor().Field(link.Key)));
             dsQueryRun = presetQueryRun ?? new QueryRun(q);
             presetQueryRun = null;
-            records = dsQueryRun.Records(buffer, links);
+            using (InCompany())
+                records = dsQueryRun.Records(buffer, links);
             position = -1;
             MoveTo(0);
             FormDataSourceEventManager.Raise(owner.name(), dsName, FormDataSourceEventType.QueryExecuted, this);
@@ -126,12 +127,14 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// The caller's record that a root data source is dynalinked to (its design's Link names the fields): the form's
-        /// args().record(), unless the data source's dynalinks were cleared.
+        /// args().record() where it has the linked field, unless the data source's dynalinks were cleared.
         /// </summary>
         private Common Dynalinked()
         {
             var record = owner?.args()?.record();
-            return joinSourceName == null && !queryBuildDataSource().dynalinksCleared && record != null && record.RecId != 0 ? record : null;
+            if (joinSourceName != null || linkSpec == null || queryBuildDataSource().dynalinksCleared || record == null || record.RecId == 0) return null;
+            string field = linkSpec.Split(',')[0].Split('>')[0];
+            return record.GetType().GetProperty(field, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase) != null ? record : null;
         }
 
         private void MoveTo(int index)
@@ -172,9 +175,12 @@ namespace Dynamics.AX.Application
         private void KernelWrite()
         {
             bool isNew = buffer.RecId == 0;
-            PredefinedFunctions.ttsbegin();
-            if (isNew) buffer.insert(); else buffer.update();
-            PredefinedFunctions.ttscommit();
+            using (InCompany())
+            {
+                PredefinedFunctions.ttsbegin();
+                if (isNew) buffer.insert(); else buffer.update();
+                PredefinedFunctions.ttscommit();
+            }
             if (isNew)
             {
                 records.Add(buffer.data());
@@ -238,8 +244,11 @@ namespace Dynamics.AX.Application
 
         public void positionToRecord(Common record) => setRecord(record);
         public void linkActive() => executeQuery();
-        public string company() => buffer.DataAreaId;
-        public string company(string value) => value;
+        private string companyValue;
+        /// <summary>The company the data source reads and writes in (set: that company; else the current one).</summary>
+        public string company() => string.IsNullOrEmpty(companyValue) ? buffer.DataAreaId : companyValue;
+        public string company(string value) => companyValue = value;
+        private IDisposable InCompany() => string.IsNullOrEmpty(companyValue) ? null : PredefinedFunctions.changecompany(companyValue);
     }
 
     /// <summary>A field of a data source (modified, validate, lookup, jumpRef); the generated nested classes override these.</summary>
