@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 using Xunit;
@@ -21,9 +20,13 @@ namespace BRALERIXInvoiceProcessing.Tests
         public void ParametersFormLoadsReferencesAndFeaturesAndSavesParameters()
         {
             Start.Fresh();
+            var vendDatatype = new NumberSequenceDatatype { DatatypeId = PredefinedFunctions.Typename2id("VendAccount"), Module = NumberSeqModule.Vend };
+            vendDatatype.insert();
+            new NumberSequenceReference { NumberSequenceDatatype = vendDatatype.RecId }.insert();
 
             var form = Host.Run("DLWIPParameters");
 
+            Assert.Equal(1, Ds(form, "NumberSequenceReference").numberOfRowsLoaded());
             var reference = (NumberSequenceReference)Ds(form, "NumberSequenceReference").cursor();
             Assert.Equal(PredefinedFunctions.Typename2id("DLWIPInvoiceId"), NumberSequenceDatatype.find(reference.NumberSequenceDatatype).DatatypeId);
             Assert.Equal(3, Ds(form, "DLWIPFeatureManagement").numberOfRowsLoaded());
@@ -37,7 +40,25 @@ namespace BRALERIXInvoiceProcessing.Tests
 
             var reopened = Host.Run("DLWIPParameters");
             Assert.Equal("SERVICE", ((DLWIPParameters)Ds(reopened, "DLWIPParameters").cursor()).DefaultInvoiceCategoryId);
-            Assert.Single(Database.Export("NumberSequenceReference"));
+            Assert.Equal(2, Database.Export("NumberSequenceReference").Count);
+        }
+
+        [Fact]
+        public void ParametersFormPointsTheInvoiceIdReferenceAtTheSequenceTyped()
+        {
+            Start.Fresh();
+            new NumberSequenceTable { NumberSequence = "DLWIP-INV", Format = "INV-####" }.insert();
+            var form = (FormRun)Host.Run("DLWIPParameters");
+            var references = Ds(form, "NumberSequenceReference");
+            var sequenceControl = (FormReferenceGroupControl)form.control("NumberSequenceReference_NumberSequenceId");
+
+            sequenceControl.filterValue(AbsoluteFieldBinding.construct("NumberSequence", "NumberSequenceTable")).value("DLWIP-INV");
+            var sequence = references.@object(NumberSequenceReference.__k_NumberSequenceId_ID).resolveReference(sequenceControl);
+            sequenceControl.value(sequence.RecId);
+            references.write();
+
+            Assert.Equal("DLWIP-INV", ((NumberSequenceTable)Ds(form, "NumberSequenceTable").cursor()).NumberSequence);
+            Assert.Equal("INV-0001", NumberSeq.newGetNum(DLWIPParameters.numRefInvoiceId()).num());
         }
 
         [Fact]

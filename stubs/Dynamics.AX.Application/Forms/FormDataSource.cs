@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
         public virtual void write() { if (!Dispatch("write", new object[0])) KernelWrite(); }
         public virtual void __n844c8953813173cd205a812c() => KernelWrite();
 
-        /// <summary>Saves the cursor: insert when new, update otherwise.</summary>
+        /// <summary>Saves the cursor: insert when new, update otherwise; the data sources joined to it follow the saved record.</summary>
         private void KernelWrite()
         {
             bool isNew = buffer.RecId == 0;
@@ -187,6 +187,7 @@ namespace Dynamics.AX.Application
                 position = records.Count - 1;
             }
             else if (position >= 0) records[position] = buffer.data();
+            KernelActive();
         }
 
         public virtual void delete() { if (!Dispatch("delete", new object[0])) KernelDelete(); }
