@@ -107,20 +107,34 @@ namespace Dynamics.AX.Application
             var q = dsQuery;
             var links = new List<KeyValuePair<int, object>>();
             var parent = joinSourceDataSource();
-            if (parent != null && linkSpec != null)
+            var linked = parent != null ? parent.cursor() : Dynalinked();
+            if (linked != null && linkSpec != null)
                 foreach (var pair in linkSpec.Split(','))
                 {
                     var fields = pair.Split('>');
-                    links.Add(new KeyValuePair<int, object>(PredefinedFunctions.Fieldname2id(buffer.__tablehandle(), fields[1]), parent.cursor().getFieldValue(fields[0])));
+                    links.Add(new KeyValuePair<int, object>(PredefinedFunctions.Fieldname2id(buffer.__tablehandle(), fields[1]), linked.getFieldValue(fields[0])));
                 }
             foreach (var link in queryBuildDataSource().Links)
                 if (parent != null) links.Add(new KeyValuePair<int, object>(link.Value, parent.cursor().Field(link.Key)));
             dsQueryRun = presetQueryRun ?? new QueryRun(q);
             presetQueryRun = null;
-            records = dsQueryRun.Records(buffer, links);
+            using (InCompany())
+                records = dsQueryRun.Records(buffer, links);
             position = -1;
             MoveTo(0);
             FormDataSourceEventManager.Raise(owner.name(), dsName, FormDataSourceEventType.QueryExecuted, this);
+        }
+
+        /// <summary>
+        /// The caller's record that a root data source is dynalinked to (its design's Link names the fields): the form's
+        /// args().record() where it has the linked field, unless the data source's dynalinks were cleared.
+        /// </summary>
+        private Common Dynalinked()
+        {
+            var record = owner?.args()?.record();
+            if (joinSourceName != null || linkSpec == null || queryBuildDataSource().dynalinksCleared || record == null || record.RecId == 0) return null;
+            string field = linkSpec.Split(',')[0].Split('>')[0];
+            return record.GetType().GetProperty(field, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase) != null ? record : null;
         }
 
         private void MoveTo(int index)
@@ -157,19 +171,23 @@ namespace Dynamics.AX.Application
         public virtual void write() { if (!Dispatch("write", new object[0])) KernelWrite(); }
         public virtual void __n844c8953813173cd205a812c() => KernelWrite();
 
-        /// <summary>Saves the cursor: insert when new, update otherwise.</summary>
+        /// <summary>Saves the cursor: insert when new, update otherwise; the data sources joined to it follow the saved record.</summary>
         private void KernelWrite()
         {
             bool isNew = buffer.RecId == 0;
-            PredefinedFunctions.ttsbegin();
-            if (isNew) buffer.insert(); else buffer.update();
-            PredefinedFunctions.ttscommit();
+            using (InCompany())
+            {
+                PredefinedFunctions.ttsbegin();
+                if (isNew) buffer.insert(); else buffer.update();
+                PredefinedFunctions.ttscommit();
+            }
             if (isNew)
             {
                 records.Add(buffer.data());
                 position = records.Count - 1;
             }
             else if (position >= 0) records[position] = buffer.data();
+            KernelActive();
         }
 
         public virtual void delete() { if (!Dispatch("delete", new object[0])) KernelDelete(); }
@@ -227,8 +245,11 @@ namespace Dynamics.AX.Application
 
         public void positionToRecord(Common record) => setRecord(record);
         public void linkActive() => executeQuery();
-        public string company() => buffer.DataAreaId;
-        public string company(string value) => value;
+        private string companyValue;
+        /// <summary>The company the data source reads and writes in (set: that company; else the current one).</summary>
+        public string company() => string.IsNullOrEmpty(companyValue) ? buffer.DataAreaId : companyValue;
+        public string company(string value) => companyValue = value;
+        private IDisposable InCompany() => string.IsNullOrEmpty(companyValue) ? null : PredefinedFunctions.changecompany(companyValue);
     }
 
     /// <summary>A field of a data source (modified, validate, lookup, jumpRef); the generated nested classes override these.</summary>
