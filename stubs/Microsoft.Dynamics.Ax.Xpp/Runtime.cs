@@ -126,6 +126,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (value is bool b) return b;
             if (value is string s) return s.Length > 0;
             if (value is Common c) return c.RecId != 0;
+            if (value is AxShared.utcdatetime) return Values.Truth(value);
             if (value is Enum || value is IConvertible) return Convert.ToDecimal(value, CultureInfo.InvariantCulture) != 0;
             return true;
         }

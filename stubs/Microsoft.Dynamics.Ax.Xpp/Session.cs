@@ -195,7 +195,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     labels = ModelResources.ReadPairs("AxLabelFile", "DLWIP.en-US.label.txt");
                 if (labels.TryGetValue(id, out var text)) return text;
             }
-            return "@" + file + ":" + id;
+            return id.StartsWith("@", StringComparison.Ordinal) ? id : "@" + file + ":" + id;
         }
     }
 
