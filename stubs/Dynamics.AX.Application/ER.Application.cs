@@ -1,4 +1,4 @@
-// Stand-in for the Dynamics 365 host: RunBase.getVersion, Application Encrypt/Decrypt, DateTimeUtil and the Hookable attribute, as the ER import classes call them.
+// Stand-in for the Dynamics 365 host: RunBase.getVersion, xApplication Encrypt/Decrypt, DateTimeUtil and the Hookable attribute, as the ER import classes call them.
 using System;
 using System.Security.Cryptography;
 using System.Text;
@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
             => _packedClass != null && _packedClass.Length > 0 && _packedClass[0] is int version ? version : 0;
     }
 
-    public partial class Application
+    public partial class xApplication
     {
         // The stand-in host's own encryption key (the host's is its server certificate): fixed, so that what one run encrypts another can decrypt.
         private static readonly byte[] encryptionKey = SHA256.HashData(Encoding.UTF8.GetBytes("Dynamics.AX.HostStandIn encryption key"));

@@ -46,7 +46,12 @@ namespace Dynamics.AX.Application
         public string name() => type?.Name ?? "";
     }
 
-    public partial class Application : XppObjectBase
+    /// <summary>The kernel part of the application object.</summary>
+    public partial class xApplication : XppObjectBase
+    {
+    }
+
+    public partial class Application : xApplication
     {
         public void setDefaultCompany(string company) => Session.Current.Company = company;
     }

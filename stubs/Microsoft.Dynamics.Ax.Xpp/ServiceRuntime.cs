@@ -19,11 +19,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return ttslevel();
         }
 
-        /// <summary>Drops the infolog prefixes pushed since the given depth.</summary>
-        public static void delprefix(nint prefixLevel)
+        /// <summary>Drops the infolog prefixes pushed since the given depth; returns that depth.</summary>
+        public static nint delprefix(nint prefixLevel)
         {
             var prefix = Session.Current.InfologPrefix;
             if (prefix.Count > (int)prefixLevel) prefix.RemoveRange((int)prefixLevel, prefix.Count - (int)prefixLevel);
+            return prefixLevel;
         }
 
         public static int SwapOutRetryCount() { int previous = retryCount; retryCount = 0; return previous; }

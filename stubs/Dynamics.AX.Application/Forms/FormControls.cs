@@ -118,7 +118,8 @@ namespace Dynamics.AX.Application
         public FormCheckBoxControl(IntPtr handle) : base(handle) { }
         public int value() => CastHelper.ObjectToInt(Value);
         public int value(int v) { Value = v; return v; }
-        public bool checked_() => value() != 0;
+        public bool @checked() => value() != 0;
+        public bool @checked(bool v) { value(v ? 1 : 0); return v; }
     }
 
     public partial class FormReferenceControl : FormValueControl
