@@ -7,7 +7,7 @@ using System.Reflection;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { ClassDeclaration = 0, Class = 1, Table = 2, Form = 3, FormRun = 4, AxForm = 5, View = 6, DataEntityView = 7, Map = 8 }
+    public enum CompilerElementType { ClassDeclaration = 0, Class = 1, Table = 2, Form = 3, FormRun = 4, AxForm = 5, View = 6, DataEntityView = 7, Map = 8, Extension = 9, CoCExtension = 10, Object = 11 }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed partial class CompilerTypeAttribute : Attribute
@@ -20,7 +20,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum NoYes { No = 0, Yes = 1 }
 
-    public enum XppEventHandlerCalledWhen { Pre = 0, Post = 1 }
+    public enum XppEventHandlerCalledWhen { Pre = 0, Post = 1, POST = 1, XppEventHandlerCalledWhen_Post = 1 }
 
     public delegate void XppPrePostDelegate(XppPrePostArgs args);
 
@@ -147,8 +147,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public enum CommonCastMode { noTTSAbortIfNotFound = 0, ttsAbortIfNotFound = 1 }
-    public enum CommonCastContext { standard = 0 }
+    public enum CommonCastMode { noTTSAbortIfNotFound = 0, ttsAbortIfNotFound = 1, Implicit = 2, As = 3, CAST_ONLY = 4, FORCE_PROPOGATE_EXCEPTION = 5 }
+    public enum CommonCastContext { standard = 0, None = 0, Default = 0, WITHOUT_COMMON_METADATA_CACHE = 1 }
 
     /// <summary>Equality with X++ semantics: strings compare without regard to case, enums by value.</summary>
     public static partial class EqualHelper

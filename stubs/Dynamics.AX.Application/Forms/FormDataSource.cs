@@ -198,7 +198,15 @@ namespace Dynamics.AX.Application
 
         // ---- plain kernel methods ----
 
-        public void research(bool retainPosition = false) => executeQuery();
+        /// <summary>Leaves the current record (its changes are saved), runs the query again and, to retain the position, returns to that record.</summary>
+        public void research(bool retainPosition = false)
+        {
+            leaveRecord();
+            long current = buffer.RecId;
+            executeQuery();
+            int index = records.FindIndex(r => r.RecId == current);
+            if (retainPosition && current != 0 && index > 0) MoveTo(index);
+        }
         public void refresh() { }
         public void reread() => buffer.Reread();
         public Common getFirst(int mark = 0)

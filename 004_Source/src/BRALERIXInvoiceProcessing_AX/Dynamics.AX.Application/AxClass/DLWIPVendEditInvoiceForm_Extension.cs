@@ -40,6 +40,10 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate DLWIPGetIsAccountingDistributionControlEnabled_PostHandlers;
         public static XppPrePostDelegate updateSpecQty_PreHandlers;
         public static XppPrePostDelegate updateSpecQty_PostHandlers;
+        public static XppPrePostDelegate run_PreHandlers;
+        public static XppPrePostDelegate run_PostHandlers;
+        public static XppPrePostDelegate checkForDefaultAttachment_PreHandlers;
+        public static XppPrePostDelegate checkForDefaultAttachment_PostHandlers;
 
         static DLWIPVendEditInvoiceForm_Extension()
         {
@@ -133,6 +137,80 @@ namespace Dynamics.AX.Application
                 if (scopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWIPVendEditInvoiceForm_Extension.init", 1, "ixsalio");
+                }
+            }
+        }
+
+        public static void run(VendEditInvoice _this)
+        {
+            bool scopeEntered = false;
+            XppPrePostArgs args = null;
+            try
+            {
+                XppTraces.WriteEventXppMethodEnter(SourceFile, "Dynamics.AX.Application.DLWIPVendEditInvoiceForm_Extension::run", 66u);
+                scopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoiceForm_Extension.run", 1, "ixsalio");
+                if ((DLWIPVendEditInvoiceForm_Extension.run_PreHandlers != null) || (DLWIPVendEditInvoiceForm_Extension.run_PostHandlers != null))
+                {
+                    args = new XppPrePostArgs(_this);
+                    if (DLWIPVendEditInvoiceForm_Extension.run_PreHandlers != null)
+                    {
+                        DLWIPVendEditInvoiceForm_Extension.run_PreHandlers.Invoke(args);
+                    }
+                }
+                VendEditInvoice.VendEditInvoiceCoCHelper.next_run(_this);
+                DLWIPinitFinancialTags(_this);
+                DLWIPEnsureInvoiceTracked(_this);
+                ((FormDataSource)_this.dataSource("DLWIPInvoice")).research(true);
+                DLWIPDocu viewer = DLWIPDocu.instance();
+                viewer.setForm_viewee(_this);
+                viewer.notifyRecordChange(((FormDataSource)_this.dataSource("VendInvoiceInfoTable")).cursor());
+                if (DLWIPVendEditInvoiceForm_Extension.run_PostHandlers != null)
+                {
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    DLWIPVendEditInvoiceForm_Extension.run_PostHandlers.Invoke(args);
+                }
+            }
+            finally
+            {
+                XppTraces.WriteEventXppMethodExit(SourceFile, "Dynamics.AX.Application.DLWIPVendEditInvoiceForm_Extension::run", 66u);
+                if (scopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:DLWIPVendEditInvoiceForm_Extension.run", 1, "ixsalio");
+                }
+            }
+        }
+
+        public static void checkForDefaultAttachment(VendEditInvoice _this)
+        {
+            bool scopeEntered = false;
+            XppPrePostArgs args = null;
+            try
+            {
+                XppTraces.WriteEventXppMethodEnter(SourceFile, "Dynamics.AX.Application.DLWIPVendEditInvoiceForm_Extension::checkForDefaultAttachment", 229u);
+                scopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoiceForm_Extension.checkForDefaultAttachment", 1, "ixsalio");
+                if ((DLWIPVendEditInvoiceForm_Extension.checkForDefaultAttachment_PreHandlers != null) || (DLWIPVendEditInvoiceForm_Extension.checkForDefaultAttachment_PostHandlers != null))
+                {
+                    args = new XppPrePostArgs(_this);
+                    if (DLWIPVendEditInvoiceForm_Extension.checkForDefaultAttachment_PreHandlers != null)
+                    {
+                        DLWIPVendEditInvoiceForm_Extension.checkForDefaultAttachment_PreHandlers.Invoke(args);
+                    }
+                }
+                VendEditInvoice.VendEditInvoiceCoCHelper.next_checkForDefaultAttachment(_this);
+                // the invoice viewer shows the invoice whose default attachment was just checked
+                DLWIPDocu.instance().notifyRecordChange(((FormDataSource)_this.dataSource("VendInvoiceInfoTable")).cursor());
+                if (DLWIPVendEditInvoiceForm_Extension.checkForDefaultAttachment_PostHandlers != null)
+                {
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    DLWIPVendEditInvoiceForm_Extension.checkForDefaultAttachment_PostHandlers.Invoke(args);
+                }
+            }
+            finally
+            {
+                XppTraces.WriteEventXppMethodExit(SourceFile, "Dynamics.AX.Application.DLWIPVendEditInvoiceForm_Extension::checkForDefaultAttachment", 229u);
+                if (scopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:DLWIPVendEditInvoiceForm_Extension.checkForDefaultAttachment", 1, "ixsalio");
                 }
             }
         }
