@@ -168,17 +168,22 @@ namespace Dynamics.AX.Application.Forms
                 Line.InvoiceAccount = invoice.InvoiceAccount;
                 Line.OrderAccount = invoice.OrderAccount;
                 Line.LineNum = Lines(invoice).Select(l => l.LineNum).DefaultIfEmpty(0).Max() + 1;
+                Form.Ds("InventDim").cursor().Clear();
             }
 
             public override void create(bool append = false) => Chain("create", new object[] { append }, () => { CreateKernel(append); return null; });
 
             public override int active() => CastHelper.ObjectToInt(Chain("active", new object[0], () => __nc17c2e91d92137fa308bd418()));
 
+            /// <summary>The joined records follow the line; a new line keeps the inventory dimensions being entered for it.</summary>
             public override int __nc17c2e91d92137fa308bd418()
             {
-                int ret = base.__nc17c2e91d92137fa308bd418();
+                if (Line.RecId != 0) base.__nc17c2e91d92137fa308bd418();
+                else
+                    foreach (var child in Form.dataSources.Where(d => d.joinSourceName == name() && d.name() != "InventDim").ToList())
+                        child.executeQuery();
                 Form.updateFormState(Line.SourceDocumentLine);
-                return ret;
+                return 1;
             }
 
             public override void write() => Chain("write", new object[0], () => { __n844c8953813173cd205a812c(); return null; });

@@ -1,0 +1,335 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Dynamics.AX.Application;
+using VendEditInvoice = Dynamics.AX.Application.Forms.VendEditInvoice;
+using Microsoft.Dynamics.Ax.Xpp;
+using Xunit;
+
+namespace BRALERIXInvoiceProcessing.Tests
+{
+    /// <summary>The model's extensions of the host's vendor-invoice forms, driven through the forms as the web client does.</summary>
+    public class HostFormsTests
+    {
+        // ---- jobs ----
+
+        [Fact]
+        public void SavingANewPendingInvoiceCreatesItsInvoiceRecord()
+        {
+            Fresh();
+            new DLWIPParameters { DefaultInvoiceCategoryId = "SERVICE" }.insert();
+            var form = Open(null);
+            var headerDs = Ds(form, "VendInvoiceInfoTable");
+
+            headerDs.create();
+            headerDs.@object(VendInvoiceInfoTable.__k_Num_ID).setValue("INV-9");
+            headerDs.cursor().setFieldValue("DLWIPInvoiceId", "DLW-9");
+            headerDs.write();
+
+            var invoice = DLWIPInvoice.findInvoiceId("DLW-9");
+            Assert.NotEqual(0, invoice.RecId);
+            Assert.Equal("SERVICE", invoice.Category);
+        }
+
+        [Fact]
+        public void ChangingTheCategoryOnTheFormUpdatesTheInvoiceRecord()
+        {
+            Fresh();
+            var form = Open(Header("DLW-1"));
+            var category = Ds(form, "DLWIPInvoice").@object(DLWIPInvoice.__k_Category_ID);
+
+            category.setValue("GOODS");
+            category.modified();
+
+            Assert.Equal("GOODS", DLWIPInvoice.findInvoiceId("DLW-1").Category);
+        }
+
+        [Fact]
+        public void AddEmptyLineButtonCreatesALineWithoutTheDefaultItem()
+        {
+            Fresh();
+            new DLWIPParameters { DefaultLedgerItem = "FEES" }.insert();
+            var form = Open(Header("DLW-1"));
+            var lineDs = Ds(form, "VendInvoiceInfoLine");
+
+            ((FormButtonControl)form.design().controlName("DLWIPPAddEmptyLine")).clicked();
+            lineDs.write();
+
+            var line = Assert.Single(Lines(form));
+            Assert.Equal("", line.ItemId);
+            Assert.Equal(1m, line.LineNum);
+        }
+
+        [Fact]
+        public void RetrievingThePurchaseOrderBringsInItsLinesFullyDistributed()
+        {
+            Fresh();
+            new PurchLine { PurchId = "PO-1", ItemId = "A", QtyOrdered = 2, PurchPrice = 10 }.insert();
+            new PurchLine { PurchId = "PO-1", ItemId = "B", QtyOrdered = 1, PurchPrice = 5 }.insert();
+            var form = Open(Header("DLW-1", "PO-1"));
+
+            ((FormButtonControl)form.design().controlName("buttonRetrievePO")).clicked();
+
+            var lines = Lines(form);
+            Assert.Equal(new[] { 20m, 5m }, lines.Select(l => l.LineAmount));
+            Assert.Equal(new[] { 20m, 5m }, lines.Select(l => Stored<AccountingDistribution>(AccountingDistribution.__k_SourceDocumentLine_ID, l.SourceDocumentLine).Single().TransactionCurrencyAmount));
+            Assert.Equal(20m, ((AccountingDistribution)Ds(form, "DLWIPAccountingDistribution").cursor()).TransactionCurrencyAmount);
+        }
+
+        [Fact]
+        public void CopiedDefaultAttachmentStaysTheDefault()
+        {
+            Fresh();
+            var from = Header("DLW-1");
+            var to = Header("DLW-2");
+            new DocuRef { RefCompanyId = "dat", RefTableId = from.TableId, RefRecId = from.RecId, Name = "scan.pdf", DefaultAttachment = NoYes.Yes }.insert();
+
+            Docu.copy(from, to);
+
+            var copy = Stored<DocuRef>(DocuRef.__k_RefRecId_ID, to.RecId).Single();
+            Assert.Equal("scan.pdf", copy.Name);
+            Assert.Equal(NoYes.Yes, copy.DefaultAttachment);
+        }
+
+        [Fact]
+        public void NumberSequenceListPageLoadsTheModuleReferences()
+        {
+            Fresh();
+
+            Host.Run("NumberSequenceTableListPage");
+
+            Assert.NotEqual(0, DLWIPParameters.numRefInvoiceId().RecId);
+        }
+
+        // ---- rules and error paths ----
+
+        [Fact]
+        public void OpeningAnUntrackedInvoiceTracksIt()
+        {
+            Fresh();
+            InvoiceIdSequence();
+            var form = Open(Header(""));
+
+            string invoiceId = (string)Ds(form, "VendInvoiceInfoTable").cursor().getFieldValue("DLWIPInvoiceId");
+            Assert.Equal("DLW-0001", invoiceId);
+            Assert.Equal(invoiceId, ((DLWIPInvoice)Ds(form, "DLWIPInvoice").cursor()).InvoiceId);
+        }
+
+        [Fact]
+        public void ANewLineTakesTheVendorsItemAndTheDefaultSite()
+        {
+            Fresh();
+            new DLWIPParameters { DefaultLedgerItem = "FEES", DefaultLedgerSite = "S1" }.insert();
+            var vendor = new VendTable { AccountNum = "V-100" };
+            vendor.setFieldValue("DLWIPDefaultLedgerItem", "RENT");
+            vendor.insert();
+            var form = Open(Header("DLW-1"));
+            var lineDs = Ds(form, "VendInvoiceInfoLine");
+
+            lineDs.create();
+            lineDs.write();
+
+            var line = Assert.Single(Lines(form));
+            Assert.Equal("RENT", line.ItemId);
+            Assert.Equal("S1", ((InventDim)Ds(form, "InventDim").cursor()).InventSiteId);
+            Assert.NotEqual("", line.InventDimId);
+        }
+
+        [Fact]
+        public void DistributionsAreEditableOnManualLinesOnly()
+        {
+            Fresh();
+            new PurchLine { PurchId = "PO-1", ItemId = "A", QtyOrdered = 1, PurchPrice = 10 }.insert();
+            var form = Open(Header("DLW-1", "PO-1"));
+            var lineDs = Ds(form, "VendInvoiceInfoLine");
+            var distributionDs = Ds(form, "DLWIPAccountingDistribution");
+
+            ((FormButtonControl)form.design().controlName("buttonRetrievePO")).clicked();
+            Assert.False(distributionDs.allowEdit());
+
+            lineDs.create();
+            lineDs.@object(VendInvoiceInfoLine.__k_LineAmount_ID).setValue(7m);
+            lineDs.write();
+            lineDs.setPosition(2);
+            Assert.Equal(7m, ((AccountingDistribution)distributionDs.cursor()).TransactionCurrencyAmount);
+            Assert.True(distributionDs.allowEdit());
+        }
+
+        [Fact]
+        public void ChangingTheItemOfALineFillsItsMissingSite()
+        {
+            Fresh();
+            new DLWIPParameters { DefaultLedgerSite = "S1" }.insert();
+            var header = Header("DLW-1");
+            new VendInvoiceInfoLine { ParmId = header.ParmId, TableRefId = header.TableRefId, LineNum = 1 }.insert();
+            var form = Open(header);
+            var item = Ds(form, "VendInvoiceInfoLine").@object(VendInvoiceInfoLine.__k_ItemId_ID);
+
+            item.setValue("RENT");
+            item.modified();
+
+            var line = Assert.Single(Stored<VendInvoiceInfoLine>(VendInvoiceInfoLine.__k_ParmId_ID, header.ParmId));
+            Assert.Equal("RENT", line.ItemId);
+            Assert.Equal("S1", Database.Export("InventDim").Single()["InventSiteId"]);
+        }
+
+        [Fact]
+        public void CategoryWithAViewSwitchesTheFormToIt()
+        {
+            Fresh();
+            new DLWIPParameters { FeatureCustomViewsEnabled = NoYes.Yes }.insert();
+            var view = new FormRunConfiguration { Owner = "VendEditInvoice", Name = "Goods" };
+            view.insert();
+            new DLWIPInvoiceCategory { Category = "GOODS", FormRunConfigurationId = view.RecId }.insert();
+            var form = Open(Header("DLW-1"));
+            var category = Ds(form, "DLWIPInvoice").@object(DLWIPInvoice.__k_Category_ID);
+
+            category.setValue("GOODS");
+            category.modified();
+
+            Assert.Equal(view.RecId, form.formRunConfiguration().RecId);
+        }
+
+        [Fact]
+        public void CategoryWithoutAViewWarnsAndKeepsTheView()
+        {
+            var session = Fresh();
+            new DLWIPParameters { FeatureCustomViewsEnabled = NoYes.Yes }.insert();
+            new DLWIPInvoiceCategory { Category = "GOODS" }.insert();
+            var form = Open(Header("DLW-1"));
+            var category = Ds(form, "DLWIPInvoice").@object(DLWIPInvoice.__k_Category_ID);
+
+            category.setValue("GOODS");
+            category.modified();
+
+            Assert.Equal(0, form.formRunConfiguration().RecId);
+            Assert.Contains("Warning: " + LabelHelper.GetLabel("DLWIP", "DLWIP077"), session.Infolog);
+        }
+
+        [Fact]
+        public void CopyToAnInvoiceWithADefaultAttachmentLeavesTheCopyNotDefault()
+        {
+            Fresh();
+            var from = Header("DLW-1");
+            var to = Header("DLW-2");
+            new DocuRef { RefCompanyId = "dat", RefTableId = from.TableId, RefRecId = from.RecId, DefaultAttachment = NoYes.Yes }.insert();
+            new DocuRef { RefCompanyId = "dat", RefTableId = to.TableId, RefRecId = to.RecId, Name = "own.pdf", DefaultAttachment = NoYes.Yes }.insert();
+
+            Docu.copy(from, to);
+
+            Assert.Equal(new[] { NoYes.Yes, NoYes.No }, Stored<DocuRef>(DocuRef.__k_RefRecId_ID, to.RecId).Select(r => r.DefaultAttachment));
+        }
+
+        // ---- helpers ----
+
+        private static Session Fresh()
+        {
+            var session = Start.Fresh();
+            Register();
+            return session;
+        }
+
+        private static VendInvoiceInfoTable Header(string invoiceId, string purchId = "")
+        {
+            var header = new VendInvoiceInfoTable { ParmId = "P-" + invoiceId, TableRefId = "T-" + invoiceId, InvoiceAccount = "V-100", Num = "INV-" + invoiceId, PurchId = purchId };
+            header.setFieldValue("DLWIPInvoiceId", invoiceId);
+            header.insert();
+            if (invoiceId != "") DLWIPInvoiceCreate.construct(header).run();
+            return header;
+        }
+
+        /// <summary>Opens VendEditInvoice for an invoice (or none) as its menu item does.</summary>
+        private static VendEditInvoice Open(VendInvoiceInfoTable header)
+        {
+            var args = new Args();
+            args.record(header);
+            var form = (VendEditInvoice)new MenuFunction("VendEditInvoice", MenuItemType.Display).create(args);
+            form.init();
+            form.run();
+            return form;
+        }
+
+        private static FormDataSource Ds(FormRun form, string name) => (FormDataSource)form.dataSource(name);
+
+        private static List<VendInvoiceInfoLine> Lines(VendEditInvoice form) =>
+            Stored<VendInvoiceInfoLine>(VendInvoiceInfoLine.__k_ParmId_ID, ((VendInvoiceInfoTable)Ds(form, "VendInvoiceInfoTable").cursor()).ParmId);
+
+        private static List<T> Stored<T>(int fieldId, object value) where T : Common, new()
+        {
+            var record = new T();
+            record.Search(record.__tablehandle());
+            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(record, fieldId), new valueNode(value), 18), record);
+            var rows = new List<T>();
+            while (record.NextRec()) rows.Add((T)record.data());
+            return rows;
+        }
+
+        private static void InvoiceIdSequence()
+        {
+            Host.Run("NumberSequenceTableListPage");
+            var sequence = new NumberSequenceTable { NumberSequence = "DLWIP", Format = "DLW-####" };
+            sequence.insert();
+            var reference = DLWIPParameters.numRefInvoiceId();
+            reference.NumberSequenceId = sequence.RecId;
+            reference.update();
+        }
+
+        private static bool registered;
+
+        /// <summary>
+        /// The lines of 003_/DLWIPChainOfCommandInitializeClass and 001_/EventHandlersInitializeClass that name this area's
+        /// classes and host forms, as they are. The init classes do this in the program (Host.LoadModel); until they are in
+        /// the build, the tests do it once.
+        /// </summary>
+        private static void Register()
+        {
+            if (registered || Host.LoadModel().GetType("Dynamics.AX.Application.ChainOfCommand.ChainOfCommandInitializeClass") != null) return;
+            registered = true;
+            global::Dynamics.AX.Application.Forms.NumberSequenceTableListPage.NumberSequenceTableListPageCoCHelper.initList.Add(new global::Dynamics.AX.Application.Forms.NumberSequenceTableListPage.__nae808e9a855daeedbeec113b(@DLWIPNumberSequenceTableListPageForm_Extension.@init));
+            global::Dynamics.AX.Application.Forms.NumberSequenceTableListPage.NumberSequenceTableListPageCoCHelper.initTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.NumberSequenceTableListPage));
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendInvoiceInfoListPage", @"DLWIPVendInvoiceInfoListPage_VendInvoiceInfoTable_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoTable", 117, @"executeQuery");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLine_AssetFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine_Asset", 117, @"write");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoTableFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoTable", 117, @"selectionChanged");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoTableFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoTable", 117, @"write");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPAccountingDistribution", 117, @"validateWrite");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPAccountingDistribution", 117, @"write");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPAccountingDistribution", 117, @"active");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPAccountingDistribution", 117, @"DLWIPCanEditAccountingDistribution");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoiceFormButtonRetrievePOControl_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"buttonRetrievePO", 104, @"clicked");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLine_Asset_CreateFixedAsset_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine_Asset.CreateFixedAsset", 108, @"modified");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPInvoice_Category_FormDataField_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPInvoice.Category", 108, @"modified");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoiceFormPurchIdControl_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"PurchParmTable_PurchId", 104, @"modified");
+            global::Dynamics.AX.Application.Forms.VendInvoiceInfoListPage.VendInvoiceInfoListPageCoCHelper.runList.Add(new global::Dynamics.AX.Application.Forms.VendInvoiceInfoListPage.__n16ff6ec001cec11a8172c877(@DLWIPVendInvoiceInfoListPageForm_Extension.@run));
+            global::Dynamics.AX.Application.Forms.VendInvoiceInfoListPage.VendInvoiceInfoListPageCoCHelper.runTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendInvoiceInfoListPage));
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"write");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"initValue");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"DLWIPgetDefaultLedgerItem");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"create");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"active");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"modifiedField");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"DLWIPItemIdModified");
+            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.initList.Add(new global::Dynamics.AX.Application.Forms.VendEditInvoice.__nae808e9a855daeedbeec113b(@DLWIPVendEditInvoiceForm_Extension.@init));
+            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.initTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendEditInvoice));
+            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.runList.Add(new global::Dynamics.AX.Application.Forms.VendEditInvoice.__n16ff6ec001cec11a8172c877(@DLWIPVendEditInvoiceForm_Extension.@run));
+            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.runTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendEditInvoice));
+            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.closeList.Add(new global::Dynamics.AX.Application.Forms.VendEditInvoice.__n557b9f15a7b406dbc372484f(@DLWIPVendEditInvoiceForm_Extension.@close));
+            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.closeTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendEditInvoice));
+            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.updateFormStateList.Add(new global::Dynamics.AX.Application.Forms.VendEditInvoice.__n9eeb1d9eb401e5feab306977(@DLWIPVendEditInvoiceForm_Extension.@updateFormState));
+            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.updateFormStateTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendEditInvoice));
+            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.checkForDefaultAttachmentList.Add(new global::Dynamics.AX.Application.Forms.VendEditInvoice.__n08aac4998fa44cb6327efab7(@DLWIPVendEditInvoiceForm_Extension.@checkForDefaultAttachment));
+            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.checkForDefaultAttachmentTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendEditInvoice));
+            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.updateSpecQtyList.Add(new global::Dynamics.AX.Application.Forms.VendEditInvoice.__na8548cb2957d79ee7602a949(@DLWIPVendEditInvoiceForm_Extension.@updateSpecQty));
+            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.updateSpecQtyTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendEditInvoice));
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_LedgerDimensionFormControl_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPAccountingDistribution.LedgerDimension", 108, @"modified");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLine_ProjectFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine_Project", 117, @"write");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPInvoice", 117, @"init");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPInvoice", 117, @"active");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPInvoice", 117, @"validateWrite");
+            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPInvoice", 117, @"write");
+            Docu.__n59422de7f60c3d2c50d998cd = (Docu.OnCopyType)Delegate.Combine(Docu.__n59422de7f60c3d2c50d998cd, new Docu.OnCopyType(DLWIPDocuClassEvents.additionalCopyActions));
+            FormControlEventManager.Subscribe("VendEditInvoice", "PurchParmTable_PurchId", FormControlEventType.Modified, new FormControlEventHandler(DLWIPVendEditInvoiceFormEvents.PurchParmTable_PurchId_OnModified));
+            FormControlEventManager.Subscribe("VendEditInvoice", "DLWIPPAddEmptyLine", FormControlEventType.Clicked, new FormControlEventHandler(DLWIPVendEditInvoiceFormEvents.DLWIPPAddEmptyLine_OnClicked));
+            FormDataFieldEventManager.Subscribe("VendEditInvoice", "DLWIPAccountingDistribution", "LedgerDimension", FormDataFieldEventType.Modified, new FormDataFieldEventHandler(DLWIPVendEditInvoiceFormEvents.LedgerDimension_OnModified));
+        }
+    }
+}
