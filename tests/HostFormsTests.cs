@@ -150,9 +150,31 @@ namespace BRALERIXInvoiceProcessing.Tests
             lineDs.create();
             lineDs.@object(VendInvoiceInfoLine.__k_LineAmount_ID).setValue(7m);
             lineDs.write();
-            lineDs.setPosition(2);
             Assert.Equal(7m, ((AccountingDistribution)distributionDs.cursor()).TransactionCurrencyAmount);
             Assert.True(distributionDs.allowEdit());
+        }
+
+        [Fact]
+        public void ADistributionsLedgerDimensionIsSavedAndItsDimensionsGoToTheLine()
+        {
+            Fresh();
+            new DLWIPParameters { PushFinDimsFromAccountingDistribution = NoYes.Yes }.insert();
+            var account = new DimensionAttributeValueCombination { DisplayValue = "6100-SALES-042" };
+            account.insert();
+            var form = Open(Header("DLW-1"));
+            var lineDs = Ds(form, "VendInvoiceInfoLine");
+            lineDs.create();
+            lineDs.@object(VendInvoiceInfoLine.__k_LineAmount_ID).setValue(7m);
+            lineDs.write();
+            var ledgerDimension = Ds(form, "DLWIPAccountingDistribution").@object(AccountingDistribution.__k_LedgerDimension_ID);
+
+            ledgerDimension.setValue(account.RecId);
+            ledgerDimension.modified();
+            lineDs.write();
+
+            var line = Assert.Single(Lines(form));
+            Assert.Equal(account.RecId, Stored<AccountingDistribution>(AccountingDistribution.__k_SourceDocumentLine_ID, line.SourceDocumentLine).Single().LedgerDimension);
+            Assert.Equal("SALES-042", Stored<DimensionAttributeValueSet>(PredefinedFunctions.Fieldname2id(DimensionAttributeValueSet.__k_DimensionAttributeValueSetId, "RecId"), line.DefaultDimension).Single().DisplayValue);
         }
 
         [Fact]

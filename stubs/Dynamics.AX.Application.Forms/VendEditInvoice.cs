@@ -76,10 +76,9 @@ namespace Dynamics.AX.Application.Forms
         {
             specQtyValue = _specQty;
             ttsbegin();
-            foreach (var line in Lines(header(), true).Where(l => l.PurchLineRecId != 0))
+            foreach (var line in VendInvoiceInfoLine.ofInvoice(header()).Where(l => l.PurchLineRecId != 0))
             {
-                line.ReceiveNow = PurchLine.findRecId(line.PurchLineRecId).qty(_specQty);
-                line.LineAmount = line.ReceiveNow * line.PurchPrice;
+                TakeQty(line, PurchLine.findRecId(line.PurchLineRecId), _specQty);
                 line.update();
             }
             ttscommit();
@@ -102,18 +101,15 @@ namespace Dynamics.AX.Application.Forms
             defaultAttachmentValue = docuRef;
         }
 
-        /// <summary>The stored lines of a pending invoice.</summary>
-        internal static List<VendInvoiceInfoLine> Lines(VendInvoiceInfoTable invoice, bool forUpdate = false)
+        /// <summary>An invoice line takes the quantity of its purchase order line that the spec names, at the line's price.</summary>
+        private static void TakeQty(VendInvoiceInfoLine line, PurchLine purchLine, PurchUpdate _specQty)
         {
-            var line = new VendInvoiceInfoLine();
-            line.Search(line.__tablehandle());
-            if (forUpdate) line.ForUpdate();
-            Where(newBinNode(newBinNode(newFieldExpr(line, VendInvoiceInfoLine.__k_ParmId_ID), new valueNode(invoice.ParmId), 18),
-                newBinNode(newFieldExpr(line, VendInvoiceInfoLine.__k_TableRefId_ID), new valueNode(invoice.TableRefId), 18), 13), line);
-            var lines = new List<VendInvoiceInfoLine>();
-            while (line.NextRec()) lines.Add((VendInvoiceInfoLine)line.data());
-            return lines;
+            line.ReceiveNow = purchLine.qty(_specQty);
+            line.LineAmount = line.ReceiveNow * line.PurchPrice;
         }
+
+        /// <summary>The number of the invoice's last line.</summary>
+        private static decimal LastLineNum(VendInvoiceInfoTable invoice) => VendInvoiceInfoLine.ofInvoice(invoice).Select(l => l.LineNum).DefaultIfEmpty(0).Max();
 
         public partial class VendEditInvoiceCoCHelper
         {
@@ -167,7 +163,7 @@ namespace Dynamics.AX.Application.Forms
                 Line.TableRefId = invoice.TableRefId;
                 Line.InvoiceAccount = invoice.InvoiceAccount;
                 Line.OrderAccount = invoice.OrderAccount;
-                Line.LineNum = Lines(invoice).Select(l => l.LineNum).DefaultIfEmpty(0).Max() + 1;
+                Line.LineNum = LastLineNum(invoice) + 1;
                 Form.Ds("InventDim").cursor().Clear();
             }
 
@@ -190,7 +186,7 @@ namespace Dynamics.AX.Application.Forms
 
             public override void __n844c8953813173cd205a812c()
             {
-                var inventDim = (InventDim)((FormDataSource)Form.dataSource("InventDim")).cursor();
+                var inventDim = (InventDim)Form.Ds("InventDim").cursor();
                 if (inventDim.InventSiteId != "" || inventDim.InventLocationId != "")
                     Line.InventDimId = InventDim.findOrCreate(inventDim).inventDimId;
                 base.__n844c8953813173cd205a812c();
@@ -235,8 +231,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 var form = (VendEditInvoice)formRun();
                 var invoice = form.header();
-                var matched = Lines(invoice).Select(l => l.PurchLineRecId).ToList();
-                decimal lineNum = Lines(invoice).Select(l => l.LineNum).DefaultIfEmpty(0).Max();
+                var matched = VendInvoiceInfoLine.ofInvoice(invoice).Select(l => l.PurchLineRecId).ToList();
+                decimal lineNum = LastLineNum(invoice);
                 ttsbegin();
                 foreach (var purchLine in PurchLine.ofPurchase(invoice.PurchId).Where(p => !matched.Contains(p.RecId)))
                 {
@@ -244,13 +240,13 @@ namespace Dynamics.AX.Application.Forms
                     {
                         ParmId = invoice.ParmId, TableRefId = invoice.TableRefId, InvoiceAccount = invoice.InvoiceAccount, OrderAccount = invoice.OrderAccount,
                         LineNum = ++lineNum, OrigPurchId = purchLine.PurchId, PurchLineRecId = purchLine.RecId, ItemId = purchLine.ItemId,
-                        PurchPrice = purchLine.PurchPrice, ReceiveNow = purchLine.qty(form.specQty()),
+                        PurchPrice = purchLine.PurchPrice,
                     };
-                    line.LineAmount = line.ReceiveNow * line.PurchPrice;
+                    TakeQty(line, purchLine, form.specQty());
                     line.insert();
                 }
                 ttscommit();
-                ((FormDataSource)form.dataSource("VendInvoiceInfoLine")).research(true);
+                form.Ds("VendInvoiceInfoLine").research(true);
                 base.KernelClicked();
             }
         }

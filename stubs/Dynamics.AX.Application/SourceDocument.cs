@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
         public static void submitSourceDocumentLinesForHeader(SourceDocumentHeaderImplementation _header, SourceDocumentLineAccountingStatus _status)
         {
             if (!(_header?.GetMapTable() is VendInvoiceInfoTable invoice) || invoice.RecId == 0) return;
-            foreach (var line in Forms.VendEditInvoice.Lines(invoice))
+            foreach (var line in VendInvoiceInfoLine.ofInvoice(invoice))
                 submitSourceDocumentLineImplementation(CastHelper.CastCommon<SourceDocumentLineImplementation>(line, CommonCastMode.Implicit, CommonCastContext.Default), true, _status);
         }
     }

@@ -60,6 +60,18 @@ namespace Dynamics.AX.Application
             return header;
         }
 
+        /// <summary>The stored lines of a pending invoice.</summary>
+        internal static List<VendInvoiceInfoLine> ofInvoice(VendInvoiceInfoTable invoice)
+        {
+            var line = new VendInvoiceInfoLine();
+            line.Search(line.__tablehandle());
+            Where(newBinNode(newBinNode(newFieldExpr(line, __k_ParmId_ID), new valueNode(invoice.ParmId), 18),
+                newBinNode(newFieldExpr(line, __k_TableRefId_ID), new valueNode(invoice.TableRefId), 18), 13), line);
+            var lines = new List<VendInvoiceInfoLine>();
+            while (line.NextRec()) lines.Add((VendInvoiceInfoLine)line.data());
+            return lines;
+        }
+
         /// <summary>True when a field that the distributions are built from differs from the one given.</summary>
         public bool distributionUpdateNeeded(VendInvoiceInfoLine _orig) =>
             new[] { __k_LineAmount_ID, __k_ItemId_ID, __k_ProcurementCategory_ID, __k_DefaultDimension_ID, __k_currencyCode_ID }.Any(f => !EqualHelper.Equal(Field(f), _orig.Field(f)));
