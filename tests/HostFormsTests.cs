@@ -101,6 +101,28 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.NotEqual(0, DLWIPParameters.numRefInvoiceId().RecId);
         }
 
+        [Fact]
+        public void EditingFromTheInvoiceOverviewOpensTheInvoiceAndTheListPageClosesOnReturn()
+        {
+            Fresh();
+            InvoiceIdSequence();
+            Header("DLW-1");
+            var header = Header("");
+            var args = new Args(); // as the DLWIPInvoice overview form's openVendEditInvoice passes them (that form is not in the build yet)
+            args.caller(new FormRun(new Args("DLWIPInvoice")));
+            args.record(header);
+            args.parmEnumType(Global.enumName2Id("SysAppCRUDOperation"));
+            args.parmEnum((int)SysAppCRUDOperation.CrudModeUpdate);
+
+            var listPage = (FormRun)Host.Run("VendInvoiceInfoListPage", args);
+            header.reread();
+            Assert.Equal("DLW-0001", header.getFieldValue("DLWIPInvoiceId"));
+            Assert.False(listPage.closed());
+
+            Ds(listPage, "VendInvoiceInfoTable").research(true); // the invoice form closed: the list page reads its invoices again
+            Assert.True(listPage.closed());
+        }
+
         // ---- rules and error paths ----
 
         [Fact]

@@ -32,13 +32,10 @@ namespace Dynamics.AX.Application.Forms
 
         public override void init() => CoCChain.Run(this, "init", VendEditInvoiceCoCHelper.initList, VendEditInvoiceCoCHelper.initTypeList, d => d(this), initBody);
 
-        /// <summary>Opened for a pending invoice (the args record), the header data source holds that invoice only.</summary>
         private void initBody()
         {
             base.init();
-            Common record = args()?.record();
-            if (record != null && record.TableId == VendInvoiceInfoTable.__k_VendInvoiceInfoTableId)
-                Ds("VendInvoiceInfoTable").queryBuildDataSource().addRange(Fieldname2id(VendInvoiceInfoTable.__k_VendInvoiceInfoTableId, "RecId")).value(Global.queryValue(record.RecId));
+            linkToArgsRecord("VendInvoiceInfoTable");
         }
 
         public override void run() => CoCChain.Run(this, "run", VendEditInvoiceCoCHelper.runList, VendEditInvoiceCoCHelper.runTypeList, d => d(this), runBody);
@@ -53,11 +50,12 @@ namespace Dynamics.AX.Application.Forms
 
         public void close(bool _saveAndClose) => CoCChain.Run(this, "close", VendEditInvoiceCoCHelper.closeList, VendEditInvoiceCoCHelper.closeTypeList, d => d(this, _saveAndClose), () => closeBody(_saveAndClose));
 
-        /// <summary>Save and close writes the invoice header first.</summary>
+        /// <summary>Save and close writes the invoice header first; the form it was opened from reads its invoices again.</summary>
         private void closeBody(bool _saveAndClose)
         {
             if (_saveAndClose) Ds("VendInvoiceInfoTable").write();
             base.close();
+            ((args()?.caller() as FormRun)?.dataSource("VendInvoiceInfoTable") as FormDataSource)?.research(true);
         }
 
         public void updateFormState(long _sourceDocumentLineRecId) => CoCChain.Run(this, "updateFormState", VendEditInvoiceCoCHelper.updateFormStateList, VendEditInvoiceCoCHelper.updateFormStateTypeList, d => d(this, _sourceDocumentLineRecId), () => updateFormStateBody(_sourceDocumentLineRecId));

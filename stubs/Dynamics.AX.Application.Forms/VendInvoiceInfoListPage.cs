@@ -10,6 +10,12 @@ namespace Dynamics.AX.Application.Forms
     {
         public delegate void __n16ff6ec001cec11a8172c877(VendInvoiceInfoListPage _this);
 
+        public override void init()
+        {
+            base.init();
+            linkToArgsRecord("VendInvoiceInfoTable");
+        }
+
         public override void run() => CoCChain.Run(this, "run", VendInvoiceInfoListPageCoCHelper.runList, VendInvoiceInfoListPageCoCHelper.runTypeList, d => d(this), runBody);
 
         private void runBody() => base.run();

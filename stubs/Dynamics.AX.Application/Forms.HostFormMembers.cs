@@ -7,7 +7,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public enum FormControlType { Group = 0, Button = 1, ButtonGroup = 2, FunctionButton = 3, String = 4, CheckBox = 5 }
+    public enum FormControlType { Button = 1, ButtonGroup = 2, FunctionButton = 3 }
 
     public partial class FormDataSource
     {
@@ -47,6 +47,15 @@ namespace Dynamics.AX.Application
         public FormRunConfiguration formRunConfiguration() => appliedConfiguration;
 
         internal void applyFormRunConfiguration(FormRunConfiguration configuration) => appliedConfiguration = configuration;
+
+        /// <summary>Opened for a record of the data source's table (args record), the data source shows that record only.</summary>
+        internal void linkToArgsRecord(string dataSourceName)
+        {
+            var ds = (FormDataSource)dataSource(dataSourceName);
+            Common record = args()?.record();
+            if (record != null && record.TableId == ds.table())
+                ds.queryBuildDataSource().addRange(PredefinedFunctions.Fieldname2id(ds.table(), "RecId")).value(Global.queryValue(record.RecId));
+        }
     }
 
     /// <summary>Creates the runs of forms by their args.</summary>

@@ -546,7 +546,7 @@ namespace Dynamics.AX.Application
 
                 if (TrueFalseHelper.TrueFalse(((FormRun)@this).args()) && TrueFalseHelper.TrueFalse(((FormRun)@this).args().caller()) && EqualHelper.Equal(((FormRun)@this).args().callerName(), @"DLWIPInvoice"))
                 {
-                    if (((FormRun)@this).args().parmEnumType() == Global.enumName2Id(@"SysAppCRUDOperation") && EqualHelper.Equal((object)((FormRun)@this).args().parmEnum(), (object)SysAppCRUDOperation.Insert))
+                    if (((FormRun)@this).args().parmEnumType() == Global.enumName2Id(@"SysAppCRUDOperation") && EqualHelper.Equal((object)((FormRun)@this).args().parmEnum(), (object)SysAppCRUDOperation.CrudModeCreate))
                     {
                         Dynamics.AX.Application.Forms.VendInvoiceInfoListPage _this = @this;
                         if (@this == null)
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
                         FormFunctionButtonControl NewInvoiceBtn = (FormFunctionButtonControl)@this.design().controlName(@"NewInvoice");
                         ((FormFunctionButtonControl)NewInvoiceBtn).clicked();
                     }
-                    else if (((FormRun)@this).args().parmEnumType() == Global.enumName2Id(@"SysAppCRUDOperation") && EqualHelper.Equal((object)((FormRun)@this).args().parmEnum(), (object)SysAppCRUDOperation.Update))
+                    else if (((FormRun)@this).args().parmEnumType() == Global.enumName2Id(@"SysAppCRUDOperation") && EqualHelper.Equal((object)((FormRun)@this).args().parmEnum(), (object)SysAppCRUDOperation.CrudModeUpdate))
                     {
                         Dynamics.AX.Application.Forms.VendInvoiceInfoListPage _this = @this;
                         if (@this == null)
