@@ -23,7 +23,7 @@ namespace BRALERIXInvoiceProcessing.Tests
 
             headerDs.create();
             headerDs.@object(VendInvoiceInfoTable.__k_Num_ID).setValue("INV-9");
-            headerDs.cursor().setFieldValue("DLWIPInvoiceId", "DLW-9");
+            headerDs.cursor().setFieldValue("DLWIPInvoiceId", "DLW-9"); // in the program the table's initValue wrapper (not this area's) draws it
             headerDs.write();
 
             var invoice = DLWIPInvoice.findInvoiceId("DLW-9");
@@ -121,6 +121,19 @@ namespace BRALERIXInvoiceProcessing.Tests
 
             Ds(listPage, "VendInvoiceInfoTable").research(true); // the invoice form closed: the list page reads its invoices again
             Assert.True(listPage.closed());
+        }
+
+        [Fact]
+        public void AViewListsItsLegalEntities()
+        {
+            Fresh();
+            var view = new FormRunConfiguration { Owner = "VendEditInvoice" };
+            view.insert();
+            new FormRunConfigurationLegalEntity { Configuration = view.RecId, LegalEntity = "dat" }.insert();
+            new FormRunConfigurationLegalEntity { Configuration = view.RecId, LegalEntity = "usmf" }.insert();
+            new FormRunConfigurationLegalEntity { Configuration = view.RecId + 1, LegalEntity = "other" }.insert();
+
+            Assert.Equal("dat,usmf", DLWIPFormRunConfigurationTable_Extension.DLWIPLegalEntities(view));
         }
 
         // ---- rules and error paths ----
