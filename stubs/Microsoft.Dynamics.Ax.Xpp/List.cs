@@ -3,15 +3,13 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum Types { Void = 0, String = 1, Integer = 2, Real = 3, Date = 4, Enum = 5, Record = 6, Container = 7, Class = 8, Int64 = 9, Guid = 10, UtcDateTime = 11 }
+    public enum Types { String = 1, Class = 8 }
 
     public partial class List : XppObjectBase
     {
         internal readonly List<object> items = new List<object>();
         public List(Types type) { }
         public void addEnd(object value) => items.Add(value);
-        public void addStart(object value) => items.Insert(0, value);
-        public int elements() => items.Count;
     }
 }
 
