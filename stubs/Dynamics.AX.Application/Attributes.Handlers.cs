@@ -14,10 +14,4 @@ namespace Dynamics.AX.Application.Attributes
     {
         public PreHandlerForAttribute(string element, string method) { }
     }
-
-    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
-    public sealed partial class FormControlEventHandlerAttribute : Attribute
-    {
-        public FormControlEventHandlerAttribute(string control, FormControlEventType type) { }
-    }
 }

@@ -140,16 +140,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         // ---- table methods the model overrides, and the kernel operations behind them ----
 
-        // Each runs through the wrappers registered with CommonChainOfCommandManager, then the host's own body.
+        // Each runs through the wrappers registered with CommonChainOfCommandManager, then the host's own body; the
+        // capitalised forms (Initvalue, Validatewrite, ...) are the kernel's own bodies, which an override's super() reaches.
         public virtual void initValue() => CommonChainOfCommandManager.Run(this, "initValue", new object[] { this }, () => { initValueBody(); return null; });
-        public void Initvalue() => initValue();
+        public void Initvalue() => initValueBody();
         public virtual bool validateWrite() => (bool)CommonChainOfCommandManager.Run(this, "validateWrite", new object[] { this }, () => validateWriteBody());
-        public bool Validatewrite() => validateWrite();
+        public bool Validatewrite() => validateWriteBody();
         public virtual bool validateDelete() => (bool)CommonChainOfCommandManager.Run(this, "validateDelete", new object[] { this }, () => true);
-        public bool Validatedelete() => validateDelete();
+        public bool Validatedelete() => true;
         public virtual bool validateField(int fieldId) => true;
         public virtual void modifiedField(int fieldId) { }
-        public void Modifiedfield(int fieldId) => modifiedField(fieldId);
+        public void Modifiedfield(int fieldId) { }
         public virtual void insert() => CommonChainOfCommandManager.Run(this, "insert", new object[] { this }, () => { Insert(); return null; });
         public virtual void update() => CommonChainOfCommandManager.Run(this, "update", new object[] { this }, () => { Update(); return null; });
         public virtual void delete() => CommonChainOfCommandManager.Run(this, "delete", new object[] { this }, () => { Delete(); return null; });

@@ -71,18 +71,10 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
     }
 }
 
-namespace Microsoft.Dynamics.Ax.Xpp.Reflection.BCL.TypeInstances { internal static class NamespaceMarker { } }
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     /// <summary>The X++ List (values in the order added).</summary>
-    public partial class List : XppObjectBase
-    {
-        private readonly System.Collections.Generic.List<object> listItems = new System.Collections.Generic.List<object>();
-        internal List() { }
-        public bool addEnd(object value) { listItems.Add(value); return true; }
-        public int elements() => listItems.Count;
-    }
 
     public partial class xFormRun
     {

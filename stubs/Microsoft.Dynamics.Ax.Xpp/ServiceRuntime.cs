@@ -32,6 +32,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int TryBlockLevelCount() => tryBlockLevel;
         public static void EnterTryBlock() => tryBlockLevel++;
         public static void SetTryBlockLevelCount(int level) => tryBlockLevel = level;
+        [ThreadStatic] private static bool inFinallyBlock;
+        public static bool IsInFinallyBlock() => inFinallyBlock;
+        public static void SetIsInFinallyBlock(bool value) => inFinallyBlock = value;
 
         public static string int642str(long value) => value.ToString(CultureInfo.InvariantCulture);
     }
