@@ -73,6 +73,7 @@ namespace Dynamics.AX.Application
 
         public bool next()
         {
+            if (HasJoins) return JoinedNext();
             if (rows == null)
             {
                 var ds = runQuery.dataSourceNo(1);
@@ -82,7 +83,7 @@ namespace Dynamics.AX.Application
             return ++position < rows.Count;
         }
 
-        public Common get(int tableId) => position >= 0 && position < rows.Count ? rows[position] : null;
+        public Common get(int tableId) => HasJoins ? JoinedGet(tableId) : position >= 0 && position < rows.Count ? rows[position] : null;
         public Common getNo(int n) => get(0);
     }
 }

@@ -151,7 +151,7 @@ namespace Dynamics.AX.Application
 
     public partial class CompanyInfo
     {
-        public static CompanyInfo current() => Lookup.First<CompanyInfo>(__k_DataArea_ID, curext());
+        public static long current() => Lookup.First<CompanyInfo>(__k_DataArea_ID, curext()).RecId;
     }
 
     public static partial class DateTimeUtil

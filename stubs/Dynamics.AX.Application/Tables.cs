@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application
         public string Data { get => (string)Field(__k_Data_ID); set => FieldSet(value, __k_Data_ID); }
     }
 
-    public enum VendInvoiceRequestStatus { Draft = 0, InReview = 1, Approved = 2, Rejected = 3, PendingCancellation = 4, Cancelled = 5, PendingComplete = 6 }
+    public enum VendInvoiceRequestStatus { Draft = 0, None = 0, InReview = 1, Approved = 2, Rejected = 3, PendingCancellation = 4, Cancelled = 5, PendingComplete = 6 }
     public enum DocumentStatus { None = 0, Quotation = 1, PurchaseOrder = 2, Confirmation = 3, PackingSlip = 5, Invoice = 6, ApproveJournal = 14 }
     public enum PurchUpdate { All = 0, Ordered = 1, ReceiveNow = 2, PackingSlip = 3 }
     public enum ParmJobStatus { Waiting = 0, Executed = 1, ContainErrors = 2 }

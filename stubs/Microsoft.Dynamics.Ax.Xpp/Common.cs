@@ -307,7 +307,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             var current = new Dictionary<Common, Dictionary<int, object>>(ReferenceEqualityComparer.Instance);
             var combo = new Dictionary<int, object>[Parts.Count];
             Walk(0, current, combo, found);
-            return found;
+            return Ordered(found);
         }
 
         private bool Walk(int index, Dictionary<Common, Dictionary<int, object>> current, Dictionary<int, object>[] combo, List<Dictionary<int, object>[]> found)
@@ -315,7 +315,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (index == Parts.Count)
             {
                 found.Add((Dictionary<int, object>[])combo.Clone());
-                return FirstOnly;
+                return FirstOnly && orderBy == null;
             }
             var p = Parts[index];
             bool any = false;

@@ -12,7 +12,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public partial class xArgs : XppObjectBase
     {
         private Common recordValue;
-        private object callerValue;
+        private XppObjectBase callerValue;
         private string nameValue = "";
         private string parmValue = "";
         private object parmObjectValue;
@@ -25,8 +25,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public Common record() => recordValue;
         public Common record(Common value) => recordValue = value;
-        public object caller() => callerValue;
-        public object caller(object value) => callerValue = value;
+        public XppObjectBase caller() => callerValue;
+        public XppObjectBase caller(XppObjectBase value) => callerValue = value;
         public string callerName() => callerValue is xFormRun f ? f.name() : "";
         public string name() => nameValue;
         public string name(string value) => nameValue = value;

@@ -7,7 +7,7 @@ using System.Reflection;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum CompilerElementType { ClassDeclaration = 0, Class = 1, Table = 2, Form = 3, FormRun = 4, AxForm = 5, View = 6, DataEntityView = 7, Map = 8 }
+    public enum CompilerElementType { ClassDeclaration = 0, Class = 1, Table = 2, Form = 3, FormRun = 4, AxForm = 5, View = 6, DataEntityView = 7, Map = 8, CoCExtension = 9 }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed partial class CompilerTypeAttribute : Attribute
@@ -20,7 +20,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum NoYes { No = 0, Yes = 1 }
 
-    public enum XppEventHandlerCalledWhen { Pre = 0, Post = 1 }
+    public enum XppEventHandlerCalledWhen { Pre = 0, Post = 1, XppEventHandlerCalledWhen_Post = 1 }
 
     public delegate void XppPrePostDelegate(XppPrePostArgs args);
 

@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
     // ---- events ----
 
     public enum FormControlEventType { Clicked = 0, Modified = 1, Lookup = 2, Validating = 3, Validated = 4, GotFocus = 5, LostFocus = 6, JumpRef = 7 }
-    public enum FormDataSourceEventType { Initialized = 0, Activated = 1, QueryExecuting = 2, QueryExecuted = 3, Written = 4, Writing = 5, Created = 6, Deleted = 7, ValidatedWrite = 8 }
+    public enum FormDataSourceEventType { Initialized = 0, Activated = 1, QueryExecuting = 2, OnQueryExecuting = 2, QueryExecuted = 3, Written = 4, Writing = 5, Created = 6, Deleted = 7, ValidatedWrite = 8 }
     public enum FormDataFieldEventType { Modified = 0, Validating = 1, Validated = 2, Lookup = 3, JumpRef = 4 }
 
     public partial class FormControlEventArgs : XppObjectBase { }

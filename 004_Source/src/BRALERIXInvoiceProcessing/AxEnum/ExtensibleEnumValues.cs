@@ -22,6 +22,19 @@ namespace Dynamics.AX.Application
             public static readonly DLWIPCompanyFilterOptions CurrentCompany = DLWIPCompanyFilterOptions.CurrentCompany;
         }
 
+        /// <summary>The values of the host's ReuseVoucher enum (invoice number check) that the model names.</summary>
+        public static class ReuseVoucher_Values
+        {
+            public static readonly ReuseVoucher NoDuplicate = ReuseVoucher.NoDuplicate;
+            public static readonly ReuseVoucher NoDuplicateInYear = ReuseVoucher.NoDuplicateInYear;
+            public static readonly ReuseVoucher WarnDuplicate = ReuseVoucher.WarnDuplicate;
+        }
+
+        public static class WorkflowParticipantExpenDocumentType_Values
+        {
+            public static readonly WorkflowParticipantExpenDocumentType VendInvoice = WorkflowParticipantExpenDocumentType.VendInvoice;
+        }
+
         public static class PurchUpdate_Values
         {
             public static readonly PurchUpdate All = PurchUpdate.All;

@@ -22,3 +22,15 @@ namespace Dynamics.AX.Application.Forms
         public FormDataSource DLWIPVendInvoiceTemplateAssignment_ds;
     }
 }
+
+namespace Dynamics.AX.Application.Forms
+{
+    public partial class DLWIPInvoice
+    {
+        public FormDataSource DLWIPInvoice_ds;
+        public FormDataSource VendInvoiceInfoTable_ds;
+        public FormDataSource VendInvoiceJour_ds;
+        public FormDataSource VendInvoiceInfoListPageView_ds;
+        public FormStringControl CompanyFilterControl;
+    }
+}

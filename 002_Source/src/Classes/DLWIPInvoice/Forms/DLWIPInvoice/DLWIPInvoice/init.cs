@@ -276,7 +276,7 @@ public partial class DLWIPInvoice : FormRun
             if (DLWIPFeatureManagement.isEnabled(ExtensibleEnumValues.DLWIPFeatures_Values.CompanyFilterOnInvoiceOverview))
             {
                 object[] companies = ContainerHelper.connull;
-                DLWIPParameters parameters = DLWIPParameters.find();
+                Dynamics.AX.Application.DLWIPParameters parameters = Dynamics.AX.Application.DLWIPParameters.find();
                 bool hierarchySelectionEnabled = FeatureStateProvider.isFeatureEnabled(OMHierarchySelectionLookupFeature.instance());
                 DLWIPCompanyFilterOptions companyFilterDefaulting = parameters.CompanyFilterDefaulting;
                 if (EqualHelper.Equal((Enum)companyFilterDefaulting, (Enum)ExtensibleEnumValues.DLWIPCompanyFilterOptions_Values.AllCompanies))

@@ -1182,7 +1182,7 @@ namespace Dynamics.AX.Application
                 }
                 else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(callerTableId, VendInvoiceInfoLine.__k_VendInvoiceInfoLineId))
                 {
-                    throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Exception.Error);
+                    throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(3);
                 }
                 
                 __xpp_retVal = vendInvoiceWorkflow;

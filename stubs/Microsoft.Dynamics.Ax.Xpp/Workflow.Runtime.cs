@@ -1,0 +1,225 @@
+// Stand-in for the Dynamics 365 host: X++ runtime pieces the workflow area calls (collections, containers, dates,
+// try blocks, ordered selects, type ids).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    /// <summary>The X++ base types, as collection classes name their element type.</summary>
+    public enum Types { AnyType = 0, Integer = 1, Real = 2, String = 3, Date = 4, Enum = 5, Class = 6, Container = 7, Record = 8, Int64 = 9, Guid = 10, UtcDateTime = 11 }
+
+    /// <summary>The X++ List: elements in insertion order (the stand-in does not check them against the element type).</summary>
+    public partial class List : XppObjectBase
+    {
+        internal readonly List<object> Items = new List<object>();
+        private readonly Types type;
+        public List(Types type) { this.type = type; }
+        public Types typeId() => type;
+        public void addEnd(object value) => Items.Add(value);
+        public void addStart(object value) => Items.Insert(0, value);
+        public int elements() => Items.Count;
+        public ListEnumerator getEnumerator() => new ListEnumerator(Items);
+    }
+
+    public partial class ListEnumerator : XppObjectBase
+    {
+        private readonly List<object> items;
+        private int position = -1;
+        internal ListEnumerator(List<object> items) { this.items = items; }
+        public bool Movenext() => ++position < items.Count;
+        public bool moveNext() => Movenext();
+        public object Current() => position >= 0 && position < items.Count ? items[position] : null;
+        public object current() => Current();
+        public void reset() => position = -1;
+    }
+
+    /// <summary>The X++ Set: distinct elements (strings compare without regard to case), in ascending order.</summary>
+    public partial class Set : XppObjectBase
+    {
+        private readonly SortedSet<object> items = new SortedSet<object>(Comparer<object>.Create(Values.Compare));
+        private readonly Types type;
+        public Set(Types type) { this.type = type; }
+        public bool add(object value) => items.Add(value);
+        public bool @in(object value) => items.Contains(value);
+        public bool remove(object value) => items.Remove(value);
+        public int elements() => items.Count;
+        public SetEnumerator getEnumerator() => new SetEnumerator(items.ToList());
+    }
+
+    public partial class SetEnumerator : XppObjectBase
+    {
+        private readonly List<object> items;
+        private int position = -1;
+        internal SetEnumerator(List<object> items) { this.items = items; }
+        public bool moveNext() => ++position < items.Count;
+        public object current() => position >= 0 && position < items.Count ? items[position] : null;
+    }
+
+    /// <summary>Operators of generated where clauses, as named by some generated files.</summary>
+    public enum BinaryOperation { AndThen = 13, OrElse = 14, Less = 15, Greater = 16, LessOrEqual = 17, Equal = 18, NotEqual = 19, Like = 20, GreaterOrEqual = 21 }
+
+    /// <summary>How a buffer is used (a null cursor is an empty buffer).</summary>
+    public enum CursorType { Normal = 0, Null = 1 }
+
+    /// <summary>A data type of the application, by id.</summary>
+    public partial class DictType : XppObjectBase
+    {
+        private readonly int typeId;
+        public DictType(int typeId) { this.typeId = typeId; }
+        public int Id() => typeId;
+        public int id() => typeId;
+        public string name() => PredefinedFunctions.TypeName(typeId);
+    }
+
+    public partial class valueNode
+    {
+        /// <summary>A date compares as the date it holds.</summary>
+        public valueNode(AxShared.Date value) : this((object)(DateTime)value) { }
+    }
+
+    public partial class Common
+    {
+        /// <summary>A buffer initialised as a null cursor holds no record.</summary>
+        public CursorType CursorType
+        {
+            get => RecId == 0 ? CursorType.Null : CursorType.Normal;
+            set { if (value == CursorType.Null) Clear(); }
+        }
+
+        /// <summary>order by: the statement returns its rows in the order of these fields (ascending).</summary>
+        public void Order(FieldList fields)
+        {
+            foreach (var f in fields.Fields) statement.AddOrder(this, f.Key, false);
+        }
+    }
+
+    internal partial class Statement
+    {
+        private List<(Common record, int field, bool descending)> orderBy;
+
+        internal void AddOrder(Common record, int fieldId, bool descending)
+        {
+            orderBy = orderBy ?? new List<(Common, int, bool)>();
+            orderBy.Add((record, fieldId, descending));
+        }
+
+        /// <summary>The rows found, in the order asked for; a firstonly statement keeps the first of them.</summary>
+        private List<Dictionary<int, object>[]> Ordered(List<Dictionary<int, object>[]> found)
+        {
+            if (orderBy == null) return found;
+            IEnumerable<Dictionary<int, object>[]> rows = found;
+            IOrderedEnumerable<Dictionary<int, object>[]> sorted = null;
+            foreach (var o in orderBy)
+            {
+                int index = Parts.FindIndex(p => ReferenceEquals(p.Record, o.record));
+                Func<Dictionary<int, object>[], object> key = combo => combo[index] != null && combo[index].TryGetValue(o.field, out var v) ? Values.Normalize(v) : null;
+                var comparer = Comparer<object>.Create(Values.Compare);
+                sorted = sorted == null
+                    ? (o.descending ? rows.OrderByDescending(key, comparer) : rows.OrderBy(key, comparer))
+                    : (o.descending ? sorted.ThenByDescending(key, comparer) : sorted.ThenBy(key, comparer));
+            }
+            var list = sorted.ToList();
+            return FirstOnly && list.Count > 1 ? list.GetRange(0, 1) : list;
+        }
+    }
+
+    public static partial class PredefinedFunctions
+    {
+        public static binNode newBinNode(exprNode left, exprNode right, BinaryOperation op) => new binNode(left, right, (int)op);
+
+        /// <summary>The order by fields of a select, per buffer.</summary>
+        public static Dictionary<Common, FieldList> GetFieldQCollection() => new Dictionary<Common, FieldList>(ReferenceEqualityComparer.Instance);
+
+        /// <summary>Adds an order by field (direction 1 descending) for a buffer.</summary>
+        public static void AddFieldQ(Dictionary<Common, FieldList> collection, Common record, int tableId, int fieldId, int kind, int direction)
+        {
+            if (!collection.TryGetValue(record, out var list)) collection[record] = list = new FieldList();
+            list.Add(fieldId, direction);
+        }
+
+        public static void OrderQ(Dictionary<Common, FieldList> collection)
+        {
+            foreach (var entry in collection)
+                foreach (var f in entry.Value.Fields)
+                    entry.Key.statement.AddOrder(entry.Key, f.Key, f.Value == 1);
+        }
+
+        public static string int2str(int value) => value.ToString(CultureInfo.InvariantCulture);
+        public static int qlen(object[] container) => container == null ? 0 : container.Length;
+        public static object ContainerPack(object value) => value;
+
+        // ---- try blocks: an exception inside a transaction goes to the try block outside it ----
+
+        [ThreadStatic] private static int tryBlockLevel;
+        [ThreadStatic] private static int retryCount;
+
+        public static int SwapOutRetryCount() { int r = retryCount; retryCount = 0; return r; }
+        public static void ReplaceRetryCount(int value) => retryCount = value;
+
+        /// <summary>Starts a try block: remembers the infolog prefix and returns the transaction level it starts in.</summary>
+        public static int TryStart(ref nint prefix)
+        {
+            prefix = Session.Current.InfologPrefix.Count;
+            return Database.TtsLevel;
+        }
+
+        public static int TryBlockLevelCount() => tryBlockLevel;
+        public static void EnterTryBlock() => tryBlockLevel++;
+        public static void SetTryBlockLevelCount(int level) => tryBlockLevel = level;
+
+        /// <summary>Removes the infolog prefixes set since the try block started.</summary>
+        public static void delprefix(nint prefix)
+        {
+            var prefixes = Session.Current.InfologPrefix;
+            while (prefixes.Count > prefix) prefixes.RemoveAt(prefixes.Count - 1);
+        }
+    }
+
+    public static partial class CLRInterop
+    {
+        [ThreadStatic] private static System.Exception lastException;
+        public static void setCLRException(System.Exception e) => lastException = e;
+        public static System.Exception getLastException() => lastException;
+    }
+
+    public static partial class CastHelper
+    {
+        public static Guid ObjectToGuid(object value) => value is Guid g ? g : value == null ? Guid.Empty : Guid.Parse(Convert.ToString(value, CultureInfo.InvariantCulture));
+        public static object[] ObjectToContainer(object value) => value as object[] ?? new object[0];
+    }
+
+    public static partial class EqualHelper
+    {
+        /// <summary>Containers are equal when they hold equal elements.</summary>
+        public static bool Equal(object[] a, object[] b) => (a ?? new object[0]).Length == (b ?? new object[0]).Length && (a ?? new object[0]).Zip(b ?? new object[0], (x, y) => x is object[] cx && y is object[] cy ? Equal(cx, cy) : Values.Compare(x, y) == 0).All(e => e);
+    }
+
+    public static partial class PlusHelper
+    {
+        public static string Plus(string a, string b) => (a ?? "") + (b ?? "");
+        /// <summary>container + value: a new container with the value (or the elements of a container) at the end.</summary>
+        public static object[] Plus(object[] container, object value) => (container ?? new object[0]).Concat(value is object[] c ? c : new[] { value }).ToArray();
+    }
+
+    public static partial class ManagedSessionState
+    {
+        public static bool EnterPublisherScope(string name, uint kind, string publisher) => true;
+        public static void LeavePublisherScope(string name, uint kind, string publisher) { }
+    }
+}
+
+namespace Microsoft.Dynamics.Ax.Xpp.AxShared
+{
+    /// <summary>The X++ date value.</summary>
+    public struct Date : IComparable
+    {
+        private readonly DateTime value;
+        public Date(DateTime value) { this.value = value.Date; }
+        public static implicit operator DateTime(Date d) => d.value == default ? new DateTime(1900, 1, 1) : d.value;
+        public static implicit operator Date(DateTime d) => new Date(d);
+        public int CompareTo(object obj) => ((DateTime)this).CompareTo((DateTime)(Date)obj);
+        public override string ToString() => ((DateTime)this).ToString("d/M/yyyy", CultureInfo.InvariantCulture);
+    }
+}
