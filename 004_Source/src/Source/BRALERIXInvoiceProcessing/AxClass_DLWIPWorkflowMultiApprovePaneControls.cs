@@ -699,6 +699,57 @@ namespace Dynamics.AX.Application
             return __HostToExtensionMap__.GetOrCreateValue(_this);
         }
 
+        public static XppPrePostDelegate saveNumberSequenceGroupToTablePreHandler;
+
+        public static XppPrePostDelegate saveNumberSequenceGroupToTablePostHandler;
+
+        public static void saveNumberSequenceGroupToTable([System.Runtime.InteropServices.In] TaxIntegrationVendInvoiceInfoTableDataPersistence _this, [System.Runtime.InteropServices.In] System.String _numberSequenceGroup)
+        {
+            System.Boolean DLWIPTaxIntegrationVendInvoiceInfoTableDataPersistenceClass_Extension_EnteringScope = false;
+            XppPrePostArgs xppPrePostArgs = null;
+            try
+            {
+                XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPTaxIntegrationVendInvoiceInfoTableDataPersistenceClass_Extension.xpp",
+                    "Dynamics.AX.Application.DLWIPTaxIntegrationVendInvoiceInfoTableDataPersistenceClass_Extension::saveNumberSequenceGroupToTable",
+                     9);
+                DLWIPTaxIntegrationVendInvoiceInfoTableDataPersistenceClass_Extension_EnteringScope = ManagedSessionState.EnterPublisherScope("class:DLWIPTaxIntegrationVendInvoiceInfoTableDataPersistenceClass_Extension.saveNumberSequenceGroupToTable", 1, "ixsalio");
+                if (saveNumberSequenceGroupToTablePreHandler != null || saveNumberSequenceGroupToTablePostHandler != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(_this);
+                    if (saveNumberSequenceGroupToTablePreHandler != null)
+                    {
+                        xppPrePostArgs.addArg("_numberSequenceGroup", _numberSequenceGroup);
+                        saveNumberSequenceGroupToTablePreHandler(xppPrePostArgs);
+                        _numberSequenceGroup = CastHelper.ObjectToString(xppPrePostArgs.getArg("_numberSequenceGroup"));
+                    }
+                }
+                VendInvoiceInfoTable vendInvoiceInfoTable = _this.parmVendInvoiceInfoTable();
+                if (DLWIPParameters.find().OverrideNumberSequenceGroupFromTaxCalculation == NoYes.Yes
+                    && vendInvoiceInfoTable != null
+                    && TrueFalseHelper.TrueFalse(vendInvoiceInfoTable.NumberSequenceGroup))
+                {
+                    _numberSequenceGroup = vendInvoiceInfoTable.NumberSequenceGroup;
+                }
+                TaxIntegrationVendInvoiceInfoTableDataPersistence.TaxIntegrationVendInvoiceInfoTableDataPersistenceCoCHelper.__n5b0e2f6c7d1a9e4b3c8f2a61(_this, _numberSequenceGroup);
+                if (saveNumberSequenceGroupToTablePostHandler != null)
+                {
+                    xppPrePostArgs.setArg("_numberSequenceGroup", _numberSequenceGroup);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    saveNumberSequenceGroupToTablePostHandler(xppPrePostArgs);
+                }
+            }
+            finally
+            {
+                XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPTaxIntegrationVendInvoiceInfoTableDataPersistenceClass_Extension.xpp",
+                    "Dynamics.AX.Application.DLWIPTaxIntegrationVendInvoiceInfoTableDataPersistenceClass_Extension::saveNumberSequenceGroupToTable",
+                     9);
+                if (DLWIPTaxIntegrationVendInvoiceInfoTableDataPersistenceClass_Extension_EnteringScope)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:DLWIPTaxIntegrationVendInvoiceInfoTableDataPersistenceClass_Extension.saveNumberSequenceGroupToTable", 1, "ixsalio");
+                }
+            }
+        }
+
         public class DLWIPTaxIntegrationVendInvoiceInfoTableDataPersistenceClass_ExtensionCoCHelper
         {
         }

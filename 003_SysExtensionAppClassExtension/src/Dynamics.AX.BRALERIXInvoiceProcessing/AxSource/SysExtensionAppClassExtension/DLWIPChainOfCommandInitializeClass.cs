@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application.ChainOfCommand
             global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPInvoice", 117, @"active");
             global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPInvoice", 117, @"validateWrite");
             global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPInvoice", 117, @"write");
-            VendInvoiceWorkflow.VendInvoiceWorkflowCoCHelper.parmArgsList.Add(new VendInvoiceWorkflow.__n40392005eaf470f00687f199(@DLWIPVendInvoiceHeaderWorkflowClass_Extension.@__n1dfb4d575175083ef2d4a93a));
+            VendInvoiceWorkflow.VendInvoiceWorkflowCoCHelper.parmArgsList.Add(new VendInvoiceWorkflow.__n40392005eaf470f00687f199(@DLWIPVendInvoiceHeaderWorkflowClass_Extension.@parmArgsFromVendInvoiceWorkflow));
             VendInvoiceWorkflow.VendInvoiceWorkflowCoCHelper.parmArgsTypeList.Add(typeof(VendInvoiceHeaderWorkflow));
             VendInvoiceHeaderWorkflow.VendInvoiceHeaderWorkflowCoCHelper.submitList.Add(new VendInvoiceHeaderWorkflow.__n80c1202dbf763c5d3dac4688(@DLWIPVendInvoiceHeaderWorkflowClass_Extension.@submit));
             VendInvoiceHeaderWorkflow.VendInvoiceHeaderWorkflowCoCHelper.submitTypeList.Add(typeof(VendInvoiceHeaderWorkflow));

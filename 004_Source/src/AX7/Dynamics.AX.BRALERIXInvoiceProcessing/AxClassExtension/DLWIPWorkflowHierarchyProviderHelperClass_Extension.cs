@@ -54,6 +54,66 @@ namespace Dynamics.AX.Application
         {
             return __HostToExtensionMap__.GetOrCreateValue(e);
         }
+        public static string getNextNode([In]WorkflowHierarchyProviderHelper @this, [In]object _nodeId, [In]int _level, [In]WorkflowContext _workflowContext)
+        {
+            bool publisherScopeEntered = false;
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
+            string nextNode;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPWorkflowHierarchyProviderHelperClass_Extension.xpp",
+                @"Dynamics.AX.Application.DLWIPWorkflowHierarchyProviderHelperClass_Extension::getNextNode",
+                9u);
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope
+                (@"class:DLWIPWorkflowHierarchyProviderHelperClass_Extension.getNextNode"
+                , 1,
+                @"ixsalio");
+                if (null != mm || null != mn)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(@this);
+                    if (null != mm)
+                    {
+                        xppPrePostArgs.addArg(@"_nodeId", _nodeId);
+                        xppPrePostArgs.addArg(@"_level", _level);
+                        xppPrePostArgs.addArg(@"_workflowContext", _workflowContext);
+                        mm.Invoke(xppPrePostArgs);
+                        _nodeId = xppPrePostArgs.getArg("_nodeId");
+                        _level = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_level"));
+                        _workflowContext = (WorkflowContext)xppPrePostArgs.getArg("_workflowContext");
+                    }
+                }
+                string positionId = dlwipMainContactWorkerPositionId(@this, _nodeId, _level, _workflowContext);
+                if (TrueFalseHelper.TrueFalse(positionId))
+                {
+                    _nodeId = positionId;
+                }
+                nextNode = WorkflowHierarchyProviderHelper.WorkflowHierarchyProviderHelperCoCHelper.__n0d1c4d6e22a37b6f5c5c3f11(@this, _nodeId, _level, _workflowContext);
+                if (null != mn)
+                {
+                    xppPrePostArgs.setArg(@"_nodeId", _nodeId);
+                    xppPrePostArgs.setArg(@"_level", _level);
+                    xppPrePostArgs.setArg(@"_workflowContext", _workflowContext);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(nextNode);
+                    mn.Invoke(xppPrePostArgs);
+                    nextNode = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPWorkflowHierarchyProviderHelperClass_Extension.xpp",
+                @"Dynamics.AX.Application.DLWIPWorkflowHierarchyProviderHelperClass_Extension::getNextNode",
+                9u);
+                if (publisherScopeEntered)
+                {
+                    ManagedSessionState.LeavePublisherScope
+                    (@"class:DLWIPWorkflowHierarchyProviderHelperClass_Extension.getNextNode"
+                    , 1,
+                    @"ixsalio");
+                }
+            }
+            return nextNode;
+        }
         private static string dlwipMainContactWorkerPositionId([In]WorkflowHierarchyProviderHelper @this, [In]object _nodeId, [In]int _level, [In]WorkflowContext _workflowContext)
         {
             string positionId = "";
