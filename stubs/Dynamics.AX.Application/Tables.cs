@@ -167,5 +167,5 @@ namespace Dynamics.AX.Application
     public enum ParmJobStatus { Waiting = 0, Executed = 1, ContainErrors = 2 }
     public enum EnableDisable { Enable = 0, Disable = 1 }
     public enum DMFTransferStatus { NotStarted = 0, Completed = 1, Error = 2, Validated = 3, Duplicate = 4 }
-    public enum WorkflowTrackingType { Creation = 0, Submission = 1, Completion = 2, Approval = 3, Rejection = 4, Delegation = 5, Cancellation = 6, RequestChange = 7, Resubmission = 8, Escalation = 9, Return = 10 }
+    public enum WorkflowTrackingType { Creation = 0, Submission = 1, Completion = 2, Approval = 4, Rejection = 19, Delegation = 5, Cancellation = 6, RequestChange = 7, Resubmission = 8, Escalation = 9, Return = 10 }
 }
