@@ -204,6 +204,24 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Equal(VendInvoiceRequestStatus.Rejected, VendInvoiceInfoTable.findRecId(invoice.RecId).RequestStatus);
         }
 
+        [Fact]
+        public void PaymentWorkflowResubmitCompletesTheWorkItemAndPutsTheInvoiceBackInReview()
+        {
+            Start.Fresh();
+            var invoice = Invoice("INV-30", status: VendInvoiceRequestStatus.Rejected);
+            var item = InWorkflow(invoice, "Admin");
+            var args = new Args();
+            args.caller((FormRun)Host.Run("WorkflowWorkList"));
+            args.record(invoice);
+
+            Host.Run("DLWIPVendInvoiceHeaderWorkflowReSubmit", args);
+
+            item.Reread();
+            Assert.Equal(WorkflowWorkItemStatus.Completed, (WorkflowWorkItemStatus)item.Status);
+            Assert.Equal(VendInvoiceRequestStatus.InReview, VendInvoiceInfoTable.findRecId(invoice.RecId).RequestStatus);
+            Assert.Equal("Resubmission", (string)Database.Export("WorkflowTrackingTable").Single()["TrackingType"]);
+        }
+
         // ---- participant providers ----
 
         [Fact]
@@ -257,6 +275,19 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Throws<XppException>(() => DLWIPVendInvoiceApproveWFParticipantProviderExpend.construct().resolve(context, "Cost center owner"));
 
             Assert.Equal(new[] { "Error: @SYS:@SYS105453", "Error: @SYS:@SYS105453", "Error: @SYS:@SYS313865" }, session.Infolog);
+        }
+
+        [Fact]
+        public void OverviewCompanyFilterTakesTheCompaniesThatExist()
+        {
+            Start.Fresh();
+            var dat = new CompanyInfo { DataArea = "dat" };
+            dat.insert();
+            var usmf = new CompanyInfo { DataArea = "usmf" };
+            usmf.insert();
+
+            Assert.Equal(new object[] { new object[] { dat.RecId, usmf.RecId }, new object[] { "dat", "usmf" } }, DLWIPCompanyInfoTable_Extension.DLWIPGetSelectedCompanies());
+            Assert.Equal(new object[] { new object[] { usmf.RecId }, new object[] { "usmf", "nope" } }, DLWIPCompanyInfoTable_Extension.DLWIPGetSelectedCompanyRecIdsFromDataArea("usmf;nope"));
         }
 
         // ---- multi-select approve and reject on the invoice overview ----

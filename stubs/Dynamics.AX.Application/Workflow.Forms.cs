@@ -175,13 +175,15 @@ namespace Dynamics.AX.Application
         public string parmPrevCompanyId(string value) => prevCompanyId = value;
         public string parmPrevCompanyId() => prevCompanyId;
 
-        /// <summary>The current user's pending work item on the current record of the form's data sources, if any.</summary>
+        /// <summary>The current user's pending work item on the current record of the form's data sources (or that record itself, on a work list), if any.</summary>
         public virtual Common getActiveWorkflowWorkItem()
         {
             foreach (var ds in dataSources)
             {
                 var record = ds.cursor();
                 if (record == null || record.RecId == 0) continue;
+                if (record is WorkflowWorkItemTable item && item.Status == (int)WorkflowWorkItemStatus.Pending && string.Equals(item.UserId, curusrid(), StringComparison.OrdinalIgnoreCase))
+                    return item.data();
                 var items = Workflow.findWorkItemsForCurrentUser(record).getEnumerator();
                 if (items.Movenext()) return (Common)items.Current();
             }
