@@ -268,12 +268,20 @@ namespace Dynamics.AX.Application
     /// <summary>The workflows a cancel action applies to.</summary>
     public static partial class WorkflowCancelManager
     {
-        /// <summary>The correlation ids of the workflows of the caller's record (a form's current record, or a record) that have not completed.</summary>
+        /// <summary>
+        /// The correlation ids of the workflows the caller points at (a form's current record, or a record): a workflow's
+        /// tracking status or work item names its own; a document names its workflows that have not completed.
+        /// </summary>
         public static List getWorkflowsToCancel(object _caller)
         {
             var list = new List(Types.Guid);
             Common record = _caller as Common ?? (_caller as FormRun)?.dataSource()?.cursor();
             if (record == null || record.RecId == 0) return list;
+            if (record is WorkflowTrackingStatusTable || record is WorkflowWorkItemTable)
+            {
+                list.addEnd(record.getFieldValue("CorrelationId"));
+                return list;
+            }
             var status = new WorkflowTrackingStatusTable();
             status.Search(status.__tablehandle());
             Where(newBinNode(newBinNode(newFieldExpr(status, WorkflowTrackingStatusTable.__k_ContextTableId_ID), new valueNode(record.TableId), 18), newBinNode(newFieldExpr(status, WorkflowTrackingStatusTable.__k_ContextRecId_ID), new valueNode(record.RecId), 18), 13), status);

@@ -171,7 +171,7 @@ namespace Dynamics.AX.Application
 
         private void updateDocumentWithinTransactionBody(Args _args)
         {
-            var correlations = WorkflowCancelManager.getWorkflowsToCancel(_args.caller() ?? (object)_args.record());
+            var correlations = WorkflowCancelManager.getWorkflowsToCancel(_args.caller());
             var e = correlations.getEnumerator();
             while (e.Movenext())
             {
