@@ -264,6 +264,33 @@ namespace BRALERIXInvoiceProcessing.Tests
         }
 
         [Fact]
+        public void ExpenseTokenProviderResolvesProjectManagersAndDimensionOwnersOfTheLines()
+        {
+            Start.Fresh();
+            var company = new CompanyInfo { DataArea = "dat" };
+            company.insert();
+            var token = new WorkflowParticipantExpenToken { DocumentType = WorkflowParticipantExpenDocumentType.VendInvoice, Name = "Owners" };
+            token.insert();
+            new WorkflowParticipantExpenTokenLine { WorkflowParticipantExpenToken = token.RecId, LegalEntity = company.RecId, OrganizationDimensionAttributeSet = 500 }.insert();
+            var costCenter = new DimensionAttribute { Name = "CostCenter" };
+            costCenter.insert();
+            new DimensionAttributeSetItem { DimensionAttributeSet = 500, DimensionAttribute = costCenter.RecId, EnumerationValue = 1 }.insert();
+            var value = new DimensionAttributeValue { DimensionAttribute = costCenter.RecId, DisplayValue = "CC-1", Owner = Worker("Owner", "000500").RecId };
+            value.insert();
+            new DimensionAttributeValueSetItemView { DimensionAttributeValueSet = 600, DimensionAttribute = costCenter.RecId, DimensionAttributeValue = value.RecId }.insert();
+            new ProjTable { ProjId = "PRJ-1", WorkerResponsible = Worker("Manager", "000501").RecId }.insert();
+            var invoice = Invoice("INV-9");
+            new VendInvoiceInfoLine { ParmId = invoice.ParmId, TableRefId = invoice.TableRefId, DefaultDimension = 600 }.insert();
+            var projectLine = new VendInvoiceInfoLine { ParmId = invoice.ParmId, TableRefId = invoice.TableRefId };
+            projectLine.insert();
+            new VendInvoiceInfoLine_Project { VendInvoiceInfoLineRefRecId = projectLine.RecId, ProjId = "PRJ-1" }.insert();
+
+            var users = DLWIPVendInvoiceApproveWFParticipantProviderExpend.construct().resolve(WorkflowContext.newWorkflowContext("dat", invoice.TableId, invoice.RecId), "Owners");
+
+            Assert.Equal(new object[] { "Owner", "Manager" }, users.getUsers());
+        }
+
+        [Fact]
         public void ProvidersRefuseAnEmptyOrUnknownToken()
         {
             var session = Start.Fresh();

@@ -61,7 +61,6 @@ namespace Dynamics.AX.Application
         public void add(string name, string label) => tokens.Add(new KeyValuePair<string, string>(name, label));
         public int getCount() => tokens.Count;
         public object[] getNames() => tokens.Select(t => (object)t.Key).ToArray();
-        public string getLabel(string name) => tokens.FirstOrDefault(t => string.Equals(t.Key, name, StringComparison.OrdinalIgnoreCase)).Value ?? "";
     }
 
     /// <summary>A participant provider: the tokens it offers and the users a token resolves to for a document.</summary>
@@ -141,16 +140,12 @@ namespace Dynamics.AX.Application
     /// <summary>The dialog of a work item action. With nobody to answer it, it is closed OK with the comment and target user it holds.</summary>
     public partial class WorkflowWorkItemActionDialog : XppObjectBase
     {
-        private WorkflowWorkItemTable workItem;
-        private WorkflowWorkItemActionType actionType;
-        private MenuFunction menuFunction;
-        private string text = "";
         private string comment = "";
         private string targetUser = "";
         private bool closedOk;
 
         public static WorkflowWorkItemActionDialog construct(WorkflowWorkItemTable _workItem, WorkflowWorkItemActionType _actionType, MenuFunction _menuFunction, string _text = "")
-            => new WorkflowWorkItemActionDialog { workItem = _workItem, actionType = _actionType, menuFunction = _menuFunction, text = _text ?? "" };
+            => new WorkflowWorkItemActionDialog();
 
         public void run() => closedOk = true;
         public bool parmIsClosedOK() => closedOk;
@@ -158,9 +153,6 @@ namespace Dynamics.AX.Application
         public string parmWorkflowComment(string value) => comment = value;
         public string parmTargetUser() => targetUser;
         public string parmTargetUser(string value) => targetUser = value;
-        public string parmText() => text;
-        public WorkflowWorkItemActionType parmActionType() => actionType;
-        public WorkflowWorkItemTable parmWorkItem() => workItem;
     }
 
     /// <summary>Carries out the action a user takes on a work item: its status, its user and the tracking.</summary>
@@ -226,11 +218,8 @@ namespace Dynamics.AX.Application
     public partial class WorkflowWorkItemActionValidationContext : XppObjectBase
     {
         private WorkflowWorkItemTable workItem;
-        private WorkflowWorkItemActionType actionType;
-        public static WorkflowWorkItemActionValidationContext construct(WorkflowWorkItemTable _workItem, WorkflowWorkItemActionType _actionType)
-            => new WorkflowWorkItemActionValidationContext { workItem = _workItem, actionType = _actionType };
+        public static WorkflowWorkItemActionValidationContext construct(WorkflowWorkItemTable _workItem) => new WorkflowWorkItemActionValidationContext { workItem = _workItem };
         public WorkflowWorkItemTable parmWorkItem() => workItem;
-        public WorkflowWorkItemActionType parmActionType() => actionType;
     }
 
     public interface IValidateWorkflowWorkItemAction
@@ -320,18 +309,14 @@ namespace Dynamics.AX.Application
     public partial class EventHandlerResult : XppObjectBase
     {
         private object value;
-        private bool hasValue;
-        public static EventHandlerResult newSingleResponse() => new EventHandlerResult();
         public object result() => value;
-        public object result(object _value) { hasValue = true; return value = _value; }
-        public bool hasResult() => hasValue;
+        public object result(object _value) => value = _value;
     }
 
     /// <summary>A data type of the application (extended data type) by id.</summary>
     public partial class SysDictType : DictType
     {
         public SysDictType(int typeId) : base(typeId) { }
-        public static SysDictType newName(string name) => new SysDictType(Typename2id(name));
     }
 
     /// <summary>

@@ -46,9 +46,6 @@ namespace Dynamics.AX.Application
             children.Add(control);
             return control;
         }
-
-        public int controlCount() => children.Count;
-        public FormControl controlNum(int index) => index >= 1 && index <= children.Count ? children[index - 1] : null;
     }
 
     public partial class FormButtonControl
@@ -108,12 +105,8 @@ namespace Dynamics.AX.Application
             return value;
         }
 
-        public int mark() => buffer.RecId != 0 && marked.Contains(buffer.RecId) ? 1 : 0;
-
         /// <summary>The loaded records the user marked, in grid order.</summary>
         internal List<Common> MarkedRecords() => records.Where(r => marked.Contains(r.RecId)).ToList();
-
-        public FormDataSource parentDataSource() => joinSourceDataSource();
     }
 
     /// <summary>
@@ -232,9 +225,7 @@ namespace Dynamics.AX.Application
         public JoinMode joinMode() => Join;
         public JoinMode joinMode(JoinMode value) => Join = value;
         public JoinMode joinMode(int value) => Join = (JoinMode)value;
-        public bool enabled() => Enabled;
         public bool enabled(bool value) => Enabled = value;
-        public QueryFetchMode fetchMode() => fetch;
         public QueryFetchMode fetchMode(QueryFetchMode value) => fetch = value;
 
         internal IEnumerable<QueryBuildDataSource> Tree() => new[] { this }.Concat(Children.SelectMany(c => c.Tree()));

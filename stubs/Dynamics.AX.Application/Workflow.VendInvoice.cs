@@ -17,7 +17,6 @@ namespace Dynamics.AX.Application
 
         protected VendInvoiceWorkflow() { }
 
-        public Args parmArgs() => parmArgs(args, true);
         public Args parmArgs(Args _args) => parmArgs(_args, false);
 
         private Args parmArgs(Args _args, bool _isDefault)
@@ -134,15 +133,9 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>The approval's event handler of the vendor invoice workflow: the invoice's approval status follows the approval.</summary>
-    public partial class VendInvoiceApprovalEventHandler : XppObjectBase, WorkflowElementStartedEventHandler, WorkflowElementReturnedEventHandler, WorkflowElementCompletedEventHandler
+    public partial class VendInvoiceApprovalEventHandler : XppObjectBase, WorkflowElementCompletedEventHandler
     {
         public delegate void __n1dcfbb6f4666085cf781302a(VendInvoiceApprovalEventHandler _this, WorkflowElementEventArgs _workflowElementEventArgs);
-
-        public virtual void started(WorkflowElementEventArgs _workflowElementEventArgs)
-            => VendInvoiceInfoTable.setRequestStatus(_workflowElementEventArgs.parmWorkflowContext().parmRecId(), VendInvoiceRequestStatus.InReview);
-
-        public virtual void returned(WorkflowElementEventArgs _workflowElementEventArgs)
-            => VendInvoiceInfoTable.setRequestStatus(_workflowElementEventArgs.parmWorkflowContext().parmRecId(), VendInvoiceRequestStatus.Rejected);
 
         public virtual void completed(WorkflowElementEventArgs _workflowElementEventArgs)
             => CoCChain.Run(this, "completed", VendInvoiceApprovalEventHandlerCoCHelper.completedList, VendInvoiceApprovalEventHandlerCoCHelper.completedTypeList, d => d(this, _workflowElementEventArgs), () => completedBody(_workflowElementEventArgs));

@@ -14,11 +14,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public partial class List : XppObjectBase
     {
         internal readonly List<object> Items = new List<object>();
-        private readonly Types type;
-        public List(Types type) { this.type = type; }
-        public Types typeId() => type;
+        public List(Types type) { }
         public void addEnd(object value) => Items.Add(value);
-        public void addStart(object value) => Items.Insert(0, value);
         public int elements() => Items.Count;
         public ListEnumerator getEnumerator() => new ListEnumerator(Items);
     }
@@ -29,32 +26,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private int position = -1;
         internal ListEnumerator(List<object> items) { this.items = items; }
         public bool Movenext() => ++position < items.Count;
-        public bool moveNext() => Movenext();
         public object Current() => position >= 0 && position < items.Count ? items[position] : null;
-        public object current() => Current();
-        public void reset() => position = -1;
     }
 
     /// <summary>The X++ Set: distinct elements (strings compare without regard to case), in ascending order.</summary>
     public partial class Set : XppObjectBase
     {
         private readonly SortedSet<object> items = new SortedSet<object>(Comparer<object>.Create(Values.Compare));
-        private readonly Types type;
-        public Set(Types type) { this.type = type; }
+        public Set(Types type) { }
         public bool add(object value) => items.Add(value);
         public bool @in(object value) => items.Contains(value);
-        public bool remove(object value) => items.Remove(value);
-        public int elements() => items.Count;
-        public SetEnumerator getEnumerator() => new SetEnumerator(items.ToList());
-    }
-
-    public partial class SetEnumerator : XppObjectBase
-    {
-        private readonly List<object> items;
-        private int position = -1;
-        internal SetEnumerator(List<object> items) { this.items = items; }
-        public bool moveNext() => ++position < items.Count;
-        public object current() => position >= 0 && position < items.Count ? items[position] : null;
     }
 
     /// <summary>Operators of generated where clauses, as named by some generated files.</summary>
@@ -69,8 +50,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private readonly int typeId;
         public DictType(int typeId) { this.typeId = typeId; }
         public int Id() => typeId;
-        public int id() => typeId;
-        public string name() => PredefinedFunctions.TypeName(typeId);
     }
 
     public partial class valueNode
@@ -180,8 +159,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static partial class CLRInterop
     {
         [ThreadStatic] private static System.Exception lastException;
+        /// <summary>Keeps the CLR exception an X++ catch caught (the stand-in's infolog already holds its messages).</summary>
         public static void setCLRException(System.Exception e) => lastException = e;
-        public static System.Exception getLastException() => lastException;
     }
 
     public static partial class CastHelper
