@@ -7,7 +7,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
 {
-    public enum FormControlType { Button = 1, ButtonGroup = 2, FunctionButton = 3 }
+    public enum FormControlType { Group = 0, ButtonGroup = 1, Button = 2, CommandButton = 3, FunctionButton = 4, String = 5, Real = 6, CheckBox = 7 }
 
     public partial class FormDataSource
     {

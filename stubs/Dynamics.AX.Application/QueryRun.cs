@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
+using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
 
 namespace Dynamics.AX.Application
 {
@@ -27,6 +28,7 @@ namespace Dynamics.AX.Application
 
         public bool next()
         {
+            if (HasJoins) return JoinedNext();
             var dataSource = queryValue.DataSources.FirstOrDefault();
             if (dataSource == null) return false;
             if (!started)
@@ -60,7 +62,38 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>The current record of a data source of the query, by its table.</summary>
-        public Common get(int _tableId) => root != null && root.__tablehandle() == _tableId ? root : null;
+        public Common get(int _tableId) => HasJoins ? JoinedGet(_tableId) : root != null && root.__tablehandle() == _tableId ? root : null;
+
+        /// <summary>A range value as a where clause on a buffer (for joined data sources, which the select engine joins).</summary>
+        internal static exprNode RangeNode(Common buffer, int fieldId, string value)
+        {
+            if (string.IsNullOrWhiteSpace(value)) return null;
+            Type type = buffer.FieldType(fieldId);
+            exprNode result = null;
+            foreach (var raw in SplitAlternatives(value))
+            {
+                string part = raw.Trim();
+                bool not = part.StartsWith("!", StringComparison.Ordinal);
+                if (not) part = part.Substring(1);
+                exprNode node = null;
+                int dots = IndexOutsideQuotes(part, "..");
+                if (dots >= 0)
+                {
+                    string from = part.Substring(0, dots), to = part.Substring(dots + 2);
+                    if (from.Length > 0) node = newBinNode(newFieldExpr(buffer, fieldId), new valueNode(Literal(type, from)), 21);
+                    if (to.Length > 0) node = And(node, newBinNode(newFieldExpr(buffer, fieldId), new valueNode(Literal(type, to)), 17));
+                }
+                else if (part.StartsWith("<", StringComparison.Ordinal)) node = newBinNode(newFieldExpr(buffer, fieldId), new valueNode(Literal(type, part.Substring(1))), 15);
+                else if (part.StartsWith(">", StringComparison.Ordinal)) node = newBinNode(newFieldExpr(buffer, fieldId), new valueNode(Literal(type, part.Substring(1))), 16);
+                else if (!(part.Length >= 2 && part[0] == '"') && (part.Contains("*") || part.Contains("?"))) node = newBinNode(newFieldExpr(buffer, fieldId), new valueNode(part), 20);
+                else node = newBinNode(newFieldExpr(buffer, fieldId), new valueNode(Literal(type, part)), 18);
+                if (not) node = newNotNode(node);
+                result = result == null ? node : newBinNode(result, node, 14);
+            }
+            return result;
+        }
+
+        private static exprNode And(exprNode a, exprNode b) => a == null ? b : newBinNode(a, b, 13);
 
         private static bool Matches(Common record, QueryBuildDataSource dataSource)
         {

@@ -161,11 +161,11 @@ namespace Dynamics.AX.Application
         public string Data { get => (string)Field(__k_Data_ID); set => FieldSet(value, __k_Data_ID); }
     }
 
-    public enum VendInvoiceRequestStatus { Draft = 0, InReview = 1, Approved = 2, Rejected = 3, PendingCancellation = 4, Cancelled = 5, PendingComplete = 6 }
+    public enum VendInvoiceRequestStatus { Draft = 0, None = 0, InReview = 1, Approved = 2, Rejected = 3, PendingCancellation = 4, Cancelled = 5, PendingComplete = 6 }
     public enum DocumentStatus { None = 0, Quotation = 1, PurchaseOrder = 2, Confirmation = 3, PackingSlip = 5, Invoice = 6, ApproveJournal = 14 }
     public enum PurchUpdate { All = 0, Ordered = 1, ReceiveNow = 2, PackingSlip = 3 }
     public enum ParmJobStatus { Waiting = 0, Executed = 1, ContainErrors = 2 }
     public enum EnableDisable { Enable = 0, Disable = 1 }
     public enum DMFTransferStatus { NotStarted = 0, Completed = 1, Error = 2, Validated = 3, Duplicate = 4 }
-    public enum WorkflowTrackingType { Creation = 0, Submission = 1, Completion = 2, Approval = 3, Rejection = 4, Delegation = 5, Cancellation = 6, RequestChange = 7, Resubmission = 8, Escalation = 9, Return = 10 }
+    public enum WorkflowTrackingType { Creation = 0, Submission = 1, Completion = 2, Approval = 4, Rejection = 19, Delegation = 5, Cancellation = 6, RequestChange = 7, Resubmission = 8, Escalation = 9, Return = 10 }
 }

@@ -12,7 +12,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public partial class xArgs : XppObjectBase
     {
         private Common recordValue;
-        private object callerValue;
+        private XppObjectBase callerValue;
         private string nameValue = "";
         private string parmValue = "";
         private object parmObjectValue;
@@ -26,7 +26,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public Common record() => recordValue;
         public Common record(Common value) => recordValue = value;
         public XppObjectBase caller() => callerValue as XppObjectBase;
-        public object caller(object value) => callerValue = value;
+        public object caller(object value) => callerValue = value as XppObjectBase;
         public string callerName() => callerValue is xFormRun f ? f.name() : "";
         public string name() => nameValue;
         public string name(string value) => nameValue = value;

@@ -64,7 +64,7 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
     {
         private readonly DateTime value;
         public Date(DateTime value) { this.value = value.Date; }
-        public static implicit operator DateTime(Date d) => d.value;
+        public static implicit operator DateTime(Date d) => d.value == default ? new DateTime(1900, 1, 1) : d.value;
         public static implicit operator Date(DateTime d) => new Date(d);
         public int CompareTo(object obj) => value.CompareTo(obj is Date d ? d.value : (DateTime)obj);
         public override string ToString() => value.ToString("d/M/yyyy", System.Globalization.CultureInfo.InvariantCulture);

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public enum Types { String = 1, Class = 8 }
-
     public partial class List : XppObjectBase
     {
         internal readonly List<object> items = new List<object>();
