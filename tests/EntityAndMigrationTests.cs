@@ -76,7 +76,7 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Equal(5637145001L, header["DLWIPMainContactWorker"]);
         }
 
-        [Fact(Skip = "The migration service takes its data contract, whose file also holds a VendInvoiceInfoListPage form extension; both come into the build with the forms framework.")]
+        [Fact]
         public void MigrationStopsAtTheLicenceCheckAndChangesNothing()
         {
             var session = Start.Fresh();
