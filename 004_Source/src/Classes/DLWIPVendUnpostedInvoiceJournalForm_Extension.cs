@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
 
             FormActionPaneControl lineActionPaneControl = _this.design().controlName("ActionPane1") as FormActionPaneControl;
             __GetExtensionFromHost__(_this).workflowActionPaneLineControls = DLWIPWorkflowActionPaneControls.construct(_this, (FormDataSource)_this.dataSource("VendTmpInvoiceInfoLine"), lineActionPaneControl,
-                                                                                             (FormButtonGroupControl)_this.design().controlName("WorkflowLinesButtonGroup"), DLWIPWorkflowActionPaneType.InvoiceLine);
+                                                                                             (FormButtonGroupControl)_this.design().controlName("WorkflowLinesButtonGroup"), (int)DLWIPWorkflowActionPaneType.InvoiceLine);
             __GetExtensionFromHost__(_this).workflowActionPaneLineControls.updateFormControls();
             updateDLWIPInvoiceViewerState(_this);
         }
@@ -113,6 +113,26 @@ namespace Dynamics.AX.Application
                 ret = ((VendInvoiceInfoTable)((FormDataSource)_this.dataSource("VendInvoiceInfoTable")).cursor()).canSubmitToWorkflow();
             }
             return ret;
+        }
+
+        public static void __n21fd2e7f81d1e5cd7a5134be(FormRun _this)
+        {
+            run(_this as VendUnpostedInvoiceJournal);
+        }
+
+        public static void __nb2f0d1fee7d9e6df767cc8dd(FormRun _this)
+        {
+            close(_this as VendUnpostedInvoiceJournal);
+        }
+
+        public static void __n36525b4a728eb749a1a625e5(FormRun _this)
+        {
+            updateWorkflowControls(_this as VendUnpostedInvoiceJournal);
+        }
+
+        public static bool __nc7671ebaf43f706998ffd6a8(FormRun _this)
+        {
+            return canSubmitToWorkflow(_this as VendUnpostedInvoiceJournal);
         }
 
         private static void updateDLWIPInvoiceViewerState(VendUnpostedInvoiceJournal _this)

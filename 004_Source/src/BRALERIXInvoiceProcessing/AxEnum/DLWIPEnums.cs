@@ -21,4 +21,11 @@ namespace Dynamics.AX.Application
         SelectedCompanies = 1,
         CurrentCompany = 2
     }
+
+    /// <summary>Which workflow action pane of a journal form a DLWIPWorkflowActionPaneControls serves (its instance index): the invoice header's or the lines'.</summary>
+    public enum DLWIPWorkflowActionPaneType
+    {
+        Header = 0,
+        InvoiceLine = 1
+    }
 }

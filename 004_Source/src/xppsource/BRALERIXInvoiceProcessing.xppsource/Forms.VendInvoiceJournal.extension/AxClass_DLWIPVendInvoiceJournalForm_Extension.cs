@@ -80,6 +80,11 @@ namespace Dynamics.AX.Application
             if (@this.GetDLWIPVendInvoiceJournalForm_Extension().workflowActionPaneGridControls != null)
                 @this.GetDLWIPVendInvoiceJournalForm_Extension().workflowActionPaneGridControls.updateFormControls();
         }
+
+        public static void __n36525b4a728eb749a1a625e5(FormRun @this)
+        {
+            updateWorkflowControls(@this as Dynamics.AX.Application.Forms.VendInvoiceJournal);
+        }
     }
 
     public static class __DLWIPVendInvoiceJournalForm_Extension
