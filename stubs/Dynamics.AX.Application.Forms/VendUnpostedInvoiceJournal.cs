@@ -1,7 +1,7 @@
 // Stand-in for the Dynamics 365 host: the form VendUnpostedInvoiceJournal (pending vendor invoices journal). Its init runs
 // through the form's CoC list, its run, close, updateWorkflowControls and canSubmitToWorkflow through FormRun's (the
 // *_orig methods are their next). The pending invoices are its workflow data source: a change of the current invoice
-// updates the workflow controls. The lines grid shows the current invoice's lines in VendTmpInvoiceInfoLine.
+// updates the workflow controls and shows its lines (copied into VendTmpInvoiceInfoLine) in the lines grid.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application.Forms
             return FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod(method, new object[] { ds }.Concat(args).ToArray());
         }
 
-        /// <summary>The pending invoices, the form's workflow data source: a new current invoice updates the workflow controls.</summary>
+        /// <summary>The pending invoices, the form's workflow data source: a new current invoice shows its lines and updates the workflow controls.</summary>
         public class VendInvoiceInfoTableDataSource : FormDataSource
         {
             public override int active() => CastHelper.ObjectToInt(Chain(this, "active", new object[0], () => __nc17c2e91d92137fa308bd418()));
@@ -60,27 +60,27 @@ namespace Dynamics.AX.Application.Forms
             public override int __nc17c2e91d92137fa308bd418()
             {
                 base.__nc17c2e91d92137fa308bd418();
+                ((FormDataSource)formRun().dataSource("VendTmpInvoiceInfoLine")).executeQuery();
                 formRun().updateWorkflowControls();
                 return 1;
             }
         }
 
-        /// <summary>The lines of the current invoice, copied into the temporary line table when they are read.</summary>
+        /// <summary>The lines of the current invoice, in their own grid: the form copies them into the temporary line table to show them.</summary>
         public class VendTmpInvoiceInfoLineDataSource : FormDataSource
         {
             private bool displayOptionChainRunning;
+            private string shownParmId = "", shownTableRefId = "";
 
             public override int active() => CastHelper.ObjectToInt(Chain(this, "active", new object[0], () => __nc17c2e91d92137fa308bd418()));
 
             public override void executeQuery()
             {
-                var invoice = (VendInvoiceInfoTable)joinSourceDataSource().cursor();
-                var tmpLine = new VendTmpInvoiceInfoLine();
-                tmpLine.Find(tmpLine.__tablehandle());
-                Where(newBinNode(newBinNode(newFieldExpr(tmpLine, VendTmpInvoiceInfoLine.__k_ParmId_ID), new valueNode(invoice.ParmId), 18),
-                    newBinNode(newFieldExpr(tmpLine, VendTmpInvoiceInfoLine.__k_TableRefId_ID), new valueNode(invoice.TableRefId), 18), 13), tmpLine);
+                var invoice = (VendInvoiceInfoTable)formRun().dataSource("VendInvoiceInfoTable").cursor();
                 ttsbegin();
-                tmpLine.DeleteAll();
+                DeleteShown();
+                shownParmId = invoice.ParmId;
+                shownTableRefId = invoice.TableRefId;
                 if (invoice.RecId != 0)
                     foreach (var line in VendInvoiceInfoLine.ofInvoice(invoice))
                         new VendTmpInvoiceInfoLine
@@ -89,14 +89,26 @@ namespace Dynamics.AX.Application.Forms
                             Description = line.Description, ReceiveNow = line.ReceiveNow, PurchPrice = line.PurchPrice, LineAmount = line.LineAmount,
                         }.insert();
                 ttscommit();
+                SysQuery.findOrCreateRange(queryBuildDataSource(), VendTmpInvoiceInfoLine.__k_ParmId_ID).value(invoice.RecId == 0 ? SysQuery.valueEmptyString() : Global.queryValue(invoice.ParmId));
+                SysQuery.findOrCreateRange(queryBuildDataSource(), VendTmpInvoiceInfoLine.__k_TableRefId_ID).value(invoice.RecId == 0 ? SysQuery.valueEmptyString() : Global.queryValue(invoice.TableRefId));
                 base.executeQuery();
+            }
+
+            /// <summary>Empties the temporary lines of the invoice shown before.</summary>
+            private void DeleteShown()
+            {
+                var tmpLine = new VendTmpInvoiceInfoLine();
+                tmpLine.Find(tmpLine.__tablehandle());
+                Where(newBinNode(newBinNode(newFieldExpr(tmpLine, VendTmpInvoiceInfoLine.__k_ParmId_ID), new valueNode(shownParmId), 18),
+                    newBinNode(newFieldExpr(tmpLine, VendTmpInvoiceInfoLine.__k_TableRefId_ID), new valueNode(shownTableRefId), 18), 13), tmpLine);
+                tmpLine.DeleteAll();
             }
 
             /// <summary>How the grid shows a row: the model's wrappers set its options (the kernel leaves the defaults).</summary>
             public void displayOption(Common _record, FormRowDisplayOption _options)
             {
                 // The chain of wrappers ends in a call of this method by name: that call is the kernel's, which does nothing.
-                if (displayOptionChainRunning || !FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("displayOption", name(), formRun().name())) return;
+                if (displayOptionChainRunning) return;
                 displayOptionChainRunning = true;
                 try { Chain(this, "displayOption", new object[] { _record, _options }, () => null); }
                 finally { displayOptionChainRunning = false; }
