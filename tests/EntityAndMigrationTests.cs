@@ -28,7 +28,6 @@ namespace BRALERIXInvoiceProcessing.Tests
             var header = new VendInvoiceInfoTable { Num = "INV-1" };
             header.setFieldValue("DLWIPInvoiceId", "DLW-001");
             header.insert();
-            new DLWIPInvoice { InvoiceId = "DLW-001", DataArea = "dat", Category = "SERVICE" }.Insert();
 
             Host.ImportEntityRecord("DLWIPInvoiceEntity", new Dictionary<string, object> { ["InvoiceId"] = "DLW-001", ["Category"] = "GOODS" });
 
@@ -67,6 +66,7 @@ namespace BRALERIXInvoiceProcessing.Tests
         {
             Start.Fresh();
             RegisterHeaderEntityExtension();
+            new DLWIPFeatureManagement { Feature = DLWIPFeatures.MandatoryFieldsOnPendingVendorInvoice, EnableDisable = EnableDisable.Disable }.insert();
             new VendTable { AccountNum = "V-100", MainContactWorker = 5637145001 }.insert();
 
             Host.ImportEntityRecord("VendorInvoiceHeaderEntity", new Dictionary<string, object> { ["InvoiceAccount"] = "V-100", ["InvoiceNumber"] = "INV-1" });
@@ -81,7 +81,7 @@ namespace BRALERIXInvoiceProcessing.Tests
         {
             var session = Start.Fresh();
             var header = new VendInvoiceInfoTable { Num = "INV-1" };
-            header.insert();
+            header.doInsert();
 
             Assert.Throws<XppException>(() => Host.Run("DLWIPPendingVendorInvoiceMigration"));
 

@@ -11,7 +11,7 @@ namespace BRALERIXInvoiceProcessing.Tests
 
         private static VendInvoiceInfoTable Invoice(string num, string account = "V-100", VendInvoiceRequestStatus status = VendInvoiceRequestStatus.Draft)
         {
-            var invoice = new VendInvoiceInfoTable { Num = num, InvoiceAccount = account, OrderAccount = account, ParmId = "P-" + num, TableRefId = "T-" + num, PurchId = "PO-" + num, RequestStatus = status };
+            var invoice = new VendInvoiceInfoTable { Num = num, InvoiceAccount = account, OrderAccount = account, ParmId = "P-" + num, TableRefId = "T-" + num, PurchId = "PO-" + num, RequestStatus = status, DocumentDate = new System.DateTime(2026, 11, 2), ImportedAmount = 100, ImportedSalesTax = 19 };
             invoice.insert();
             return invoice;
         }
