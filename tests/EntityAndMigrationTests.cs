@@ -65,7 +65,6 @@ namespace BRALERIXInvoiceProcessing.Tests
         public void VendorInvoiceHeaderImportDefaultsTheMainContact()
         {
             Start.Fresh();
-            RegisterHeaderEntityExtension();
             new DLWIPFeatureManagement { Feature = DLWIPFeatures.MandatoryFieldsOnPendingVendorInvoice, EnableDisable = EnableDisable.Disable }.insert();
             new VendTable { AccountNum = "V-100", MainContactWorker = 5637145001 }.insert();
 
@@ -88,15 +87,6 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Equal("Error: Licence for package " + DLWIPConstants.PackageCode + " could not be validated.", session.Infolog.Last());
             Assert.False(Assert.Single(Database.Export("VendInvoiceInfoTable")).ContainsKey("DLWIPInvoiceId"));
             Assert.Empty(Database.Export("DLWIPInvoice"));
-        }
-
-        /// <summary>The registration DLWIPChainOfCommandInitializeClass.InitMethod1 makes when the model loads (that file is not in the build yet).</summary>
-        private static void RegisterHeaderEntityExtension()
-        {
-            var list = VendorInvoiceHeaderEntity.VendorInvoiceHeaderEntityCoCHelper.mapEntityToDataSourceList;
-            if (list.Any(d => d.Method.DeclaringType == typeof(DLWIPVendorInvoiceHeaderEntityTable_Extension))) return;
-            list.Add(new VendorInvoiceHeaderEntity.__n44a1f3cae69147729effcf98(DLWIPVendorInvoiceHeaderEntityTable_Extension.mapEntityToDataSource));
-            VendorInvoiceHeaderEntity.VendorInvoiceHeaderEntityCoCHelper.mapEntityToDataSourceTypeList.Add(typeof(VendorInvoiceHeaderEntity));
         }
     }
 }

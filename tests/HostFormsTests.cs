@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using Dynamics.AX.Application;
@@ -282,7 +281,6 @@ namespace BRALERIXInvoiceProcessing.Tests
         private static Session Fresh()
         {
             var session = Start.Fresh();
-            Register();
             return session;
         }
 
@@ -329,64 +327,6 @@ namespace BRALERIXInvoiceProcessing.Tests
             var reference = DLWIPParameters.numRefInvoiceId();
             reference.NumberSequenceId = sequence.RecId;
             reference.update();
-        }
-
-        private static bool registered;
-
-        /// <summary>
-        /// The lines of 003_/DLWIPChainOfCommandInitializeClass and 001_/EventHandlersInitializeClass that name this area's
-        /// classes and host forms, as they are. The init classes do this in the program (Host.LoadModel); until they are in
-        /// the build, the tests do it once.
-        /// </summary>
-        private static void Register()
-        {
-            if (registered || Host.LoadModel().GetType("Dynamics.AX.Application.ChainOfCommand.ChainOfCommandInitializeClass") != null) return;
-            registered = true;
-            global::Dynamics.AX.Application.Forms.NumberSequenceTableListPage.NumberSequenceTableListPageCoCHelper.initList.Add(new global::Dynamics.AX.Application.Forms.NumberSequenceTableListPage.__nae808e9a855daeedbeec113b(@DLWIPNumberSequenceTableListPageForm_Extension.@init));
-            global::Dynamics.AX.Application.Forms.NumberSequenceTableListPage.NumberSequenceTableListPageCoCHelper.initTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.NumberSequenceTableListPage));
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendInvoiceInfoListPage", @"DLWIPVendInvoiceInfoListPage_VendInvoiceInfoTable_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoTable", 117, @"executeQuery");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLine_AssetFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine_Asset", 117, @"write");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoTableFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoTable", 117, @"selectionChanged");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoTableFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoTable", 117, @"write");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPAccountingDistribution", 117, @"validateWrite");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPAccountingDistribution", 117, @"write");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPAccountingDistribution", 117, @"active");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPAccountingDistribution", 117, @"DLWIPCanEditAccountingDistribution");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoiceFormButtonRetrievePOControl_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"buttonRetrievePO", 104, @"clicked");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLine_Asset_CreateFixedAsset_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine_Asset.CreateFixedAsset", 108, @"modified");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPInvoice_Category_FormDataField_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPInvoice.Category", 108, @"modified");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoiceFormPurchIdControl_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"PurchParmTable_PurchId", 104, @"modified");
-            global::Dynamics.AX.Application.Forms.VendInvoiceInfoListPage.VendInvoiceInfoListPageCoCHelper.runList.Add(new global::Dynamics.AX.Application.Forms.VendInvoiceInfoListPage.__n16ff6ec001cec11a8172c877(@DLWIPVendInvoiceInfoListPageForm_Extension.@run));
-            global::Dynamics.AX.Application.Forms.VendInvoiceInfoListPage.VendInvoiceInfoListPageCoCHelper.runTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendInvoiceInfoListPage));
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"write");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"initValue");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"DLWIPgetDefaultLedgerItem");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"create");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"active");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"modifiedField");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine", 117, @"DLWIPItemIdModified");
-            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.initList.Add(new global::Dynamics.AX.Application.Forms.VendEditInvoice.__nae808e9a855daeedbeec113b(@DLWIPVendEditInvoiceForm_Extension.@init));
-            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.initTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendEditInvoice));
-            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.runList.Add(new global::Dynamics.AX.Application.Forms.VendEditInvoice.__n16ff6ec001cec11a8172c877(@DLWIPVendEditInvoiceForm_Extension.@run));
-            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.runTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendEditInvoice));
-            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.closeList.Add(new global::Dynamics.AX.Application.Forms.VendEditInvoice.__n557b9f15a7b406dbc372484f(@DLWIPVendEditInvoiceForm_Extension.@close));
-            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.closeTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendEditInvoice));
-            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.updateFormStateList.Add(new global::Dynamics.AX.Application.Forms.VendEditInvoice.__n9eeb1d9eb401e5feab306977(@DLWIPVendEditInvoiceForm_Extension.@updateFormState));
-            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.updateFormStateTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendEditInvoice));
-            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.checkForDefaultAttachmentList.Add(new global::Dynamics.AX.Application.Forms.VendEditInvoice.__n08aac4998fa44cb6327efab7(@DLWIPVendEditInvoiceForm_Extension.@checkForDefaultAttachment));
-            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.checkForDefaultAttachmentTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendEditInvoice));
-            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.updateSpecQtyList.Add(new global::Dynamics.AX.Application.Forms.VendEditInvoice.__na8548cb2957d79ee7602a949(@DLWIPVendEditInvoiceForm_Extension.@updateSpecQty));
-            global::Dynamics.AX.Application.Forms.VendEditInvoice.VendEditInvoiceCoCHelper.updateSpecQtyTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendEditInvoice));
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_LedgerDimensionFormControl_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPAccountingDistribution.LedgerDimension", 108, @"modified");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_VendInvoiceInfoLine_ProjectFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoLine_Project", 117, @"write");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPInvoice", 117, @"init");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPInvoice", 117, @"active");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPInvoice", 117, @"validateWrite");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendEditInvoice", @"DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"DLWIPInvoice", 117, @"write");
-            Docu.__n59422de7f60c3d2c50d998cd = (Docu.OnCopyType)Delegate.Combine(Docu.__n59422de7f60c3d2c50d998cd, new Docu.OnCopyType(DLWIPDocuClassEvents.additionalCopyActions));
-            FormControlEventManager.Subscribe("VendEditInvoice", "PurchParmTable_PurchId", FormControlEventType.Modified, new FormControlEventHandler(DLWIPVendEditInvoiceFormEvents.PurchParmTable_PurchId_OnModified));
-            FormControlEventManager.Subscribe("VendEditInvoice", "DLWIPPAddEmptyLine", FormControlEventType.Clicked, new FormControlEventHandler(DLWIPVendEditInvoiceFormEvents.DLWIPPAddEmptyLine_OnClicked));
-            FormDataFieldEventManager.Subscribe("VendEditInvoice", "DLWIPAccountingDistribution", "LedgerDimension", FormDataFieldEventType.Modified, new FormDataFieldEventHandler(DLWIPVendEditInvoiceFormEvents.LedgerDimension_OnModified));
         }
     }
 }

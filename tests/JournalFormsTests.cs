@@ -230,7 +230,6 @@ namespace BRALERIXInvoiceProcessing.Tests
         private static void Fresh()
         {
             Start.Fresh();
-            Register();
             WatchOpenedForms();
             new VendTable { AccountNum = "V-100" }.doInsert();
         }
@@ -310,40 +309,5 @@ namespace BRALERIXInvoiceProcessing.Tests
         private static List<VendInvoiceInfoLine> Lines(VendInvoiceInfoTable invoice) =>
             Database.Export("VendInvoiceInfoLine").Where(r => Equals(r["ParmId"], invoice.ParmId)).OrderBy(r => Convert.ToDecimal(r["LineNum"]))
                 .Select(r => VendInvoiceInfoLine.findRecId(Convert.ToInt64(r["RecId"]))).ToList();
-
-        private static bool registered;
-
-        /// <summary>
-        /// The lines of 003_/DLWIPChainOfCommandInitializeClass that name this area's classes and host forms, as they are. The
-        /// init class does this in the program (Host.LoadModel); until it is in the build, the tests do it once.
-        /// </summary>
-        private static void Register()
-        {
-            if (registered || Host.LoadModel().GetType("Dynamics.AX.Application.ChainOfCommand.ChainOfCommandInitializeClass") != null) return;
-            registered = true;
-            global::Dynamics.AX.Application.Forms.VendInvoiceJournal.VendInvoiceJournalCoCHelper.initList.Add(new global::Dynamics.AX.Application.Forms.VendInvoiceJournal.__nae808e9a855daeedbeec113b(@DLWIPVendInvoiceJournalForm_Extension.@init));
-            global::Dynamics.AX.Application.Forms.VendInvoiceJournal.VendInvoiceJournalCoCHelper.initTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendInvoiceJournal));
-            FormRun.FormRunCoCHelper.updateWorkflowControlsList.Add(new FormRun.__n1993770933fad1d3ee423110(@DLWIPVendInvoiceJournalForm_Extension.@__n36525b4a728eb749a1a625e5));
-            FormRun.FormRunCoCHelper.updateWorkflowControlsTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendInvoiceJournal));
-            FormRun.FormRunCoCHelper.updateWorkflowControlsCoCSubscribersHashset.Add(typeof(global::Dynamics.AX.Application.Forms.VendInvoiceJournal));
-            global::Dynamics.AX.Application.Forms.VendUnpostedInvoiceJournal.VendUnpostedInvoiceJournalCoCHelper.initList.Add(new global::Dynamics.AX.Application.Forms.VendUnpostedInvoiceJournal.__nae808e9a855daeedbeec113b(@DLWIPVendUnpostedInvoiceJournalForm_Extension.@init));
-            global::Dynamics.AX.Application.Forms.VendUnpostedInvoiceJournal.VendUnpostedInvoiceJournalCoCHelper.initTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendUnpostedInvoiceJournal));
-            FormRun.FormRunCoCHelper.runList.Add(new FormRun.__n16ff6ec001cec11a8172c877(@DLWIPVendUnpostedInvoiceJournalForm_Extension.@__n21fd2e7f81d1e5cd7a5134be));
-            FormRun.FormRunCoCHelper.runTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendUnpostedInvoiceJournal));
-            FormRun.FormRunCoCHelper.runCoCSubscribersHashset.Add(typeof(global::Dynamics.AX.Application.Forms.VendUnpostedInvoiceJournal));
-            FormRun.FormRunCoCHelper.closeList.Add(new FormRun.__n557b9f15a7b406dbc372484f(@DLWIPVendUnpostedInvoiceJournalForm_Extension.@__nb2f0d1fee7d9e6df767cc8dd));
-            FormRun.FormRunCoCHelper.closeTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendUnpostedInvoiceJournal));
-            FormRun.FormRunCoCHelper.closeCoCSubscribersHashset.Add(typeof(global::Dynamics.AX.Application.Forms.VendUnpostedInvoiceJournal));
-            FormRun.FormRunCoCHelper.updateWorkflowControlsList.Add(new FormRun.__n1993770933fad1d3ee423110(@DLWIPVendUnpostedInvoiceJournalForm_Extension.@__n36525b4a728eb749a1a625e5));
-            FormRun.FormRunCoCHelper.updateWorkflowControlsTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendUnpostedInvoiceJournal));
-            FormRun.FormRunCoCHelper.updateWorkflowControlsCoCSubscribersHashset.Add(typeof(global::Dynamics.AX.Application.Forms.VendUnpostedInvoiceJournal));
-            FormRun.FormRunCoCHelper.canSubmitToWorkflowList.Add(new FormRun.__n63e455974e567e45d23d8337(@DLWIPVendUnpostedInvoiceJournalForm_Extension.@__nc7671ebaf43f706998ffd6a8));
-            FormRun.FormRunCoCHelper.canSubmitToWorkflowTypeList.Add(typeof(global::Dynamics.AX.Application.Forms.VendUnpostedInvoiceJournal));
-            FormRun.FormRunCoCHelper.canSubmitToWorkflowCoCSubscribersHashset.Add(typeof(global::Dynamics.AX.Application.Forms.VendUnpostedInvoiceJournal));
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendUnpostedInvoiceJournal", @"DLWIPVendUnpostedInvoiceJournalForm_VendTmpInvoiceInfoLine_DS_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendTmpInvoiceInfoLine", 117, @"displayOption");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendUnpostedInvoiceJournal", @"DLWIPVendUnpostedInvoiceJournalForm_VendTmpInvoiceInfoLine_DS_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendTmpInvoiceInfoLine", 117, @"active");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendUnpostedInvoiceJournal", @"DLWIPVendUnpostedInvoiceJournalForm_VendInvoiceInfoTable_DS_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceInfoTable", 117, @"active");
-            global::Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.Register(@"VendInvoiceJournal", @"DLWIPVendInvoiceJournalVendInvoiceJourFDS_Extension,Dynamics.AX.BRALERIXInvoiceProcessing", @"VendInvoiceJour", 117, @"selectionChanged");
-        }
     }
 }

@@ -11,37 +11,9 @@ namespace BRALERIXInvoiceProcessing.Tests
     /// <summary>Invoice lines: templates and prior postings applied to a pending invoice, and the line, template, temp table and purchase update extensions.</summary>
     public class LinesTests
     {
-        private static bool registered;
-
-        /// <summary>
-        /// The model's chain-of-command registrations for these extensions, as DLWIPChainOfCommandInitializeClass makes them
-        /// (the host loads that class with the model; until it is in the build, the same lines run here once).
-        /// </summary>
         private static Session Fresh()
         {
             var session = Start.Fresh();
-            if (registered || typeof(DLWIPInvoiceApply).Assembly.GetType("Dynamics.AX.Application.ChainOfCommand.ChainOfCommandInitializeClass") != null) return session;
-            registered = true;
-            VendInvoiceInfoLine.VendInvoiceInfoLineCoCHelper.insertList.Add(new VendInvoiceInfoLine.__n43208a75275c789715c17c12(DLWIPVendInvoiceInfoLineTable_Extension.insert));
-            VendInvoiceInfoLine.VendInvoiceInfoLineCoCHelper.insertTypeList.Add(typeof(VendInvoiceInfoLine));
-            VendInvoiceInfoLine.VendInvoiceInfoLineCoCHelper.insertFromVendInvoiceLineTemplateList.Add(new VendInvoiceInfoLine.__nd40c7674a17abedef46a4679(DLWIPVendInvoiceInfoLineTable_Extension.insertFromVendInvoiceLineTemplate));
-            VendInvoiceInfoLine.VendInvoiceInfoLineCoCHelper.insertFromVendInvoiceLineTemplateTypeList.Add(typeof(VendInvoiceInfoLine));
-            VendInvoiceStandardLineTemplate.VendInvoiceStandardLineTemplateCoCHelper.createFromVendInvoiceLineList.Add(new VendInvoiceStandardLineTemplate.__n43543e595919b2b4beb4bbf6(DLWIPVendInvoiceStandardLineTemplateTable_Extension.createFromVendInvoiceLine));
-            CommonChainOfCommandManager.Register(typeof(VendInvoiceInfoSubTable), typeof(DLWIPVendInvoiceInfoSubTableTable_Extension), "insert");
-            VendInvoiceInfoSubTable.VendInvoiceInfoSubTableCoCHelper.deleteIfNoLinesList.Add(new VendInvoiceInfoSubTable.__n0f0a2ad098a8185325da4ed2(DLWIPVendInvoiceInfoSubTableTable_Extension.deleteIfNoLines));
-            PurchEditLinesForm_Invoice.PurchEditLinesForm_InvoiceCoCHelper.invoiceHeaderEditFullList.Add(new PurchEditLinesForm_Invoice.__n2ae6407c3b486983bbd8bb28(DLWIPPurchEditLinesForm_InvoiceClass_Extension.invoiceHeaderEditFull));
-            PurchEditLinesForm_Invoice.PurchEditLinesForm_InvoiceCoCHelper.invoiceHeaderEditFullTypeList.Add(typeof(PurchEditLinesForm_Invoice));
-            PurchFormletterParmDataInvoice.PurchFormletterParmDataInvoiceCoCHelper.buildCreateInvoiceHeaderFromTempTableFieldQueryList.Add(new PurchFormletterParmDataInvoice.__nede0236edba39cd47dfb639d(DLWIPPurchFormletterParmDataInvoiceClass_Extension.buildCreateInvoiceHeaderFromTempTableFieldQuery));
-            PurchFormletterParmDataInvoice.PurchFormletterParmDataInvoiceCoCHelper.buildCreateInvoiceHeaderFromTempTableFieldQueryTypeList.Add(typeof(PurchFormletterParmDataInvoice));
-            PurchFormletterParmDataInvoice.PurchFormletterParmDataInvoiceCoCHelper.buildCreateInvoiceHeaderFromTempTableFieldMapList.Add(new PurchFormletterParmDataInvoice.__nb1f906c945998a65847eb2a8(DLWIPPurchFormletterParmDataInvoiceClass_Extension.buildCreateInvoiceHeaderFromTempTableFieldMap));
-            PurchFormletterParmDataInvoice.PurchFormletterParmDataInvoiceCoCHelper.buildCreateInvoiceHeaderFromTempTableFieldMapTypeList.Add(typeof(PurchFormletterParmDataInvoice));
-            VendTmpInvoiceInfoTable.VendTmpInvoiceInfoTableCoCHelper.initFromVendInvoiceInfoTableList.Add(new VendTmpInvoiceInfoTable.__nacd60a563b8971ddcedc6156(DLWIPVendTmpInvoiceInfoTableTable_Extension.initFromVendInvoiceInfoTable));
-            VendTmpInvoiceInfoTable.VendTmpInvoiceInfoTableCoCHelper.initFromVendInvoiceInfoTableTypeList.Add(typeof(VendTmpInvoiceInfoTable));
-            VendTable.VendTableCoCHelper.checkInvoiceList.Add(new VendTable.__nc6ab028004937b24bd7a5454(DLWIPVendTableTable_Extension.checkInvoice));
-            VendTable.VendTableCoCHelper.checkInvoiceTypeList.Add(typeof(VendTable));
-            VendTmpInvoiceInfoLine.VendTmpInvoiceInfoLineCoCHelper.initFromVendInvoiceInfoTableList.Add(new VendTmpInvoiceInfoLine.__nacd60a563b8971ddcedc6156(DLWIPVendTmpInvoiceInfoLineTable_Extension.initFromVendInvoiceInfoTable));
-            VendTmpInvoiceInfoLine.VendTmpInvoiceInfoLineCoCHelper.initFromVendInvoiceInfoTableTypeList.Add(typeof(VendTmpInvoiceInfoLine));
-            CommonChainOfCommandManager.Register(typeof(VendInvoiceTemplate), typeof(DLWIPVendInvoiceTemplateTable_Extension), "insert");
             return session;
         }
 

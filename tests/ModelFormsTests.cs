@@ -8,12 +8,6 @@ namespace BRALERIXInvoiceProcessing.Tests
 {
     public class ModelFormsTests
     {
-        static ModelFormsTests()
-        {
-            // The model's event handler init class (EventHandlersInitializeClass.InitMethod, line 13) does this in the program.
-            NumberSeqGlobal.__ne8c09c1275094e0747d17290 = (NumberSeqGlobal.buildModulesMapDelegateType)Delegate.Combine(NumberSeqGlobal.__ne8c09c1275094e0747d17290, new NumberSeqGlobal.buildModulesMapDelegateType(DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciber));
-        }
-
         private static FormDataSource Ds(object form, string name) => (FormDataSource)((FormRun)form).dataSource(name);
 
         [Fact]

@@ -10,12 +10,12 @@ namespace BRALERIXInvoiceProcessing.Tests
     internal static class Start
     {
         /// <summary>A fresh session in a company set up for the model: its invoice id number sequence exists (pending invoices need one).</summary>
-        internal static Session Fresh(string company = "dat", string dataFile = null)
+        internal static Session Fresh(string company = "dat", string dataFile = null, bool invoiceIdSequence = true)
         {
             Database.Reset();
             var session = Session.Start(company, "Admin");
             Host.LoadModel();
-            InvoiceIdSequence("DLW-######");
+            if (invoiceIdSequence) InvoiceIdSequence("DLW-######");
             if (dataFile != null) Host.ReadData(Path.Combine(System.AppContext.BaseDirectory, "data", dataFile));
             return session;
         }

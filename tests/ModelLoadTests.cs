@@ -1,0 +1,92 @@
+using Dynamics.AX.Application;
+using Dynamics.AX.Application.Forms;
+using Microsoft.Dynamics.Ax.Xpp;
+using Xunit;
+
+namespace BRALERIXInvoiceProcessing.Tests
+{
+    /// <summary>The model loaded whole by the start: its registrations and subscriptions run when the host does what they wrap.</summary>
+    public class ModelLoadTests
+    {
+        private static VendInvoiceInfoTable PendingInvoice(string num)
+        {
+            var invoice = new VendInvoiceInfoTable { Num = num, InvoiceAccount = "V-100", ParmId = "P-" + num, TableRefId = "T-" + num };
+            invoice.insert();
+            return invoice;
+        }
+
+        [Fact]
+        public void PendingInvoicesInsertedByTheHostGetTheNextInvoiceIdsAndTheirInvoiceRecords()
+        {
+            Start.Fresh(invoiceIdSequence: false);
+            Start.InvoiceIdSequence("INV-####");
+
+            var first = PendingInvoice("A-1");
+            var second = PendingInvoice("A-2");
+
+            Assert.Equal("INV-0001", first.getFieldValue("DLWIPInvoiceId"));
+            Assert.Equal("INV-0002", second.getFieldValue("DLWIPInvoiceId"));
+            Assert.Equal("dat", Dynamics.AX.Application.DLWIPInvoice.findInvoiceId("INV-0001").DataArea);
+            Assert.True(Dynamics.AX.Application.DLWIPInvoice.existsForInvoice(second));
+        }
+
+        [Fact]
+        public void PendingInvoiceWithoutANumberSequenceIsNotStored()
+        {
+            var session = Start.Fresh(invoiceIdSequence: false);
+
+            Assert.Throws<XppException>(() => PendingInvoice("A-1"));
+
+            Assert.Empty(Database.Export("VendInvoiceInfoTable"));
+            Assert.StartsWith("Error: Number sequence", session.Infolog[session.Infolog.Count - 1]);
+        }
+
+        /// <summary>The ER settings form opened with the import sources' settings it keeps.</summary>
+        private static ERImportFormatSourceSettings SettingsForm(params ERIImportFileSourceSettings[] stored)
+        {
+            var form = (ERImportFormatSourceSettings)Host.Create("ERImportFormatSourceSettings", new Args());
+            foreach (var settings in stored) form.addSettings(settings);
+            form.init();
+            return form;
+        }
+
+        private static FormStringControl Text(FormRun form, string control) => (FormStringControl)form.design().controlName(control);
+
+        [Fact]
+        public void AzureBlobStorageSourceSetOnTheSettingsFormIsKeptWhenItClosesOk()
+        {
+            Start.Fresh();
+            var form = SettingsForm();
+            ((FormCheckBoxControl)form.design().controlName("AzureBlobStorageEnable")).@checked(true);
+            Text(form, "AzureBlobStorageConnectionString").text("UseDevelopmentStorage=true");
+            Text(form, "AzureBlobStorageNew").text("new");
+            Text(form, "AzureBlobStorageSuccess").text("done");
+            Text(form, "AzureBlobStorageFailed").text("failed");
+
+            form.closeOk();
+
+            var settings = (DLWIPERImportFormatSourceAzureBlobStorageSettings)form.getSettingsByKey(DLWIPERImportFormatSourceAzureBlobStorageSettings.SettingsKey);
+            Assert.True(settings.isEnabled());
+            Assert.Equal(new[] { "new", "done", "failed" }, new[] { settings.parmAzureBlobStorageImportPathNew(), settings.parmAzureBlobStorageImportPathSuccess(), settings.parmAzureBlobStorageImportPathFailed() });
+            Assert.Equal("UseDevelopmentStorage=true", ((xApplication)XppObjectBase.GetApplVar()).Decrypt(settings.parmAzureBlobStorageConnectionString()));
+
+            var reopened = SettingsForm(settings);
+            Assert.Equal("new", Text(reopened, "AzureBlobStorageNew").text());
+            Assert.Equal("UseDevelopmentStorage=true", Text(reopened, "AzureBlobStorageConnectionString").text());
+        }
+
+        [Fact]
+        public void TestConnectionButtonNeedsAConnectionString()
+        {
+            var session = Start.Fresh();
+            var form = SettingsForm();
+            var button = (FormButtonControl)form.design().controlName("AzureBlobStorageTestConnectionButton");
+
+            button.clicked();
+            Text(form, "AzureBlobStorageConnectionString").text("UseDevelopmentStorage=true");
+            button.clicked();
+
+            Assert.Equal(new[] { "Warning: " + LabelHelper.GetLabel("DLWIP", "DLWIP2008"), "Info: " + LabelHelper.GetLabel("DLWIP", "DLWIP2010") }, session.Infolog);
+        }
+    }
+}
