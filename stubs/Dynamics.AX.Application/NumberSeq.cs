@@ -24,15 +24,7 @@ namespace Dynamics.AX.Application
 
         public static NumberSequenceDatatype find(long recId) => Lookup.First<NumberSequenceDatatype>(Fieldname2id(__k_NumberSequenceDatatypeId, "RecId"), recId);
 
-        public static NumberSequenceDatatype findByDatatypeId(int datatypeId)
-        {
-            var d = new NumberSequenceDatatype();
-            d.Find(d.__tablehandle());
-            d.FirstOnly();
-            Where(newBinNode(newFieldExpr(d, __k_DatatypeId_ID), new valueNode(datatypeId), 18), d);
-            d.EndFind();
-            return d;
-        }
+        public static NumberSequenceDatatype findByDatatypeId(int datatypeId) => Lookup.First<NumberSequenceDatatype>(__k_DatatypeId_ID, datatypeId);
     }
 
     /// <summary>Which number sequence a data type draws from (per company).</summary>
@@ -71,15 +63,7 @@ namespace Dynamics.AX.Application
 
         public static NumberSequenceTable findByNaturalKey(string code, long scope) => Lookup.First<NumberSequenceTable>(__k_NumberSequence_ID, code);
 
-        public static NumberSequenceTable find(long recId, bool forUpdate = false)
-        {
-            var t = new NumberSequenceTable();
-            t.Find(t.__tablehandle());
-            t.FirstOnly();
-            Where(newBinNode(newFieldExpr(t, Fieldname2id(t.__tablehandle(), "RecId")), new valueNode(recId), 18), t);
-            t.EndFind();
-            return t;
-        }
+        public static NumberSequenceTable find(long recId, bool forUpdate = false) => Lookup.First<NumberSequenceTable>(Fieldname2id(__k_NumberSequenceTableId, "RecId"), recId);
     }
 
     public partial class NumberSeqScope : XppObjectBase
@@ -111,12 +95,7 @@ namespace Dynamics.AX.Application
         public static NumberSequenceReference findReference(int datatypeId, NumberSeqScope scope)
         {
             var datatype = NumberSequenceDatatype.findByDatatypeId(datatypeId);
-            var reference = new NumberSequenceReference();
-            reference.Find(reference.__tablehandle());
-            reference.FirstOnly();
-            Where(newBinNode(newFieldExpr(reference, NumberSequenceReference.__k_NumberSequenceDatatype_ID), new valueNode(datatype.RecId), 18), reference);
-            reference.EndFind();
-            return reference;
+            return Lookup.First<NumberSequenceReference>(NumberSequenceReference.__k_NumberSequenceDatatype_ID, datatype.RecId);
         }
     }
 

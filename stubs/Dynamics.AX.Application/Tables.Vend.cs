@@ -151,15 +151,7 @@ namespace Dynamics.AX.Application
 
     public partial class VendInvoiceTemplate
     {
-        public static VendInvoiceTemplate findByTemplateName(string templateName, bool forUpdate = false)
-        {
-            var t = new VendInvoiceTemplate();
-            t.Find(t.__tablehandle());
-            t.FirstOnly();
-            Where(newBinNode(newFieldExpr(t, __k_TemplateName_ID), new valueNode(templateName), 18), t);
-            t.EndFind();
-            return t;
-        }
+        public static VendInvoiceTemplate findByTemplateName(string templateName, bool forUpdate = false) => Lookup.First<VendInvoiceTemplate>(__k_TemplateName_ID, templateName);
 
         /// <summary>Saves a pending invoice as a template: the header's account and one standard line template per invoice line.</summary>
         public static bool saveFromVendInvoiceInfoTable(string templateName, string description, VendInvoiceInfoTable invoice)
@@ -180,29 +172,12 @@ namespace Dynamics.AX.Application
 
     public partial class VendTrans
     {
-        public static VendTrans find(long recId, bool forUpdate = false)
-        {
-            var t = new VendTrans();
-            t.Find(t.__tablehandle());
-            t.FirstOnly();
-            Where(newBinNode(newFieldExpr(t, Fieldname2id(t.__tablehandle(), "RecId")), new valueNode(recId), 18), t);
-            t.EndFind();
-            t.selectForUpdate(forUpdate);
-            return t;
-        }
+        public static VendTrans find(long recId, bool forUpdate = false) => Lookup.First<VendTrans>(Fieldname2id(__k_VendTransId, "RecId"), recId);
     }
 
     public partial class VendInvoiceJour
     {
-        public static VendInvoiceJour findSourceDocumentHeader(long sourceDocumentHeader, bool forUpdate = false)
-        {
-            var j = new VendInvoiceJour();
-            j.Find(j.__tablehandle());
-            j.FirstOnly();
-            Where(newBinNode(newFieldExpr(j, __k_SourceDocumentHeader_ID), new valueNode(sourceDocumentHeader), 18), j);
-            j.EndFind();
-            return j;
-        }
+        public static VendInvoiceJour findSourceDocumentHeader(long sourceDocumentHeader, bool forUpdate = false) => Lookup.First<VendInvoiceJour>(__k_SourceDocumentHeader_ID, sourceDocumentHeader);
 
         /// <summary>The vendor transaction the journal posted (same voucher and invoice).</summary>
         public VendTrans vendTrans(bool forUpdate = false)

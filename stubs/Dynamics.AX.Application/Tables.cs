@@ -17,16 +17,7 @@ namespace Dynamics.AX.Application
         public static readonly int __k_MainContactWorker_ID = Fieldname2id(__k_VendTableId, "MainContactWorker");
         public long MainContactWorker { get => (long)Field(__k_MainContactWorker_ID); set => FieldSet(value, __k_MainContactWorker_ID); }
 
-        public static VendTable find(string accountNum, bool forUpdate = false)
-        {
-            var vendTable = new VendTable();
-            vendTable.Find(vendTable.__tablehandle());
-            vendTable.FirstOnly();
-            if (forUpdate) vendTable.ForUpdate();
-            Where(newBinNode(newFieldExpr(vendTable, __k_AccountNum_ID), new valueNode(accountNum), 18), vendTable);
-            vendTable.EndFind();
-            return vendTable;
-        }
+        public static VendTable find(string accountNum, bool forUpdate = false) => Lookup.First<VendTable>(__k_AccountNum_ID, accountNum);
     }
 
     /// <summary>The pending vendor invoice header; insert, update, validateWrite, modifiedField and
