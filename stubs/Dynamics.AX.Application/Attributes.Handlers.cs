@@ -14,4 +14,22 @@ namespace Dynamics.AX.Application.Attributes
     {
         public PreHandlerForAttribute(string element, string method) { }
     }
+
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public sealed partial class FormControlEventHandlerAttribute : Attribute
+    {
+        public FormControlEventHandlerAttribute(string control, FormControlEventType eventType) { }
+    }
+
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public sealed partial class FormDataFieldEventHandlerAttribute : Attribute
+    {
+        public FormDataFieldEventHandlerAttribute(string field, FormDataFieldEventType eventType) { }
+    }
+
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public sealed partial class FormDataSourceEventHandlerAttribute : Attribute
+    {
+        public FormDataSourceEventHandlerAttribute(string dataSource, FormDataSourceEventType eventType) { }
+    }
 }

@@ -75,21 +75,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
 namespace Microsoft.Dynamics.Ax.Xpp.Reflection.BCL.TypeInstances { internal static class NamespaceMarker { } }
 
-namespace Dynamics.AX.Application.Attributes
-{
-    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
-    public sealed partial class FormControlEventHandlerAttribute : Attribute
-    {
-        public FormControlEventHandlerAttribute(string control, FormControlEventType eventType) { }
-    }
-
-    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
-    public sealed partial class FormDataFieldEventHandlerAttribute : Attribute
-    {
-        public FormDataFieldEventHandlerAttribute(string field, FormDataFieldEventType eventType) { }
-    }
-}
-
 namespace Dynamics.AX.Application
 {
     public partial class FormObjectSet

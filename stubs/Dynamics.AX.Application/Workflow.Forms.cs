@@ -337,13 +337,3 @@ namespace Dynamics.AX.Application
         }
     }
 }
-
-namespace Dynamics.AX.Application.Attributes
-{
-    /// <summary>Marks a handler of a form data source event (the subscription itself is made by the event handler init class).</summary>
-    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
-    public sealed partial class FormDataSourceEventHandlerAttribute : Attribute
-    {
-        public FormDataSourceEventHandlerAttribute(string dataSource, global::Dynamics.AX.Application.FormDataSourceEventType eventType) { }
-    }
-}
