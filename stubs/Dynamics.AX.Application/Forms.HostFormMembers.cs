@@ -1,6 +1,5 @@
 // Stand-in for the Dynamics 365 host: form members that the model's extensions of host forms call (leaving a record,
-// links named by data source, controls added at run time, saved views applied to a form, the class factory) and the
-// attributes of form event handlers.
+// links named by data source, controls added at run time, saved views applied to a form, the class factory).
 using System;
 using System.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
