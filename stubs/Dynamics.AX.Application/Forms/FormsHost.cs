@@ -208,11 +208,22 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return null;
         }
 
-        internal static IEnumerable<Type> Extensions(string element) =>
-            AppDomain.CurrentDomain.GetAssemblies().Where(a => a.GetName().Name == Host.ModelAssemblyName)
-                .SelectMany(a => a.GetTypes())
-                .Where(t => t.GetCustomAttributes(typeof(global::Dynamics.AX.Application.Attributes.ExtensionOfAttribute), false)
-                    .Cast<global::Dynamics.AX.Application.Attributes.ExtensionOfAttribute>().Any(e => string.Equals(e.Element, element, StringComparison.OrdinalIgnoreCase)));
+        private static ILookup<string, Type> byElement;
+
+        /// <summary>The model's extension classes of an element, read from the model assembly once it is loaded.</summary>
+        internal static IEnumerable<Type> Extensions(string element)
+        {
+            if (byElement == null)
+            {
+                var model = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == Host.ModelAssemblyName);
+                if (model == null) return Enumerable.Empty<Type>();
+                byElement = model.GetTypes()
+                    .SelectMany(t => t.GetCustomAttributes(typeof(global::Dynamics.AX.Application.Attributes.ExtensionOfAttribute), false)
+                        .Cast<global::Dynamics.AX.Application.Attributes.ExtensionOfAttribute>().Select(e => (e.Element, t)))
+                    .ToLookup(p => p.Element, p => p.t, StringComparer.OrdinalIgnoreCase);
+            }
+            return byElement[element];
+        }
     }
 
 }
