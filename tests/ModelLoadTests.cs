@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Dynamics.AX.Application;
 using Dynamics.AX.Application.Forms;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -39,6 +41,26 @@ namespace BRALERIXInvoiceProcessing.Tests
 
             Assert.Empty(Database.Export("VendInvoiceInfoTable"));
             Assert.StartsWith("Error: Number sequence", session.Infolog[session.Infolog.Count - 1]);
+        }
+
+        [Fact]
+        public void DataFileWrittenByOneRunReadsTheSameInTheNext()
+        {
+            Start.Fresh(invoiceIdSequence: false);
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "{ \"NumberSequenceDatatype\": [ { \"DatatypeId\": 154941923 } ] }"); // the id an earlier run gave DLWIPInvoiceId
+            Host.ReadData(file);
+            new DLWIPApprovalHistoryTmp { ApprovalDateTime = new DateTime(2026, 3, 1, 10, 30, 0) }.insert();
+
+            Host.WriteData(file);
+            Database.Reset();
+            Host.ReadData(file);
+
+            var history = new DLWIPApprovalHistoryTmp();
+            history.Find(history.__tablehandle());
+            history.EndFind();
+            Assert.Equal(new DateTime(2026, 3, 1, 10, 30, 0), history.ApprovalDateTime.ToDateTime());
+            Assert.Equal(PredefinedFunctions.Typename2id("DLWIPInvoiceId"), (int)Database.Export("NumberSequenceDatatype")[0]["DatatypeId"]);
         }
 
         /// <summary>The ER settings form opened with the import sources' settings it keeps.</summary>

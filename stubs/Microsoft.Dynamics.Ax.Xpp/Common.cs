@@ -487,7 +487,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static List<Dictionary<string, object>> Export(string tableName)
         {
             int id = Ids.Table(tableName);
-            return Table(id).Select(r => r.ToDictionary(kv => Ids.FieldName(id, kv.Key) ?? kv.Key.ToString(CultureInfo.InvariantCulture), kv => kv.Value is Enum e ? (object)e.ToString() : kv.Value, StringComparer.OrdinalIgnoreCase)).ToList();
+            return Table(id).Select(r => r.ToDictionary(kv => Ids.FieldName(id, kv.Key) ?? kv.Key.ToString(CultureInfo.InvariantCulture), kv => kv.Value is Enum || kv.Value is AxShared.utcdatetime ? kv.Value.ToString() : kv.Value, StringComparer.OrdinalIgnoreCase)).ToList();
         }
 
         public static IEnumerable<string> TableNames()

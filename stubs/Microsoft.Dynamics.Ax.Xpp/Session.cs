@@ -46,7 +46,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    /// <summary>Stable ids handed out on first use; names compare without regard to case.</summary>
+    /// <summary>Stable ids worked out from the name, so a data file means the same in every run; names compare without regard to case.</summary>
     internal static partial class Ids
     {
         internal const int RecIdField = 65534;
@@ -71,7 +71,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 if (!tables.TryGetValue(name, out int id))
                 {
-                    id = 20000 + tables.Count;
+                    id = FromName(name, tableNames.ContainsKey);
                     tables[name] = id;
                     tableNames[id] = name;
                 }
@@ -118,9 +118,19 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 string key = kind + ":" + name;
                 if (!others.TryGetValue(key, out int id))
-                    others[key] = id = 30000 + others.Count;
+                    others[key] = id = FromName(key, i => others.ContainsValue(i));
                 return id;
             }
+        }
+
+        /// <summary>An id from the name's FNV-1a hash, above 20000; the next free one in the rare case that it is taken.</summary>
+        private static int FromName(string name, Func<int, bool> taken)
+        {
+            uint hash = 2166136261;
+            foreach (char c in name.ToUpperInvariant()) hash = (hash ^ c) * 16777619;
+            int id = 20000 + (int)(hash % 1000000000);
+            while (taken(id)) id++;
+            return id;
         }
 
         internal static string OtherName(string kind, int id)
