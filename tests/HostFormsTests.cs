@@ -22,6 +22,8 @@ namespace BRALERIXInvoiceProcessing.Tests
 
             headerDs.create();
             headerDs.@object(VendInvoiceInfoTable.__k_Num_ID).setValue("INV-9");
+            headerDs.@object(VendInvoiceInfoTable.__k_DocumentDate_ID).setValue(new System.DateTime(2026, 3, 1));
+            headerDs.@object(VendInvoiceInfoTable.__k_ImportedAmount_ID).setValue(100m);
             headerDs.cursor().setFieldValue("DLWIPInvoiceId", "DLW-9"); // in the program the table's initValue wrapper (not this area's) draws it
             headerDs.write();
 
@@ -52,6 +54,7 @@ namespace BRALERIXInvoiceProcessing.Tests
             var lineDs = Ds(form, "VendInvoiceInfoLine");
 
             ((FormButtonControl)form.design().controlName("DLWIPPAddEmptyLine")).clicked();
+            lineDs.@object(VendInvoiceInfoLine.__k_ProcurementCategory_ID).setValue(5L);
             lineDs.write();
 
             var line = Assert.Single(Lines(form));
@@ -183,6 +186,7 @@ namespace BRALERIXInvoiceProcessing.Tests
 
             lineDs.create();
             lineDs.@object(VendInvoiceInfoLine.__k_LineAmount_ID).setValue(7m);
+            lineDs.@object(VendInvoiceInfoLine.__k_ProcurementCategory_ID).setValue(5L);
             lineDs.write();
             Assert.Equal(7m, ((AccountingDistribution)distributionDs.cursor()).TransactionCurrencyAmount);
             Assert.True(distributionDs.allowEdit());
@@ -199,6 +203,7 @@ namespace BRALERIXInvoiceProcessing.Tests
             var lineDs = Ds(form, "VendInvoiceInfoLine");
             lineDs.create();
             lineDs.@object(VendInvoiceInfoLine.__k_LineAmount_ID).setValue(7m);
+            lineDs.@object(VendInvoiceInfoLine.__k_ProcurementCategory_ID).setValue(5L);
             lineDs.write();
             var ledgerDimension = Ds(form, "DLWIPAccountingDistribution").@object(AccountingDistribution.__k_LedgerDimension_ID);
 

@@ -1,6 +1,7 @@
 // Stand-in for the Dynamics 365 host: the form VendEditInvoice (pending vendor invoice). Its init, run, close,
-// updateFormState, updateSpecQty and checkForDefaultAttachment run through the form's CoC lists; its lines data source
-// takes new lines from the header and saves their inventory dimensions; buttonRetrievePO brings in the purchase order lines.
+// updateFormState, updateSpecQty and checkForDefaultAttachment run through the form's CoC lists; its header data source
+// can be edited as far as invoiceHeaderEditFull allows; its lines data source takes new lines from the header and saves
+// their inventory dimensions; buttonRetrievePO brings in the purchase order lines.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -130,6 +131,17 @@ namespace Dynamics.AX.Application.Forms
             public static void next_updateFormState(VendEditInvoice instance, long _sourceDocumentLineRecId) => CoCChain.Next(instance, "updateFormState", updateFormStateList, updateFormStateTypeList, d => d(instance, _sourceDocumentLineRecId), () => instance.updateFormStateBody(_sourceDocumentLineRecId));
             public static void next_updateSpecQty(VendEditInvoice instance, PurchUpdate _specQty) => CoCChain.Next(instance, "updateSpecQty", updateSpecQtyList, updateSpecQtyTypeList, d => d(instance, _specQty), () => instance.updateSpecQtyBody(_specQty));
             public static void next_checkForDefaultAttachment(VendEditInvoice instance) => CoCChain.Next(instance, "checkForDefaultAttachment", checkForDefaultAttachmentList, checkForDefaultAttachmentTypeList, d => d(instance), instance.checkForDefaultAttachmentBody);
+        }
+
+        /// <summary>The invoice header: a record that becomes active can be edited as far as invoiceHeaderEditFull allows.</summary>
+        public class VendInvoiceInfoTableDataSource : FormDataSource
+        {
+            public override int active()
+            {
+                base.active();
+                allowEdit(new PurchEditLinesForm_Invoice().invoiceHeaderEditFull((VendInvoiceInfoTable)cursor()));
+                return 1;
+            }
         }
 
         /// <summary>

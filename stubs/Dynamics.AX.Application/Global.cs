@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         {
             if (value is Enum e) return Convert.ToInt64(e).ToString(CultureInfo.InvariantCulture);
             string s = PredefinedFunctions.Str(value);
-            return s.IndexOfAny(new[] { ',', '*', '?', '(', ')', '!', '.', '<', '>' }) >= 0 ? "\"" + s + "\"" : s;
+            return s.Length == 0 || s.IndexOfAny(new[] { ',', '*', '?', '(', ')', '!', '.', '<', '>' }) >= 0 ? "\"" + s + "\"" : s;
         }
 
         public static int enumName2Id(string name) => PredefinedFunctions.Typename2id(name);

@@ -12,6 +12,7 @@ namespace Dynamics.AX.Application
     /// its ranges. Ranges on the same field are or-ed, ranges on different fields and-ed. A range value is a list of
     /// alternatives separated by commas; each is a value, "!value", "from..to", "..to", "from..", "&lt;value", "&gt;value"
     /// or a value with * and ? wildcards; "" stands for the empty string and an empty range value for no restriction.
+    /// A range value in parentheses is an expression over the query's data sources, such as ((DS.Field == "x") || (DS.Field == "")).
     /// </summary>
     public partial class QueryRun : XppObjectBase
     {
@@ -65,9 +66,10 @@ namespace Dynamics.AX.Application
         public Common get(int _tableId) => HasJoins ? JoinedGet(_tableId) : root != null && root.__tablehandle() == _tableId ? root : null;
 
         /// <summary>A range value as a where clause on a buffer (for joined data sources, which the select engine joins).</summary>
-        internal static exprNode RangeNode(Common buffer, int fieldId, string value)
+        internal static exprNode RangeNode(Common buffer, int fieldId, string value, Func<string, Common> bufferOf = null)
         {
             if (string.IsNullOrWhiteSpace(value)) return null;
+            if (IsExpression(value)) return Expression(value, bufferOf ?? (name => buffer));
             Type type = buffer.FieldType(fieldId);
             exprNode result = null;
             foreach (var raw in SplitAlternatives(value))
@@ -95,13 +97,55 @@ namespace Dynamics.AX.Application
 
         private static exprNode And(exprNode a, exprNode b) => a == null ? b : newBinNode(a, b, 13);
 
+        private static bool IsExpression(string range) => range.TrimStart().StartsWith("(", StringComparison.Ordinal);
+
+        private static readonly string[] comparisons = { "<", ">", "<=", "==", "!=", "", ">=" };
+
+        /// <summary>An expression range as a where clause: || and &amp;&amp; of comparisons (== != &lt; &gt; &lt;= &gt;=, !) of DS.Field names and values.</summary>
+        private static exprNode Expression(string text, Func<string, Common> bufferOf)
+        {
+            var tokens = System.Text.RegularExpressions.Regex.Matches(text, "\"[^\"]*\"|\\|\\||&&|[=!<>]=|[()<>!]|[^\\s()=!<>|&\"]+").Select(m => m.Value).ToList();
+            int i = 0;
+            exprNode Or()
+            {
+                var node = All();
+                while (i < tokens.Count && tokens[i] == "||") { i++; node = newBinNode(node, All(), 14); }
+                return node;
+            }
+            exprNode All()
+            {
+                var node = Comparison();
+                while (i < tokens.Count && tokens[i] == "&&") { i++; node = newBinNode(node, Comparison(), 13); }
+                return node;
+            }
+            exprNode Comparison()
+            {
+                if (tokens[i] == "!") { i++; return newNotNode(Comparison()); }
+                var left = Operand();
+                int op = i < tokens.Count ? Array.IndexOf(comparisons, tokens[i]) : -1;
+                if (op < 0) return left;
+                i++;
+                return newBinNode(left, Operand(), 15 + op);
+            }
+            exprNode Operand()
+            {
+                string token = tokens[i++];
+                if (token == "(") { var node = Or(); i++; return node; }
+                if (token.StartsWith("\"", StringComparison.Ordinal)) return new valueNode(token.Substring(1, token.Length - 2));
+                int dot = token.IndexOf('.');
+                var buffer = dot > 0 ? bufferOf(token.Substring(0, dot)) : null;
+                return buffer != null ? newFieldExpr(buffer, Fieldname2id(buffer.__tablehandle(), token.Substring(dot + 1))) : new valueNode(token);
+            }
+            return Or();
+        }
+
         private static bool Matches(Common record, QueryBuildDataSource dataSource)
         {
             foreach (var field in dataSource.Ranges.Where(r => !string.IsNullOrWhiteSpace(r.value())).GroupBy(r => r.field()))
             {
                 object value = record.Field(field.Key);
                 Type type = record.FieldType(field.Key);
-                if (!field.Any(r => MatchesRange(value, type, r.value()))) return false;
+                if (!field.Any(r => IsExpression(r.value()) ? Values.Truth(Expression(r.value(), name => record).Evaluate(new Dictionary<Common, Dictionary<int, object>>())) : MatchesRange(value, type, r.value()))) return false;
             }
             return true;
         }

@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                 exprNode where = null;
                 foreach (var range in ds.Ranges)
                 {
-                    var node = RangeNode(buffer, range.field(), range.value());
+                    var node = RangeNode(buffer, range.field(), range.value(), name => parts.FirstOrDefault(p => string.Equals(p.ds.name(), name, StringComparison.OrdinalIgnoreCase)).buffer);
                     if (node != null) where = where == null ? node : newBinNode(where, node, 13);
                 }
                 if (ds.Parent != null)

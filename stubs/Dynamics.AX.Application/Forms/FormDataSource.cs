@@ -24,6 +24,7 @@ namespace Dynamics.AX.Application
         internal string dsName = "";
         internal string joinSourceName;
         internal string linkSpec;
+        internal string joinMode;
         internal readonly List<FormDataObject> fieldObjects = new List<FormDataObject>();
         private Common buffer;
         private Query dsQuery;
@@ -35,12 +36,13 @@ namespace Dynamics.AX.Application
         public FormDataSource() { }
         public FormDataSource(IntPtr handle) { }
 
-        internal void Bind(FormRun form, string name, string table, string joinSource, string link)
+        internal void Bind(FormRun form, string name, string table, string joinSource, string link, string join)
         {
             owner = form;
             dsName = name;
             joinSourceName = joinSource;
             linkSpec = link;
+            joinMode = join;
             Type type = XppTypes.Find(table);
             buffer = type != null ? (Common)Activator.CreateInstance(type) : new Common(PredefinedFunctions.Tablename2id(table));
             dsQuery = new Query();
@@ -59,7 +61,12 @@ namespace Dynamics.AX.Application
         public QueryRun queryRun(QueryRun value) => presetQueryRun = value;
         public QueryBuildDataSource queryBuildDataSource() => dsQuery.dataSourceNo(1);
         public FormDataSource joinSourceDataSource() => joinSourceName == null ? null : owner.dataSource(joinSourceName) as FormDataSource;
-        public FormDataObject @object(int fieldId) => fieldObjects.FirstOrDefault(f => f.fieldId == fieldId) ?? new FormDataObject().Bound(this, fieldId);
+        public FormDataObject @object(int fieldId)
+        {
+            var field = fieldObjects.FirstOrDefault(f => f.fieldId == fieldId);
+            if (field == null) fieldObjects.Add(field = new FormDataObject().Bound(this, fieldId));
+            return field;
+        }
         public bool allowEdit() => allowEditValue;
         public bool allowEdit(bool value) => allowEditValue = value;
         public bool allowCreate() => allowCreateValue;
@@ -70,10 +77,10 @@ namespace Dynamics.AX.Application
         public int getPosition() => position + 1;
         public void setPosition(int value) => MoveTo(value - 1);
 
-        /// <summary>Runs a data source method through the model's wrappers where it is a plain host data source; a generated nested class dispatches itself.</summary>
+        /// <summary>Runs a data source method through the model's wrappers unless a nested class overrides it (a generated one dispatches itself).</summary>
         private bool Dispatch(string method, object[] args)
         {
-            if (GetType() != typeof(FormDataSource) || !FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(method, dsName, owner?.name() ?? "")) return false;
+            if (GetType().GetMethod(method, args.Select(a => a.GetType()).ToArray()).DeclaringType != typeof(FormDataSource) || !FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod(method, dsName, owner?.name() ?? "")) return false;
             FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, method, dsName, owner.name());
             FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod(method, new object[] { this }.Concat(args).ToArray());
             return true;
@@ -93,8 +100,27 @@ namespace Dynamics.AX.Application
         public virtual int __nc17c2e91d92137fa308bd418() { KernelActive(); return 1; }
         private void KernelActive()
         {
-            foreach (var child in owner.dataSources.Where(d => string.Equals(d.joinSourceName, dsName, StringComparison.OrdinalIgnoreCase)).ToList())
+            foreach (var child in Joined())
                 child.executeQuery();
+        }
+
+        /// <summary>The data sources joined to this one.</summary>
+        private List<FormDataSource> Joined() => owner.dataSources.Where(d => string.Equals(d.joinSourceName, dsName, StringComparison.OrdinalIgnoreCase)).ToList();
+
+        /// <summary>The fields of the join source's record this data source is linked by (its design's Link, its query's links), each with the field of this one it gives.</summary>
+        private List<KeyValuePair<int, int>> LinkFields(int parentTable)
+        {
+            var fields = (linkSpec ?? "").Split(',', StringSplitOptions.RemoveEmptyEntries).Select(pair => pair.Split('>'))
+                .Select(f => new KeyValuePair<int, int>(PredefinedFunctions.Fieldname2id(parentTable, f[0]), PredefinedFunctions.Fieldname2id(buffer.__tablehandle(), f[1]))).ToList();
+            return fields.Concat(queryBuildDataSource().Links).ToList();
+        }
+
+        /// <summary>This data source's records linked to a record of its join source (or of the caller it is dynalinked to).</summary>
+        private List<Common> RecordsLinkedTo(Common linked, QueryRun queryRun)
+        {
+            var links = linked == null ? new List<KeyValuePair<int, object>>() : LinkFields(linked.__tablehandle()).Select(l => new KeyValuePair<int, object>(l.Value, linked.Field(l.Key))).ToList();
+            using (InCompany())
+                return queryRun.Records(buffer, links);
         }
 
         public virtual void executeQuery() { if (!Dispatch("executeQuery", new object[0])) KernelExecuteQuery(); }
@@ -104,22 +130,12 @@ namespace Dynamics.AX.Application
         private void KernelExecuteQuery()
         {
             FormDataSourceEventManager.Raise(owner.name(), dsName, FormDataSourceEventType.QueryExecuting, this);
-            var q = dsQuery;
-            var links = new List<KeyValuePair<int, object>>();
-            var parent = joinSourceDataSource();
-            var linked = parent != null ? parent.cursor() : Dynalinked();
-            if (linked != null && linkSpec != null)
-                foreach (var pair in linkSpec.Split(','))
-                {
-                    var fields = pair.Split('>');
-                    links.Add(new KeyValuePair<int, object>(PredefinedFunctions.Fieldname2id(buffer.__tablehandle(), fields[1]), linked.getFieldValue(fields[0])));
-                }
-            foreach (var link in queryBuildDataSource().Links)
-                if (parent != null) links.Add(new KeyValuePair<int, object>(link.Value, parent.cursor().Field(link.Key)));
-            dsQueryRun = presetQueryRun ?? new QueryRun(q);
+            dsQueryRun = presetQueryRun ?? new QueryRun(dsQuery);
             presetQueryRun = null;
-            using (InCompany())
-                records = dsQueryRun.Records(buffer, links);
+            records = RecordsLinkedTo(joinSourceDataSource()?.cursor() ?? Dynalinked(), dsQueryRun);
+            // A data source exist-joined to this one keeps only the records it has a record for.
+            foreach (var child in Joined().Where(d => d.joinMode == "ExistJoin"))
+                records = records.Where(r => child.RecordsLinkedTo(r, new QueryRun(child.dsQuery)).Count > 0).ToList();
             position = -1;
             MoveTo(0);
             FormDataSourceEventManager.Raise(owner.name(), dsName, FormDataSourceEventType.QueryExecuted, this);
@@ -158,7 +174,7 @@ namespace Dynamics.AX.Application
 
         public virtual bool validateWrite()
         {
-            if (GetType() == typeof(FormDataSource) && FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("validateWrite", dsName, owner.name()))
+            if (GetType().GetMethod("validateWrite", Type.EmptyTypes).DeclaringType == typeof(FormDataSource) && FormNestedElementsCoCSubscriptionsManager.HasExtensionMethod("validateWrite", dsName, owner.name()))
             {
                 FormNestedElementsCoCSubscriptionsManager.InitializeCoCState(this, "validateWrite", dsName, owner.name());
                 return CastHelper.ToBoolean(FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("validateWrite", new object[] { this }));
@@ -171,10 +187,15 @@ namespace Dynamics.AX.Application
         public virtual void write() { if (!Dispatch("write", new object[0])) KernelWrite(); }
         public virtual void __n844c8953813173cd205a812c() => KernelWrite();
 
-        /// <summary>Saves the cursor: insert when new, update otherwise; the data sources joined to it follow the saved record.</summary>
+        /// <summary>
+        /// Saves the cursor once it passes validateWrite: insert when new, update otherwise. The data sources joined to it
+        /// follow a new record, or an updated one whose fields they are linked by changed; the others keep their cursors.
+        /// </summary>
         private void KernelWrite()
         {
+            if (!validateWrite()) return;
             bool isNew = buffer.RecId == 0;
+            var before = buffer.orig();
             using (InCompany())
             {
                 PredefinedFunctions.ttsbegin();
@@ -187,7 +208,8 @@ namespace Dynamics.AX.Application
                 position = records.Count - 1;
             }
             else if (position >= 0) records[position] = buffer.data();
-            KernelActive();
+            foreach (var child in Joined().Where(d => isNew || d.LinkFields(table()).Any(l => Values.Compare(before.Field(l.Key), buffer.Field(l.Key)) != 0)))
+                child.executeQuery();
         }
 
         public virtual void delete() { if (!Dispatch("delete", new object[0])) KernelDelete(); }

@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
                 if (line.Kind == "DataSource")
                 {
                     var ds = (FormDataSource)Nested(line["Class"]) ?? new FormDataSource();
-                    ds.Bind(this, line.Name, line["Table"] ?? line.Name, line["JoinSource"], line["Link"]);
+                    ds.Bind(this, line.Name, line["Table"] ?? line.Name, line["JoinSource"], line["Link"], line["JoinMode"]);
                     dataSources.Add(ds);
                 }
                 else if (line.Kind == "Control")
@@ -128,11 +128,12 @@ namespace Dynamics.AX.Application
             foreach (var ds in dataSources.ToList()) ds.init();
         }
 
-        /// <summary>Runs the form: the root data sources fetch their records.</summary>
+        /// <summary>Runs the form: the root data sources fetch their records; opened in new mode, the first starts on a new record.</summary>
         public virtual void run()
         {
             if (!isInitialized) init();
             foreach (var ds in dataSources.Where(d => d.joinSourceName == null).ToList()) ds.executeQuery();
+            if (runArgs?.openMode() == OpenMode.New) dataSources.FirstOrDefault()?.create();
         }
 
         public virtual void close() { isClosed = true; }

@@ -147,10 +147,19 @@ namespace Dynamics.AX.Application
     public partial class SysReferenceTableLookup : XppObjectBase
     {
         private int tableId;
-        public static SysReferenceTableLookup newParameters(int tableId, FormReferenceControl control, bool useLookupValue = true) => new SysReferenceTableLookup { tableId = tableId };
+        private FormReferenceControl control;
+        private Query query;
+        public static SysReferenceTableLookup newParameters(int tableId, FormReferenceControl control, bool useLookupValue = true) => new SysReferenceTableLookup { tableId = tableId, control = control };
         public void addLookupfield(int fieldId) { }
-        public Query parmQuery(Query q) => q;
-        public Common performFormLookup() => null;
+        public Query parmQuery(Query q) => query = q;
+
+        /// <summary>The record chosen in the lookup: the one among the query's records that the control holds, else an empty buffer.</summary>
+        public Common performFormLookup()
+        {
+            var type = XppTypes.Table(tableId);
+            var buffer = type != null ? (Common)Activator.CreateInstance(type) : new Common(tableId);
+            return new QueryRun(query).Records(buffer).FirstOrDefault(r => r.RecId == control.value() && r.RecId != 0) ?? buffer;
+        }
     }
 
     /// <summary>The host feature that switches company pickers to the organisation hierarchy.</summary>
