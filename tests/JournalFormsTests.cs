@@ -198,6 +198,21 @@ namespace BRALERIXInvoiceProcessing.Tests
         }
 
         [Fact]
+        public void PendingJournalOfAWaitingInvoiceShowsItsPostingBatch()
+        {
+            Fresh();
+            var waiting = Invoice("INV-1");
+            new VendInvoiceInfoTable { ParmId = "P-BATCH", TableRefId = waiting.TableRefId, Num = "INV-1", InvoiceAccount = "V-100" }.doInsert();
+            new VendInvoiceInfoLine { ParmId = waiting.ParmId, TableRefId = waiting.TableRefId, LineNum = 1, ItemId = "PAPER" }.doInsert();
+            new VendInvoiceInfoLine { ParmId = "P-BATCH", TableRefId = waiting.TableRefId, LineNum = 2, ItemId = "INK" }.doInsert();
+
+            var lines = Ds(Pending(waiting), "VendTmpInvoiceInfoLine");
+
+            Assert.Equal(new[] { "PAPER", "INK" }, Rows<VendTmpInvoiceInfoLine>(lines).Select(line => line.ItemId));
+            Assert.Equal(new[] { "P-BATCH", "P-INV-1" }, Database.Export("VendTmpInvoiceInfoTable").Select(r => (string)r["ParmId"]).OrderBy(p => p));
+        }
+
+        [Fact]
         public void SelectingAPostedInvoiceShowsItsWorkflowButtons()
         {
             Fresh();

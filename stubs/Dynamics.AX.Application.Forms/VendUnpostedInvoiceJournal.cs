@@ -1,7 +1,8 @@
 // Stand-in for the Dynamics 365 host: the form VendUnpostedInvoiceJournal (pending vendor invoices journal). Its init runs
 // through the form's CoC list, its run, close, updateWorkflowControls and canSubmitToWorkflow through FormRun's (the
 // *_orig methods are their next). The pending invoices are its workflow data source: a change of the current invoice
-// updates the workflow controls and shows its lines (copied into VendTmpInvoiceInfoLine) in the lines grid.
+// updates the workflow controls and shows its lines in the lines grid (the temporary tables filled by their
+// initFromVendInvoiceInfoTable methods).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -66,11 +67,11 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        /// <summary>The lines of the current invoice, in their own grid: the form copies them into the temporary line table to show them.</summary>
+        /// <summary>The lines of the current invoice, in their own grid: the form fills the temporary tables from the invoice to show them.</summary>
         public class VendTmpInvoiceInfoLineDataSource : FormDataSource
         {
             private bool displayOptionChainRunning;
-            private string shownParmId = "", shownTableRefId = "";
+            private string shownTableRefId = "";
 
             public override int active() => CastHelper.ObjectToInt(Chain(this, "active", new object[0], () => __nc17c2e91d92137fa308bd418()));
 
@@ -79,29 +80,26 @@ namespace Dynamics.AX.Application.Forms
                 var invoice = (VendInvoiceInfoTable)formRun().dataSource("VendInvoiceInfoTable").cursor();
                 ttsbegin();
                 DeleteShown();
-                shownParmId = invoice.ParmId;
                 shownTableRefId = invoice.TableRefId;
                 if (invoice.RecId != 0)
-                    foreach (var line in VendInvoiceInfoLine.ofInvoice(invoice))
-                        new VendTmpInvoiceInfoLine
-                        {
-                            ParmId = line.ParmId, TableRefId = line.TableRefId, LineNum = line.LineNum, OrigPurchId = line.OrigPurchId, ItemId = line.ItemId,
-                            Description = line.Description, ReceiveNow = line.ReceiveNow, PurchPrice = line.PurchPrice, LineAmount = line.LineAmount,
-                        }.insert();
+                {
+                    new VendTmpInvoiceInfoTable().initFromVendInvoiceInfoTable(invoice);
+                    new VendTmpInvoiceInfoLine().initFromVendInvoiceInfoTable(invoice);
+                }
                 ttscommit();
-                SysQuery.findOrCreateRange(queryBuildDataSource(), VendTmpInvoiceInfoLine.__k_ParmId_ID).value(invoice.RecId == 0 ? SysQuery.valueEmptyString() : Global.queryValue(invoice.ParmId));
                 SysQuery.findOrCreateRange(queryBuildDataSource(), VendTmpInvoiceInfoLine.__k_TableRefId_ID).value(invoice.RecId == 0 ? SysQuery.valueEmptyString() : Global.queryValue(invoice.TableRefId));
                 base.executeQuery();
             }
 
-            /// <summary>Empties the temporary lines of the invoice shown before.</summary>
+            /// <summary>Empties the temporary tables of the invoice shown before.</summary>
             private void DeleteShown()
             {
-                var tmpLine = new VendTmpInvoiceInfoLine();
-                tmpLine.Find(tmpLine.__tablehandle());
-                Where(newBinNode(newBinNode(newFieldExpr(tmpLine, VendTmpInvoiceInfoLine.__k_ParmId_ID), new valueNode(shownParmId), 18),
-                    newBinNode(newFieldExpr(tmpLine, VendTmpInvoiceInfoLine.__k_TableRefId_ID), new valueNode(shownTableRefId), 18), 13), tmpLine);
-                tmpLine.DeleteAll();
+                foreach (var tmp in new Common[] { new VendTmpInvoiceInfoTable(), new VendTmpInvoiceInfoLine() })
+                {
+                    tmp.Find(tmp.__tablehandle());
+                    Where(newBinNode(newFieldExpr(tmp, Fieldname2id(tmp.TableId, "TableRefId")), new valueNode(shownTableRefId), 18), tmp);
+                    tmp.DeleteAll();
+                }
             }
 
             /// <summary>How the grid shows a row: the model's wrappers set its options (the kernel leaves the defaults).</summary>

@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
     {
         public delegate void __nacd60a563b8971ddcedc6156(VendTmpInvoiceInfoTable _this, VendInvoiceInfoTable _vendInvoiceInfoTable);
 
-        /// <summary>Fills the buffer from a pending invoice header.</summary>
+        /// <summary>Fills the buffer from a pending invoice header and inserts it, unless the invoice waits to be posted.</summary>
         public void initFromVendInvoiceInfoTable(VendInvoiceInfoTable _vendInvoiceInfoTable)
             => CoCChain.Run(this, "initFromVendInvoiceInfoTable", VendTmpInvoiceInfoTableCoCHelper.initFromVendInvoiceInfoTableList, VendTmpInvoiceInfoTableCoCHelper.initFromVendInvoiceInfoTableTypeList,
                 d => d(this, _vendInvoiceInfoTable), () => initFromVendInvoiceInfoTableBody(_vendInvoiceInfoTable));
@@ -32,6 +32,7 @@ namespace Dynamics.AX.Application
             VendInvoiceGroup = _header.VendInvoiceGroup;
             VendPaymentGroup = _header.VendPaymentGroup;
             VendInvoiceSaveStatus = _header.VendInvoiceSaveStatus;
+            if (_header.ParmJobStatus != ParmJobStatus.Waiting) insert();
         }
 
         public partial class VendTmpInvoiceInfoTableCoCHelper
@@ -50,7 +51,7 @@ namespace Dynamics.AX.Application
     {
         public delegate void __nacd60a563b8971ddcedc6156(VendTmpInvoiceInfoLine _this, VendInvoiceInfoTable _vendInvoiceInfoTable);
 
-        /// <summary>Fills the buffer's header reference from a pending invoice header.</summary>
+        /// <summary>Fills the buffer's header reference from a pending invoice header and inserts its lines, unless the invoice waits to be posted.</summary>
         public void initFromVendInvoiceInfoTable(VendInvoiceInfoTable _vendInvoiceInfoTable)
             => CoCChain.Run(this, "initFromVendInvoiceInfoTable", VendTmpInvoiceInfoLineCoCHelper.initFromVendInvoiceInfoTableList, VendTmpInvoiceInfoLineCoCHelper.initFromVendInvoiceInfoTableTypeList,
                 d => d(this, _vendInvoiceInfoTable), () => initFromVendInvoiceInfoTableBody(_vendInvoiceInfoTable));
@@ -59,6 +60,13 @@ namespace Dynamics.AX.Application
         {
             ParmId = _header.ParmId;
             TableRefId = _header.TableRefId;
+            if (_header.ParmJobStatus != ParmJobStatus.Waiting)
+                foreach (var line in VendInvoiceInfoLine.ofInvoice(_header))
+                    new VendTmpInvoiceInfoLine
+                    {
+                        ParmId = line.ParmId, TableRefId = line.TableRefId, LineNum = line.LineNum, OrigPurchId = line.OrigPurchId, ItemId = line.ItemId,
+                        Description = line.Description, ReceiveNow = line.ReceiveNow, PurchPrice = line.PurchPrice, LineAmount = line.LineAmount,
+                    }.insert();
         }
 
         public partial class VendTmpInvoiceInfoLineCoCHelper
