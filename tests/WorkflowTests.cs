@@ -222,6 +222,26 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Equal("Resubmission", (string)Database.Export("WorkflowTrackingTable").Single()["TrackingType"]);
         }
 
+        [Fact]
+        public void WorkListAssignedToSomeoneListsTheCompletedWorkItemsOfEveryUser()
+        {
+            Start.Fresh();
+            foreach (var (num, user) in new[] { ("INV-31", "Alice"), ("INV-32", "Bob") })
+            {
+                var done = InWorkflow(Invoice(num), user);
+                done.Status = (int)WorkflowWorkItemStatus.Completed;
+                done.update();
+            }
+            InWorkflow(Invoice("INV-33"), "Alice");
+
+            var items = (FormDataSource)((FormRun)Host.Run("DLWIPWorkflowWorkListAssignedToSomeone")).dataSource("WorkflowWorkItemTable");
+
+            var users = new System.Collections.Generic.List<string>();
+            for (var item = (WorkflowWorkItemTable)items.getFirst(); item != null; item = (WorkflowWorkItemTable)items.getNext())
+                users.Add(item.UserId);
+            Assert.Equal(new[] { "Alice", "Bob" }, users.OrderBy(u => u));
+        }
+
         // ---- participant providers ----
 
         [Fact]

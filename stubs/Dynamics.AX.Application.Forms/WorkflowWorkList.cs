@@ -1,5 +1,6 @@
 // Stand-in for the Dynamics 365 host: the work list form (WorkflowWorkList). It lists the work items of the current
-// user, pending or approved as its filter says; each query run raises the data source's QueryExecuting event first.
+// user, pending or approved as its filter (the args' enum parameter) says; each query run raises the data source's
+// QueryExecuting event first.
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
 using static Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions;
@@ -16,7 +17,10 @@ namespace Dynamics.AX.Application.Forms
     {
         private WorkflowWorkListFilter workListFilter = WorkflowWorkListFilter.WorkItemPending;
 
-        public WorkflowWorkList(xArgs args) : base(args) { }
+        public WorkflowWorkList(xArgs args) : base(args)
+        {
+            if (args.parmEnumType() == Global.enumName2Id("WorkflowWorkListFilter")) workListFilter = (WorkflowWorkListFilter)args.parmEnum();
+        }
 
         public WorkflowWorkListFilter parmWorkListFilter() => workListFilter;
         public WorkflowWorkListFilter parmWorkListFilter(WorkflowWorkListFilter value) => workListFilter = value;

@@ -51,7 +51,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static Dictionary<string, string> MenuItems() => ModelResources.ReadPairs("AxMenuItem", "*.txt");
 
         /// <summary>
-        /// Runs a name as the host runs a menu item: a model menu item ("Display:Form:X", "Action:Class:X"), else a class
+        /// Runs a name as the host runs a menu item: a model menu item ("Display:Form:X", "Action:Class:X"; an enum parameter
+        /// "Enum::Value" goes into the args' parmEnumType/parmEnum), else a class
         /// with static main(Args), else a form (new, init, run). Returns the form run it opened, if any.
         /// </summary>
         public static object Run(string name, global::Dynamics.AX.Application.Args args = null)
@@ -67,6 +68,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 objectName = parts[2];
                 args.menuItemName(name);
                 args.menuItemType((global::Dynamics.AX.Application.MenuItemType)Enum.Parse(typeof(global::Dynamics.AX.Application.MenuItemType), parts[0], true));
+                var enumParameter = MenuItemParameters(name).Split("::");
+                if (enumParameter.Length == 2)
+                {
+                    args.parmEnumType(PredefinedFunctions.Typename2id(enumParameter[0]));
+                    args.parmEnum((Enum)Enum.Parse(XppTypes.Find(enumParameter[0]), enumParameter[1]));
+                }
             }
             args.name(objectName);
             if (kind != "Form")
