@@ -381,5 +381,22 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.True(form.WorkflowButtonGroup.visible());
             Assert.False(form.control("DLWIPWorkflowActionPaneControls_MultiApproveControls0").visible());
         }
+
+        [Fact]
+        public void LinesPaneOffersNoApproveForLinesWithoutWorkItemsOfTheirOwn()
+        {
+            Start.Fresh();
+            var invoice = Invoice("INV-30", status: VendInvoiceRequestStatus.InReview);
+            InWorkflow(invoice, "Admin");
+            new VendInvoiceInfoLine { ParmId = invoice.ParmId, TableRefId = invoice.TableRefId, LineNum = 1 }.insert();
+            new VendInvoiceInfoLine { ParmId = invoice.ParmId, TableRefId = invoice.TableRefId, LineNum = 2 }.insert();
+            var args = new Args();
+            args.record(invoice);
+            var lines = (FormDataSource)((FormRun)Host.Run("VendUnpostedInvoiceJournal", args)).dataSource("VendTmpInvoiceInfoLine");
+            for (int i = 1; i <= lines.numberOfRowsLoaded(); i++) { lines.setPosition(i); lines.mark(1); }
+            lines.active();
+
+            Assert.False(lines.formRun().control("DLWIPWorkflowMultiApprovePaneControls_ApproveButton_1").visible());
+        }
     }
 }

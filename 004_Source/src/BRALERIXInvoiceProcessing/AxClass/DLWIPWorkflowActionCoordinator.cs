@@ -20,8 +20,7 @@ namespace Dynamics.AX.Application
         public override int handle() { return __k_DLWIPWorkflowActionCoordinatorId; }
 
         /// <summary>
-        /// The current user's pending work item on the record; for an invoice line without one, the work item on its
-        /// invoice. An empty buffer when there is none.
+        /// The current user's pending work item on the record (an invoice line's is its own). An empty buffer when there is none.
         /// </summary>
         public static WorkflowWorkItemTable findRelatedWorkflowWorkItem(Common _record)
         {
@@ -34,10 +33,6 @@ namespace Dynamics.AX.Application
             if (enumerator.Movenext())
             {
                 return (WorkflowWorkItemTable)CastHelper.ObjectToCommon(enumerator.Current()).GetMapTable();
-            }
-            if (_record.TableId == VendInvoiceInfoLine.__k_VendInvoiceInfoLineId)
-            {
-                return DLWIPWorkflowActionCoordinator.findRelatedWorkflowWorkItem(((VendInvoiceInfoLine)_record.GetMapTable()).vendInvoiceInfoTable());
             }
             return workItem;
         }
