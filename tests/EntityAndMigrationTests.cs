@@ -57,7 +57,7 @@ namespace BRALERIXInvoiceProcessing.Tests
 
             Assert.Throws<XppException>(() => Host.ImportEntityRecord("DLWIPApprovalHistoryTmpEntity", new Dictionary<string, object> { ["InvoiceId"] = "DLW-001", ["ApproverName"] = "Ann" }));
 
-            Assert.Contains("Warning: " + LabelHelper.GetLabel("ApplicationPlatform", "DataEntityReadonlyDataSourceNotFound"), session.Infolog);
+            Assert.Contains("Warning: " + PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "DataEntityReadonlyDataSourceNotFound"), "DLWIPApprovalHistoryTmp"), session.Infolog);
             Assert.Empty(Database.Export("DLWIPApprovalHistoryTmp"));
         }
 

@@ -182,7 +182,7 @@ namespace BRALERIXInvoiceProcessing.Tests
             using (PredefinedFunctions.changecompany("usmf"))
                 Assert.Equal("V-100", VendInvoiceTemplate.findByTemplateName("RENT").InvoiceAccount);
             Assert.Equal(0, VendInvoiceTemplate.findByTemplateName("RENT").RecId);
-            Assert.Contains(Session.Current.Infolog, m => m.Contains("TemplateHasBeenSaved"));
+            Assert.Contains(Session.Current.Infolog, m => m.Contains(PredefinedFunctions.strfmt(LabelHelper.GetLabel("AccountsPayable", "TemplateHasBeenSaved"), "RENT")));
 
             using (PredefinedFunctions.changecompany("usmf"))
                 Assert.False(name.modified());

@@ -301,7 +301,8 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Throws<XppException>(() => DLWIPVendInvWPApproverProjectParticipantProvider.construct().resolve(context, ""));
             Assert.Throws<XppException>(() => DLWIPVendInvoiceApproveWFParticipantProviderExpend.construct().resolve(context, "Cost center owner"));
 
-            Assert.Equal(new[] { "Error: @SYS105453", "Error: @SYS105453", "Error: @SYS313865" }, session.Infolog);
+            string noToken = "Error: " + LabelHelper.GetLabel("SYS", "@SYS105453");
+            Assert.Equal(new[] { noToken, noToken, "Error: " + PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS313865"), "Cost center owner") }, session.Infolog);
         }
 
         [Fact]
@@ -360,6 +361,24 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Equal(new[] { WorkflowWorkItemStatus.Completed, WorkflowWorkItemStatus.Pending, WorkflowWorkItemStatus.Completed },
                 items.Select(i => { i.Reread(); return (WorkflowWorkItemStatus)i.Status; }));
             Assert.Equal(2, Database.Export("WorkflowTrackingTable").Count(t => (string)t["TrackingType"] == "Approval" && (string)t["User"] == "Admin"));
+        }
+
+        [Fact]
+        public void MultiApproveSaysWhichInvoiceItCouldNotApprove()
+        {
+            var session = Start.Fresh();
+            var first = OverviewInvoice("INV-13");
+            var second = OverviewInvoice("INV-14");
+            InWorkflow(first, "Admin");
+            var doneMeanwhile = InWorkflow(second, "Admin");
+            var (form, controls) = Overview(first, second);
+            controls.updateFormControls();
+            doneMeanwhile.Status = (int)WorkflowWorkItemStatus.Completed;
+            doneMeanwhile.doUpdate();
+
+            ((FormButtonControl)form.control("DLWIPWorkflowMultiApprovePaneControls_ApproveButton_0")).clicked();
+
+            Assert.Equal("Info: The workflow for INV-14 was not processed because of an error.", session.Infolog.Last());
         }
 
         [Fact]

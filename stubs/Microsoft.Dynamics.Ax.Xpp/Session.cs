@@ -194,9 +194,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public static partial class LabelHelper
     {
-        private static Dictionary<string, string> labels;
+        private static Dictionary<string, string> labels, hostLabels;
 
-        /// <summary>A model label from the model's label file; a host label reads as its own id.</summary>
+        /// <summary>A model label from the model's label file, a host label from the stand-in's (HostLabels/); a label without text reads as its own id.</summary>
         public static string GetLabel(string file, string id)
         {
             if (string.Equals(file, "DLWIP", StringComparison.OrdinalIgnoreCase))
@@ -205,7 +205,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
                     labels = ModelResources.ReadPairs("AxLabelFile", "DLWIP.en-US.label.txt");
                 if (labels.TryGetValue(id, out var text)) return text;
             }
-            return id.StartsWith("@", StringComparison.Ordinal) ? id : "@" + file + ":" + id;
+            id = id.StartsWith("@", StringComparison.Ordinal) ? id : "@" + file + ":" + id;
+            if (hostLabels == null)
+                hostLabels = ModelResources.ReadPairs(System.IO.Path.Combine(AppContext.BaseDirectory, "HostLabels"), "*.txt");
+            return hostLabels.TryGetValue(id, out var hostText) ? hostText : id;
         }
     }
 
