@@ -321,7 +321,8 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Throws<XppException>(() => DLWIPVendInvWPApproverProjectParticipantProvider.construct().resolve(context, ""));
             Assert.Throws<XppException>(() => DLWIPVendInvoiceApproveWFParticipantProviderExpend.construct().resolve(context, "Cost center owner"));
 
-            Assert.Equal(new[] { "Error: @SYS105453", "Error: @SYS105453", "Error: @SYS313865" }, session.Infolog);
+            string noToken = "Error: " + LabelHelper.GetLabel("SYS", "@SYS105453");
+            Assert.Equal(new[] { noToken, noToken, "Error: " + PredefinedFunctions.strfmt(LabelHelper.GetLabel("SYS", "@SYS313865"), "Cost center owner") }, session.Infolog);
         }
 
         [Fact]
@@ -383,6 +384,24 @@ namespace BRALERIXInvoiceProcessing.Tests
         }
 
         [Fact]
+        public void MultiApproveSaysWhichInvoiceItCouldNotApprove()
+        {
+            var session = Start.Fresh();
+            var first = OverviewInvoice("INV-13");
+            var second = OverviewInvoice("INV-14");
+            InWorkflow(first, "Admin");
+            var doneMeanwhile = InWorkflow(second, "Admin");
+            var (form, controls) = Overview(first, second);
+            controls.updateFormControls();
+            doneMeanwhile.Status = (int)WorkflowWorkItemStatus.Completed;
+            doneMeanwhile.doUpdate();
+
+            ((FormButtonControl)form.control("DLWIPWorkflowMultiApprovePaneControls_ApproveButton_0")).clicked();
+
+            Assert.Equal("Info: The workflow for INV-14 was not processed because of an error.", session.Infolog.Last());
+        }
+
+        [Fact]
         public void MultiSelectButtonsShowOnlyWhatEverySelectedInvoiceAllows()
         {
             Start.Fresh();
@@ -400,6 +419,23 @@ namespace BRALERIXInvoiceProcessing.Tests
             controls.updateFormControls();
             Assert.True(form.WorkflowButtonGroup.visible());
             Assert.False(form.control("DLWIPWorkflowActionPaneControls_MultiApproveControls0").visible());
+        }
+
+        [Fact]
+        public void LinesPaneOffersNoApproveForLinesWithoutWorkItemsOfTheirOwn()
+        {
+            Start.Fresh();
+            var invoice = Invoice("INV-30", status: VendInvoiceRequestStatus.InReview);
+            InWorkflow(invoice, "Admin");
+            new VendInvoiceInfoLine { ParmId = invoice.ParmId, TableRefId = invoice.TableRefId, LineNum = 1 }.insert();
+            new VendInvoiceInfoLine { ParmId = invoice.ParmId, TableRefId = invoice.TableRefId, LineNum = 2 }.insert();
+            var args = new Args();
+            args.record(invoice);
+            var lines = (FormDataSource)((FormRun)Host.Run("VendUnpostedInvoiceJournal", args)).dataSource("VendTmpInvoiceInfoLine");
+            for (int i = 1; i <= lines.numberOfRowsLoaded(); i++) { lines.setPosition(i); lines.mark(1); }
+            lines.active();
+
+            Assert.False(lines.formRun().control("DLWIPWorkflowMultiApprovePaneControls_ApproveButton_1").visible());
         }
     }
 }
