@@ -46,6 +46,15 @@ namespace BRALERIXInvoiceProcessing.Tests
             return Find<AccountingDistribution>(Assert.Single(rows));
         }
 
+        /// <summary>The args the pending invoice form gives the form it opens: itself as caller, and the invoice.</summary>
+        private static Args FromVendEditInvoice(VendInvoiceInfoTable invoice)
+        {
+            var args = new Args();
+            args.record(invoice);
+            args.caller(new FormRun(new Args("VendEditInvoice")));
+            return args;
+        }
+
         /// <summary>What the host does when a call from the client throws: the open transaction is aborted.</summary>
         private static XppException ThrowsAsHost(Action action)
         {
@@ -65,11 +74,8 @@ namespace BRALERIXInvoiceProcessing.Tests
             rent.doInsert();
             new VendInvoiceStandardLineTemplate { VendInvoiceTemplate = template.RecId, LineNumber = 2, Description = "Service", ItemId = "SRV", LineAmount = 100 }.doInsert();
             new VendInvoiceDistributionTemplate { VendInvoiceLineTemplate = rent.RecId, Percentage = 100, LedgerDimension = 777 }.doInsert();
-            var args = new Args();
-            args.record(invoice);
-            args.caller(new FormRun(new Args("VendEditInvoice")));
 
-            var form = new MenuFunction("DLWIPVendInvoiceTemplateApply", MenuItemType.Display).create(args);
+            var form = new MenuFunction("DLWIPVendInvoiceTemplateApply", MenuItemType.Display).create(FromVendEditInvoice(invoice));
             form.init();
             form.run();
             ((FormButtonControl)form.control("OKButton")).clicked();
@@ -176,16 +182,25 @@ namespace BRALERIXInvoiceProcessing.Tests
         }
 
         [Fact]
-        public void LineSavedAsTemplateKeepsItsInventoryDimension()
+        public void InvoiceSavedAsTemplateGivesItsLinesAndDimensionsToTheNextInvoice()
         {
             Fresh();
-            var line = new VendInvoiceInfoLine { LineNum = 1, Description = "Paper", ItemId = "PAPER", InventDimId = "DIM-7", LineAmount = 12 };
+            var invoice = new VendInvoiceInfoTable { Num = "INV-1", ParmId = "P1", TableRefId = "T1", InvoiceAccount = "V-100" };
+            invoice.doInsert();
+            new VendInvoiceInfoLine { ParmId = "P1", TableRefId = "T1", InvoiceAccount = "V-100", LineNum = 1, ItemId = "PAPER", Description = "Paper", InventDimId = "DIM-A" }.doInsert();
+            new VendInvoiceInfoLine { ParmId = "P1", TableRefId = "T1", InvoiceAccount = "V-100", LineNum = 2, ItemId = "INK", Description = "Ink", InventDimId = "DIM-B" }.doInsert();
+            var next = new VendInvoiceInfoTable { Num = "INV-2", ParmId = "P2", TableRefId = "T2", InvoiceAccount = "V-100" };
+            next.doInsert();
 
-            var template = VendInvoiceStandardLineTemplate.createFromVendInvoiceLine(5637144999, line);
+            var save = (FormRun)Host.Run("DLWIPVendInvoiceCreateTemplateDropDialog", FromVendEditInvoice(invoice));
+            ((FormStringControl)save.control("Template")).text("MONTHLY");
+            ((FormButtonControl)save.control("OK")).clicked();
+            var apply = (FormRun)Host.Run("DLWIPVendInvoiceTemplateApply", FromVendEditInvoice(next));
+            ((FormButtonControl)apply.control("OKButton")).clicked();
 
-            var stored = VendInvoiceStandardLineTemplate.findRecId(template.RecId);
-            Assert.Equal("DIM-7", stored.InventDimId);
-            Assert.Equal("PAPER", stored.ItemId);
+            var lines = Lines().Where(l => l.ParmId == "P2").ToArray();
+            Assert.Equal(new[] { "Paper", "Ink" }, lines.Select(l => l.Description));
+            Assert.Equal(new[] { "DIM-A", "DIM-B" }, lines.Select(l => l.InventDimId));
         }
 
         [Fact]

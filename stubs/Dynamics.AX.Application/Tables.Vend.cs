@@ -164,7 +164,7 @@ namespace Dynamics.AX.Application
             Where(newBinNode(newBinNode(newFieldExpr(line, VendInvoiceInfoLine.__k_ParmId_ID), new valueNode(invoice.ParmId), 18),
                 newBinNode(newFieldExpr(line, VendInvoiceInfoLine.__k_TableRefId_ID), new valueNode(invoice.TableRefId), 18), 13), line);
             while (line.NextRec())
-                new VendInvoiceStandardLineTemplate { VendInvoiceTemplate = template.RecId, LineAmount = line.LineAmount }.insert();
+                VendInvoiceStandardLineTemplate.createFromVendInvoiceLine(template.RecId, line);
             ttscommit();
             return true;
         }
