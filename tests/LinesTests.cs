@@ -348,10 +348,14 @@ namespace BRALERIXInvoiceProcessing.Tests
             OrderInvoice();
             new VendInvoiceInfoSubTable { ParmId = "P1", TableRefId = "T1", OrigPurchId = "PO-1" }.doInsert();
             new VendInvoiceInfoSubTable { ParmId = "P1", TableRefId = "T1", OrigPurchId = "PO-2" }.doInsert();
-            new VendInvoiceInfoLine { ParmId = "P1", TableRefId = "T1", OrigPurchId = "PO-2", ItemId = "INK" }.doInsert();
+            var paper = new VendInvoiceInfoLine { ParmId = "P1", TableRefId = "T1", OrigPurchId = "PO-1", ItemId = "PAPER" };
+            paper.doInsert();
+            var ink = new VendInvoiceInfoLine { ParmId = "P1", TableRefId = "T1", OrigPurchId = "PO-2", ItemId = "INK" };
+            ink.doInsert();
+            new VendInvoiceInfoLine { ParmId = "P1", TableRefId = "T1", OrigPurchId = "PO-2", ItemId = "TONER" }.doInsert();
 
-            VendInvoiceInfoSubTable.deleteIfNoLines("PO-1", "P1", "T1");
-            VendInvoiceInfoSubTable.deleteIfNoLines("PO-2", "P1", "T1");
+            paper.delete();
+            ink.delete();
 
             Assert.Equal("PO-2", Assert.Single(Database.Export("VendInvoiceInfoSubTable"))["OrigPurchId"]);
             Assert.Equal("PO", DLWIPInvoice.findInvoiceId("DLW-1").Category);

@@ -1,5 +1,5 @@
 // Stand-in for the Dynamics 365 host: the pending invoice line's methods the model wraps or calls (insert and
-// insertFromVendInvoiceLineTemplate through their CoC lists, its header, and the match statuses against the
+// insertFromVendInvoiceLineTemplate through their CoC lists, delete, its header, and the match statuses against the
 // purchase order line), and the purchase order line and packing slip lines they read.
 using System;
 using System.Collections.Generic;
@@ -50,6 +50,14 @@ namespace Dynamics.AX.Application
             }
             insert();
         }
+
+        /// <summary>Deletes the line; the header's purchase order reference goes with the order's last line.</summary>
+        public override void delete()
+        {
+            base.delete();
+            VendInvoiceInfoSubTable.deleteIfNoLines(OrigPurchId, ParmId, TableRefId);
+        }
+        public override bool HasOverridenDeleteMethod() => true;
 
         /// <summary>A line needs an item or a procurement category.</summary>
         protected override bool validateWriteBody()
