@@ -265,22 +265,6 @@ namespace BRALERIXInvoiceProcessing.Tests
         }
 
         [Fact]
-        public void InvoiceNumberOfTheInvoicesOwnPostingIsNoDuplicateDuringSubmit()
-        {
-            var session = Fresh();
-            new VendInvoiceJour { InvoiceId = "N-1", InvoiceAccount = "V-100", SourceDocumentHeader = 77 }.doInsert();
-            var invoice = new VendInvoiceInfoTable { Num = "N-1", InvoiceAccount = "V-100", SourceDocumentHeader = 77 };
-            var vendor = new VendTable { AccountNum = "V-100" };
-
-            using (DLWIPVendInvoiceWorkflowSubmitContext.construct(invoice))
-                Assert.True(vendor.checkInvoice("N-1", new Date(new DateTime(2026, 3, 1))));
-            Assert.Empty(session.Infolog);
-
-            Assert.False(vendor.checkInvoice("N-1", new Date(new DateTime(2026, 3, 1))));
-            Assert.Equal("Warning: Invoice number N-1 is already used by vendor V-100.", Assert.Single(session.Infolog));
-        }
-
-        [Fact]
         public void PendingInvoicesOfAWaitingJobFillTheTempTables()
         {
             Fresh();

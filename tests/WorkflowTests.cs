@@ -161,6 +161,28 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Throws<XppException>(() => DLWIPVendInvoiceDuplicateWFCheck.validateForWorkflowSubmission(invoice));
         }
 
+        [Fact]
+        public void SubmitRefusesANumberOfAnotherPostedInvoiceButNotTheInvoicesOwnPosting()
+        {
+            var session = Start.Fresh();
+            var workflow = new WorkflowTable { TemplateName = "VendProcessInvoice", DefaultWorkflow = NoYes.Yes };
+            workflow.insert();
+            new WorkflowVersionTable { WorkflowTable = workflow.RecId, Enabled = NoYes.Yes }.insert();
+            new VendTable { AccountNum = "V-100" }.insert();
+            var own = Invoice("INV-5");
+            Posted(own, 905);
+            var duplicate = Invoice("INV-6");
+            new VendInvoiceJour { InvoiceId = "INV-6", InvoiceAccount = "V-100" }.insert();
+            Args Submitting(VendInvoiceInfoTable invoice) { var args = new Args(); args.record(invoice); return args; }
+
+            Host.Run("VendInvoiceHeaderWorkflow", Submitting(own));
+            Assert.Throws<XppException>(() => Host.Run("VendInvoiceHeaderWorkflow", Submitting(duplicate)));
+
+            Assert.Equal(VendInvoiceRequestStatus.InReview, VendInvoiceInfoTable.findRecId(own.RecId).RequestStatus);
+            Assert.Equal(VendInvoiceRequestStatus.Draft, VendInvoiceInfoTable.findRecId(duplicate.RecId).RequestStatus);
+            Assert.Equal(new[] { "Warning: Invoice number INV-6 is already used by vendor V-100.", "Error: Invoice INV-6 cannot be submitted to workflow." }, session.Infolog);
+        }
+
         // ---- payment approval of the posted invoice ----
 
         [Fact]

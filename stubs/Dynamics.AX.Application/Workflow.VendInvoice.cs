@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
         /// <summary>Starts the workflow on the invoice: workflow, tracking status and submission records; the invoice goes in review.</summary>
         private void submitBody()
         {
-            if (!vendInvoiceInfoTable.canSubmitToWorkflow())
+            if (!vendInvoiceInfoTable.canSubmitToWorkflow() || !checkInvoice())
                 throw XppExceptions.Throw(Global.error("Invoice " + vendInvoiceInfoTable.Num + " cannot be submitted to workflow."));
             var version = Workflow.findWorkflowConfigurationToActivate(vendInvoiceInfoTable, "VendProcessInvoice");
             if (version.RecId == 0)
@@ -101,6 +101,7 @@ namespace Dynamics.AX.Application
                 newBinNode(newBinNode(newFieldExpr(item, WorkflowWorkItemTable.__k_RefRecId_ID), new valueNode(vendInvoiceInfoTable.RecId), 18), newBinNode(newFieldExpr(item, WorkflowWorkItemTable.__k_Status_ID), new valueNode((int)WorkflowWorkItemStatus.Pending), 18), 13), 13), item);
             item.EndFind();
             if (item.RecId == 0) throw XppExceptions.Throw(Global.error("Invoice " + vendInvoiceInfoTable.Num + " has no work item to resubmit."));
+            if (!checkInvoice()) throw XppExceptions.Throw(Global.error("Invoice " + vendInvoiceInfoTable.Num + " cannot be submitted to workflow."));
             var dialog = WorkflowWorkItemActionDialog.construct(item, WorkflowWorkItemActionType.Resubmit, new MenuFunction(args?.menuItemName() ?? "", MenuItemType.Action));
             if (actionDialog(dialog))
             {
@@ -108,6 +109,9 @@ namespace Dynamics.AX.Application
                 VendInvoiceInfoTable.setRequestStatus(vendInvoiceInfoTable.RecId, VendInvoiceRequestStatus.InReview);
             }
         }
+
+        /// <summary>The invoice account's check of the invoice number (a number on a posted invoice of the vendor is refused).</summary>
+        private bool checkInvoice() => VendTable.find(vendInvoiceInfoTable.InvoiceAccount).checkInvoice(vendInvoiceInfoTable.Num, vendInvoiceInfoTable.TransDate);
 
         public partial class VendInvoiceHeaderWorkflowCoCHelper
         {
