@@ -65,13 +65,13 @@ namespace BRALERIXInvoiceProcessing.Tests
         public void VendorInvoiceHeaderImportDefaultsTheMainContact()
         {
             Start.Fresh();
-            new DLWIPFeatureManagement { Feature = DLWIPFeatures.MandatoryFieldsOnPendingVendorInvoice, EnableDisable = EnableDisable.Disable }.insert();
             new VendTable { AccountNum = "V-100", MainContactWorker = 5637145001 }.insert();
 
-            Host.ImportEntityRecord("VendorInvoiceHeaderEntity", new Dictionary<string, object> { ["InvoiceAccount"] = "V-100", ["InvoiceNumber"] = "INV-1" });
+            Host.ImportEntityRecord("VendorInvoiceHeaderEntity", new Dictionary<string, object> { ["InvoiceAccount"] = "V-100", ["InvoiceNumber"] = "INV-1",
+                ["DocumentDate"] = new System.DateTime(2026, 3, 1), ["ImportedAmount"] = 119m, ["ImportedSalesTax"] = 19m });
 
             var header = Assert.Single(Database.Export("VendInvoiceInfoTable"));
-            Assert.Equal("INV-1", header["Num"]);
+            Assert.Equal(new object[] { "INV-1", new System.DateTime(2026, 3, 1), 119m, 19m }, new[] { header["Num"], header["DocumentDate"], header["ImportedAmount"], header["ImportedSalesTax"] });
             Assert.Equal(5637145001L, header["DLWIPMainContactWorker"]);
         }
 

@@ -1,4 +1,4 @@
-// Stand-in for the Dynamics 365 host: the vendor invoice header data entity over VendInvoiceInfoTable (its invoice account and number), whose mapEntityToDataSource runs through the CoC list the model adds to.
+// Stand-in for the Dynamics 365 host: the vendor invoice header data entity over VendInvoiceInfoTable (its invoice account, number, document date, imported amount and sales tax), whose mapEntityToDataSource runs through the CoC list the model adds to.
 using System;
 using System.Collections.Generic;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -11,10 +11,16 @@ namespace Dynamics.AX.Application
         public static readonly int __k_VendorInvoiceHeaderEntityId = Tablename2id("VendorInvoiceHeaderEntity");
         public static readonly int __k_InvoiceAccount_ID = Fieldname2id(__k_VendorInvoiceHeaderEntityId, "InvoiceAccount");
         public static readonly int __k_InvoiceNumber_ID = Fieldname2id(__k_VendorInvoiceHeaderEntityId, "InvoiceNumber");
+        public static readonly int __k_DocumentDate_ID = Fieldname2id(__k_VendorInvoiceHeaderEntityId, "DocumentDate");
+        public static readonly int __k_ImportedAmount_ID = Fieldname2id(__k_VendorInvoiceHeaderEntityId, "ImportedAmount");
+        public static readonly int __k_ImportedSalesTax_ID = Fieldname2id(__k_VendorInvoiceHeaderEntityId, "ImportedSalesTax");
         public VendorInvoiceHeaderEntity() : base(__k_VendorInvoiceHeaderEntityId) { }
         public override Common makeRecord() => new VendorInvoiceHeaderEntity();
         public string InvoiceAccount { get => (string)Field(__k_InvoiceAccount_ID); set => FieldSet(value, __k_InvoiceAccount_ID); }
         public string InvoiceNumber { get => (string)Field(__k_InvoiceNumber_ID); set => FieldSet(value, __k_InvoiceNumber_ID); }
+        public DateTime DocumentDate { get => (DateTime)Field(__k_DocumentDate_ID); set => FieldSet(value, __k_DocumentDate_ID); }
+        public decimal ImportedAmount { get => (decimal)Field(__k_ImportedAmount_ID); set => FieldSet(value, __k_ImportedAmount_ID); }
+        public decimal ImportedSalesTax { get => (decimal)Field(__k_ImportedSalesTax_ID); set => FieldSet(value, __k_ImportedSalesTax_ID); }
 
         public override void __doInsert() => persistEntity(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, new Persister()));
         public override void __doUpdate() => persistEntity(new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, new Persister()));
@@ -54,6 +60,9 @@ namespace Dynamics.AX.Application
                 var header = _dataSourceCtx.getBuffer();
                 mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), entity, __k_InvoiceAccount_ID, header, VendInvoiceInfoTable.__k_InvoiceAccount_ID, 1);
                 mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), entity, __k_InvoiceNumber_ID, header, VendInvoiceInfoTable.__k_Num_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), entity, __k_DocumentDate_ID, header, VendInvoiceInfoTable.__k_DocumentDate_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), entity, __k_ImportedAmount_ID, header, VendInvoiceInfoTable.__k_ImportedAmount_ID, 1);
+                mapEntityFieldToDataSourceField(_dataSourceCtx.getDatabaseOperation(), entity, __k_ImportedSalesTax_ID, header, VendInvoiceInfoTable.__k_ImportedSalesTax_ID, 1);
             }
 
             protected override void doMapDataSourceToEntity(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
