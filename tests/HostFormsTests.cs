@@ -153,6 +153,34 @@ namespace BRALERIXInvoiceProcessing.Tests
         }
 
         [Fact]
+        public void AnInvoiceInReviewCanBeEditedOnTheFormOnlyWhenTheParametersAllowIt()
+        {
+            Fresh();
+            var header = Header("DLW-1");
+            header.RequestStatus = VendInvoiceRequestStatus.InReview;
+            header.doUpdate();
+
+            Assert.False(Ds(Open(header), "VendInvoiceInfoTable").allowEdit());
+            new DLWIPParameters { FeatureAllowInvoiceEditInReview = NoYes.Yes }.insert();
+            Assert.True(Ds(Open(header), "VendInvoiceInfoTable").allowEdit());
+        }
+
+        [Fact]
+        public void NewModeOpensTheInvoiceFormOnANewInvoice()
+        {
+            Fresh();
+            Header("DLW-1");
+            var args = new Args(); // as the list page's New button passes them
+            args.openMode(OpenMode.New);
+
+            var form = (FormRun)Host.Run("VendEditInvoice", args);
+
+            var header = Ds(form, "VendInvoiceInfoTable").cursor();
+            Assert.Equal(0, header.RecId);
+            Assert.Equal("DLW-000001", header.getFieldValue("DLWIPInvoiceId"));
+        }
+
+        [Fact]
         public void ANewLineTakesTheVendorsItemAndTheDefaultSite()
         {
             Fresh();
@@ -289,9 +317,10 @@ namespace BRALERIXInvoiceProcessing.Tests
             return session;
         }
 
-        private static VendInvoiceInfoTable Header(string invoiceId, string purchId = "")
+        /// <summary>A pending invoice with its mandatory fields, tracked under the invoice id given (none: untracked).</summary>
+        internal static VendInvoiceInfoTable Header(string invoiceId, string purchId = "")
         {
-            var header = new VendInvoiceInfoTable { ParmId = "P-" + invoiceId, TableRefId = "T-" + invoiceId, InvoiceAccount = "V-100", Num = "INV-" + invoiceId, PurchId = purchId };
+            var header = new VendInvoiceInfoTable { ParmId = "P-" + invoiceId, TableRefId = "T-" + invoiceId, InvoiceAccount = "V-100", Num = "INV-" + invoiceId, PurchId = purchId, DocumentDate = new System.DateTime(2026, 3, 1), ImportedAmount = 100 };
             header.setFieldValue("DLWIPInvoiceId", invoiceId);
             header.insert();
             if (invoiceId != "") DLWIPInvoiceCreate.construct(header).run();
@@ -299,7 +328,7 @@ namespace BRALERIXInvoiceProcessing.Tests
         }
 
         /// <summary>Opens VendEditInvoice for an invoice (or none) as its menu item does.</summary>
-        private static VendEditInvoice Open(VendInvoiceInfoTable header)
+        internal static VendEditInvoice Open(VendInvoiceInfoTable header)
         {
             var args = new Args();
             args.record(header);
@@ -309,7 +338,7 @@ namespace BRALERIXInvoiceProcessing.Tests
             return form;
         }
 
-        private static FormDataSource Ds(FormRun form, string name) => (FormDataSource)form.dataSource(name);
+        internal static FormDataSource Ds(FormRun form, string name) => (FormDataSource)form.dataSource(name);
 
         private static List<VendInvoiceInfoLine> Lines(VendEditInvoice form) =>
             Stored<VendInvoiceInfoLine>(VendInvoiceInfoLine.__k_ParmId_ID, ((VendInvoiceInfoTable)Ds(form, "VendInvoiceInfoTable").cursor()).ParmId);

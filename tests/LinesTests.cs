@@ -90,6 +90,24 @@ namespace BRALERIXInvoiceProcessing.Tests
         }
 
         [Fact]
+        public void TheApplyFormOffersTheTemplatesOfTheInvoicesVendorAndThoseOfNoVendor()
+        {
+            Fresh();
+            var invoice = PendingInvoice();
+            foreach (var name in new[] { "ANY", "OWN", "OTHER" })
+                new VendInvoiceTemplate { TemplateName = name }.insert();
+            new DLWIPVendInvoiceTemplateAssignment { VendInvoiceTemplateName = "OWN", VendAccount = "V-100" }.insert();
+            new DLWIPVendInvoiceTemplateAssignment { VendInvoiceTemplateName = "OTHER", VendAccount = "V-200" }.insert();
+
+            var templates = (FormDataSource)((FormRun)Host.Run("DLWIPVendInvoiceTemplateApply", FromVendEditInvoice(invoice))).dataSource("VendInvoiceTemplate");
+
+            var offered = new System.Collections.Generic.List<string>();
+            for (var template = templates.getFirst(); template != null; template = templates.getNext())
+                offered.Add(((VendInvoiceTemplate)template).TemplateName);
+            Assert.Equal(new[] { "ANY", "OWN" }, offered);
+        }
+
+        [Fact]
         public void InvoiceWithVoucherKeepsItsLines()
         {
             var session = Fresh();
