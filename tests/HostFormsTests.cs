@@ -33,16 +33,22 @@ namespace BRALERIXInvoiceProcessing.Tests
         }
 
         [Fact]
-        public void ChangingTheCategoryOnTheFormUpdatesTheInvoiceRecord()
+        public void ChangingTheCategoryOnTheFormUpdatesTheInvoiceRecordAndGivesTheInvoiceItsNumberSequenceGroup()
         {
             Fresh();
+            new DLWIPParameters { DefaultInvoiceCategoryId = "SERVICE" }.insert();
+            new DLWIPInvoiceCategory { Category = "SERVICE", NumberSequenceGroup = "NSG-S" }.insert();
+            new DLWIPInvoiceCategory { Category = "FREIGHT", NumberSequenceGroup = "NSG-F" }.insert();
             var form = Open(Header("DLW-1"));
             var category = Ds(form, "DLWIPInvoice").@object(DLWIPInvoice.__k_Category_ID);
 
-            category.setValue("GOODS");
+            category.setValue("FREIGHT");
             category.modified();
 
-            Assert.Equal("GOODS", DLWIPInvoice.findInvoiceId("DLW-1").Category);
+            Assert.Equal("FREIGHT", DLWIPInvoice.findInvoiceId("DLW-1").Category);
+            Assert.Equal("NSG-F", DLWIPVendInvoiceInfoTableTable_Extension.DLWIPFindInvoiceId("DLW-1").NumberSequenceGroup);
+            Ds(form, "VendInvoiceInfoTable").write();
+            Assert.Equal("NSG-F", DLWIPVendInvoiceInfoTableTable_Extension.DLWIPFindInvoiceId("DLW-1").NumberSequenceGroup);
         }
 
         [Fact]

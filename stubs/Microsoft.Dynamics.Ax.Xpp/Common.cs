@@ -179,12 +179,20 @@ namespace Microsoft.Dynamics.Ax.Xpp
             Load(row);
         }
 
-        /// <summary>The kernel update: writes the buffer over the stored row of the same RecId.</summary>
+        /// <summary>
+        /// The kernel update: writes the fields the buffer changed since it was read over the stored row of the same RecId
+        /// (the whole buffer where it was not read), and the buffer then holds the row as stored.
+        /// </summary>
         public void Update()
         {
             if (RecId == 0) throw XppExceptions.Throw((int)global::Dynamics.AX.Application.Global.error("Cannot edit a record in " + Ids.TableName(__tablehandle()) + ". The record has never been selected."));
-            Database.Update(__tablehandle(), new Dictionary<int, object>(values));
-            origValues = new Dictionary<int, object>(values);
+            var stored = origValues == null ? null : Database.Get(__tablehandle(), RecId);
+            var row = new Dictionary<int, object>(stored ?? values);
+            if (stored != null)
+                foreach (var field in values.Where(v => !origValues.TryGetValue(v.Key, out var o) || Values.Compare(o, v.Value) != 0))
+                    row[field.Key] = field.Value;
+            Database.Update(__tablehandle(), row);
+            Load(row);
         }
 
         /// <summary>The kernel delete: removes the stored row of the buffer's RecId.</summary>

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// Keeps a DLWIPInvoice and its pending vendor invoice (VendInvoiceInfoTable) in step. From the DLWIPInvoice, a changed
     /// category pushes its number sequence group onto the invoice; from the invoice, a changed DLWIPInvoiceId is carried to
-    /// the DLWIPInvoice. The direction DLWIPInvoice to invoice can be suppressed while a caller writes both itself.
+    /// the DLWIPInvoice. The way back, invoice to DLWIPInvoice, can be suppressed while a caller writes the DLWIPInvoice itself.
     /// </summary>
     [CompilerType(CompilerElementType.Class)]
     public sealed class DLWIPInvoiceSynchronize : XppObjectBase
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
 
         private void synchronizeToVendInvoiceInfoTable()
         {
-            if (reverseSynchronizationSuppressed || EqualHelper.Equal(invoice.Category, origInvoice.Category))
+            if (EqualHelper.Equal(invoice.Category, origInvoice.Category))
             {
                 return;
             }
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application
         {
             string invoiceId = (string)vendInvoiceInfoTable.getFieldValue("DLWIPInvoiceId");
             string origInvoiceId = (string)origVendInvoiceInfoTable.getFieldValue("DLWIPInvoiceId");
-            if (!TrueFalseHelper.TrueFalse(origInvoiceId) || EqualHelper.Equal(invoiceId, origInvoiceId))
+            if (reverseSynchronizationSuppressed || !TrueFalseHelper.TrueFalse(origInvoiceId) || EqualHelper.Equal(invoiceId, origInvoiceId))
             {
                 return;
             }
