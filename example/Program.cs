@@ -22,7 +22,8 @@ if (data != null) Host.ReadData(data);
 int exitCode = 0;
 try
 {
-    Host.Run(name);
+    // A form the run opened closes at its end, as the user closes it.
+    (Host.Run(name) as Dynamics.AX.Application.FormRun)?.close();
 }
 catch (Exception e)
 {

@@ -73,6 +73,8 @@ namespace BRALERIXInvoiceProcessing.Tests
             var header = Assert.Single(Database.Export("VendInvoiceInfoTable"));
             Assert.Equal(new object[] { "INV-1", new System.DateTime(2026, 3, 1), 119m, 19m }, new[] { header["Num"], header["DocumentDate"], header["ImportedAmount"], header["ImportedSalesTax"] });
             Assert.Equal(5637145001L, header["DLWIPMainContactWorker"]);
+            var exported = (VendorInvoiceHeaderEntity)Assert.Single(Host.ExportEntity("VendorInvoiceHeaderEntity"));
+            Assert.Equal(new object[] { "INV-1", new System.DateTime(2026, 3, 1), 119m, 19m }, new object[] { exported.InvoiceNumber, exported.DocumentDate, exported.ImportedAmount, exported.ImportedSalesTax });
         }
 
         [Fact]

@@ -59,5 +59,21 @@ namespace BRALERIXInvoiceProcessing.Tests
 
             Assert.Equal("GOODS", DLWIPInvoice.findInvoiceId("DLW-1").Category);
         }
+
+        [Fact]
+        public void AHeaderSaveThatValidationRefusesEntersNoWriteWrapper()
+        {
+            Start.Fresh();
+            var form = Open(Header("DLW-1"));
+            var header = Ds(form, "VendInvoiceInfoTable");
+
+            header.@object(VendInvoiceInfoTable.__k_Num_ID).setValue("");
+            Ds(form, "DLWIPInvoice").@object(DLWIPInvoice.__k_Category_ID).setValue("GOODS");
+            header.write();
+
+            Assert.NotEqual("GOODS", DLWIPInvoice.findInvoiceId("DLW-1").Category);
+            Assert.Equal("INV-DLW-1", VendInvoiceInfoTable.findRecId(header.cursor().RecId).Num);
+            Assert.Equal("GOODS", ((DLWIPInvoice)Ds(form, "DLWIPInvoice").cursor()).Category);
+        }
     }
 }

@@ -213,6 +213,22 @@ namespace BRALERIXInvoiceProcessing.Tests
         }
 
         [Fact]
+        public void AnInvoicesLinesShowOnceAfterAJournalWasOpenedAndClosed()
+        {
+            Fresh();
+            Invoice("INV-A");
+            var invoice = Invoice("INV-B");
+            new VendInvoiceInfoLine { ParmId = invoice.ParmId, TableRefId = invoice.TableRefId, LineNum = 1, ItemId = "PAPER" }.doInsert();
+
+            Pending(invoice).close();
+            Assert.Empty(Database.Export("VendTmpInvoiceInfoLine"));
+            var journal = Pending();
+            Ds(journal, "VendInvoiceInfoTable").setPosition(2);
+
+            Assert.Equal(new[] { "PAPER" }, Rows<VendTmpInvoiceInfoLine>(Ds(journal, "VendTmpInvoiceInfoLine")).Select(line => line.ItemId));
+        }
+
+        [Fact]
         public void SelectingAPostedInvoiceShowsItsWorkflowButtons()
         {
             Fresh();

@@ -213,6 +213,7 @@ namespace BRALERIXInvoiceProcessing.Tests
             var save = (FormRun)Host.Run("DLWIPVendInvoiceCreateTemplateDropDialog", FromVendEditInvoice(invoice));
             ((FormStringControl)save.control("Template")).text("MONTHLY");
             ((FormButtonControl)save.control("OK")).clicked();
+            Assert.True(save.closedOk());
             var apply = (FormRun)Host.Run("DLWIPVendInvoiceTemplateApply", FromVendEditInvoice(next));
             ((FormButtonControl)apply.control("OKButton")).clicked();
 

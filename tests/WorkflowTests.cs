@@ -169,6 +169,7 @@ namespace BRALERIXInvoiceProcessing.Tests
             workflow.insert();
             new WorkflowVersionTable { WorkflowTable = workflow.RecId, Enabled = NoYes.Yes }.insert();
             new VendTable { AccountNum = "V-100" }.insert();
+            new VendParameters { CheckInvoice = ReuseVoucher.NoDuplicate }.insert();
             var own = Invoice("INV-5");
             Posted(own, 905);
             var duplicate = Invoice("INV-6");
@@ -181,6 +182,34 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Equal(VendInvoiceRequestStatus.InReview, VendInvoiceInfoTable.findRecId(own.RecId).RequestStatus);
             Assert.Equal(VendInvoiceRequestStatus.Draft, VendInvoiceInfoTable.findRecId(duplicate.RecId).RequestStatus);
             Assert.Equal(new[] { "Warning: Invoice number INV-6 is already used by vendor V-100.", "Error: Invoice INV-6 cannot be submitted to workflow." }, session.Infolog);
+        }
+
+        [Fact]
+        public void TheHostsInvoiceNumberCheckFollowsTheVendorParameter()
+        {
+            var session = Start.Fresh();
+            var parameters = new VendParameters();
+            parameters.insert();
+            var vendor = new VendTable { AccountNum = "V-100" };
+            vendor.insert();
+            new VendInvoiceJour { InvoiceId = "INV-6", InvoiceAccount = "V-100", InvoiceDate = new System.DateTime(2025, 6, 1) }.insert();
+            bool Check(ReuseVoucher rule, int year, bool silent = false)
+            {
+                parameters.CheckInvoice = rule;
+                parameters.doUpdate();
+                return vendor.checkInvoice("INV-6", new System.DateTime(year, 3, 1), silent);
+            }
+
+            Assert.True(Check(ReuseVoucher.AcceptDuplicate, 2026));
+            Assert.False(Check(ReuseVoucher.NoDuplicate, 2026));
+            Assert.True(Check(ReuseVoucher.NoDuplicateInYear, 2026));
+            Assert.False(Check(ReuseVoucher.NoDuplicateInYear, 2025));
+            Assert.True(Check(ReuseVoucher.WarnDuplicate, 2026));
+            Assert.False(Check(ReuseVoucher.NoDuplicate, 2026, silent: true));
+            Assert.True(Check(ReuseVoucher.WarnDuplicate, 2026, silent: true));
+
+            Assert.Equal(3, session.Infolog.Count(line => line == "Warning: Invoice number INV-6 is already used by vendor V-100."));
+            Assert.Equal(3, session.Infolog.Count);
         }
 
         // ---- payment approval of the posted invoice ----

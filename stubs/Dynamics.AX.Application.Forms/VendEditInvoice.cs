@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application.Forms
                 return 1;
             }
 
-            public override void write() => Chain("write", new object[0], () => { __n844c8953813173cd205a812c(); return null; });
+            public override void write() { if (validateWrite()) Chain("write", new object[0], () => { __n844c8953813173cd205a812c(); return null; }); }
 
             public override void __n844c8953813173cd205a812c()
             {

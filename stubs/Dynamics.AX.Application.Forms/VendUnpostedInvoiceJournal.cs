@@ -30,7 +30,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override void close() => CoCChain.Run(this, "close", FormRunCoCHelper.closeList, FormRunCoCHelper.closeTypeList, d => d(this), closeBody);
         public void close_orig() => CoCChain.Next(this, "close", FormRunCoCHelper.closeList, FormRunCoCHelper.closeTypeList, d => d(this), closeBody);
-        private void closeBody() => base.close();
+        /// <summary>Closing empties the temporary tables of the invoice the journal shows.</summary>
+        private void closeBody()
+        {
+            ((VendTmpInvoiceInfoLineDataSource)dataSource("VendTmpInvoiceInfoLine")).DeleteShown();
+            base.close();
+        }
 
         public override void updateWorkflowControls() => CoCChain.Run(this, "updateWorkflowControls", FormRunCoCHelper.updateWorkflowControlsList, FormRunCoCHelper.updateWorkflowControlsTypeList, d => d(this), updateWorkflowControlsBody);
         public void updateWorkflowControls_orig() => FormRunCoCHelper.__n3a5035aea541e52ab14fa6aa(this);
@@ -78,9 +83,11 @@ namespace Dynamics.AX.Application.Forms
             public override void executeQuery()
             {
                 var invoice = (VendInvoiceInfoTable)formRun().dataSource("VendInvoiceInfoTable").cursor();
-                ttsbegin();
+                // The rows shown before go, and the new invoice's own, which another journal may have left.
                 DeleteShown();
                 shownTableRefId = invoice.TableRefId;
+                DeleteShown();
+                ttsbegin();
                 if (invoice.RecId != 0)
                 {
                     new VendTmpInvoiceInfoTable().initFromVendInvoiceInfoTable(invoice);
@@ -91,15 +98,17 @@ namespace Dynamics.AX.Application.Forms
                 base.executeQuery();
             }
 
-            /// <summary>Empties the temporary tables of the invoice shown before.</summary>
-            private void DeleteShown()
+            /// <summary>Empties the temporary tables of the invoice shown.</summary>
+            internal void DeleteShown()
             {
+                ttsbegin();
                 foreach (var tmp in new Common[] { new VendTmpInvoiceInfoTable(), new VendTmpInvoiceInfoLine() })
                 {
                     tmp.Find(tmp.__tablehandle());
                     Where(newBinNode(newFieldExpr(tmp, Fieldname2id(tmp.TableId, "TableRefId")), new valueNode(shownTableRefId), 18), tmp);
                     tmp.DeleteAll();
                 }
+                ttscommit();
             }
 
             /// <summary>How the grid shows a row: the model's wrappers set its options (the kernel leaves the defaults).</summary>

@@ -125,22 +125,37 @@ namespace Dynamics.AX.Application
     {
         public delegate bool __nc6ab028004937b24bd7a5454(VendTable _this, string _invoiceId, Date _transDate, bool _silentMode);
 
-        /// <summary>Checks an invoice number of the vendor: a number that a posted invoice of the vendor already carries is refused.</summary>
+        /// <summary>
+        /// Checks an invoice number of the vendor against the numbers its posted invoices carry, as VendParameters.CheckInvoice says:
+        /// AcceptDuplicate passes; NoDuplicate refuses a number in use; NoDuplicateInYear refuses one in use in the year of _transDate
+        /// (the calendar year: the stand-in has no fiscal calendar); WarnDuplicate warns and passes. Silent mode gives no message.
+        /// </summary>
         public bool checkInvoice(string _invoiceId, Date _transDate, bool _silentMode = false)
             => CoCChain.Run(this, "checkInvoice", VendTableCoCHelper.checkInvoiceList, VendTableCoCHelper.checkInvoiceTypeList,
-                d => d(this, _invoiceId, _transDate, _silentMode), () => checkInvoiceBody(_invoiceId, _silentMode));
+                d => d(this, _invoiceId, _transDate, _silentMode), () => checkInvoiceBody(_invoiceId, _transDate, _silentMode));
 
-        private bool checkInvoiceBody(string _invoiceId, bool _silentMode)
+        private bool checkInvoiceBody(string _invoiceId, Date _transDate, bool _silentMode)
         {
-            if (string.IsNullOrEmpty(_invoiceId)) return true;
+            var rule = VendParameters.find().CheckInvoice;
+            if (string.IsNullOrEmpty(_invoiceId) || rule == ReuseVoucher.AcceptDuplicate) return true;
             var jour = new VendInvoiceJour();
             jour.Find(jour.__tablehandle());
             jour.FirstOnly();
-            Where(newBinNode(newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceAccount_ID), new valueNode(AccountNum), 18),
-                newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceId_ID), new valueNode(_invoiceId), 18), 13), jour);
+            var used = newBinNode(newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceAccount_ID), new valueNode(AccountNum), 18),
+                newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceId_ID), new valueNode(_invoiceId), 18), 13);
+            if (rule == ReuseVoucher.NoDuplicateInYear)
+            {
+                int year = ((DateTime)_transDate).Year;
+                used = newBinNode(used, newBinNode(newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceDate_ID), new valueNode(new DateTime(year, 1, 1)), 21),
+                    newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceDate_ID), new valueNode(new DateTime(year, 12, 31)), 17), 13), 13);
+            }
+            Where(used, jour);
             jour.EndFind();
             if (jour.RecId == 0) return true;
-            return _silentMode ? false : Global.checkFailed(strfmt("Invoice number %1 is already used by vendor %2.", _invoiceId, AccountNum));
+            string message = strfmt("Invoice number %1 is already used by vendor %2.", _invoiceId, AccountNum);
+            if (rule != ReuseVoucher.WarnDuplicate) return _silentMode ? false : Global.checkFailed(message);
+            if (!_silentMode) Global.warning(message);
+            return true;
         }
 
         public partial class VendTableCoCHelper
@@ -150,7 +165,7 @@ namespace Dynamics.AX.Application
 
             /// <summary>next of checkInvoice.</summary>
             public static bool __n6826dc7844494a1aa81be982(VendTable instance, string _invoiceId, Date _transDate, bool _silentMode, bool _transDateIsDefault, bool _silentModeIsDefault)
-                => CoCChain.Next(instance, "checkInvoice", checkInvoiceList, checkInvoiceTypeList, d => d(instance, _invoiceId, _transDate, _silentMode), () => instance.checkInvoiceBody(_invoiceId, _silentMode));
+                => CoCChain.Next(instance, "checkInvoice", checkInvoiceList, checkInvoiceTypeList, d => d(instance, _invoiceId, _transDate, _silentMode), () => instance.checkInvoiceBody(_invoiceId, _transDate, _silentMode));
         }
     }
 }

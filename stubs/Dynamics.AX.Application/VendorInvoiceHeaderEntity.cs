@@ -71,6 +71,9 @@ namespace Dynamics.AX.Application
                 var header = _dataSourceCtx.getBuffer();
                 mapDataSourceFieldToEntityField(header, VendInvoiceInfoTable.__k_InvoiceAccount_ID, entity, __k_InvoiceAccount_ID, false);
                 mapDataSourceFieldToEntityField(header, VendInvoiceInfoTable.__k_Num_ID, entity, __k_InvoiceNumber_ID, false);
+                mapDataSourceFieldToEntityField(header, VendInvoiceInfoTable.__k_DocumentDate_ID, entity, __k_DocumentDate_ID, false);
+                mapDataSourceFieldToEntityField(header, VendInvoiceInfoTable.__k_ImportedAmount_ID, entity, __k_ImportedAmount_ID, false);
+                mapDataSourceFieldToEntityField(header, VendInvoiceInfoTable.__k_ImportedSalesTax_ID, entity, __k_ImportedSalesTax_ID, false);
                 entity.fromViewDataSource(_dataSourceCtx.id(), header);
             }
         }

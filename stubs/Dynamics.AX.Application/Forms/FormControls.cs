@@ -162,10 +162,18 @@ namespace Dynamics.AX.Application
         public virtual void KernelClicked() => FormControlEventManager.Raise(this, FormControlEventType.Clicked);
     }
 
+    /// <summary>A command button: clicked carries out the command its design names (OK closes the form with closedOk).</summary>
     public partial class FormCommandButtonControl : FormButtonControl
     {
+        internal string commandName;
         public FormCommandButtonControl() { }
         public FormCommandButtonControl(IntPtr handle) : base(handle) { }
+
+        public override void KernelClicked()
+        {
+            base.KernelClicked();
+            if (commandName == "OK") formRun().closeOk();
+        }
     }
 
     /// <summary>A menu-item button: clicked runs its menu item with the form as caller.</summary>

@@ -184,16 +184,16 @@ namespace Dynamics.AX.Application
         public virtual bool __na49bab703ea80748792ed031() => KernelValidateWrite();
         private bool KernelValidateWrite() => buffer.validateWrite();
 
-        public virtual void write() { if (!Dispatch("write", new object[0])) KernelWrite(); }
+        /// <summary>Saves the cursor as the kernel does: validateWrite first; only a record that passes enters the write chain.</summary>
+        public virtual void write() { if (validateWrite() && !Dispatch("write", new object[0])) KernelWrite(); }
         public virtual void __n844c8953813173cd205a812c() => KernelWrite();
 
         /// <summary>
-        /// Saves the cursor once it passes validateWrite: insert when new, update otherwise. The data sources joined to it
+        /// Saves the cursor (write validated it): insert when new, update otherwise. The data sources joined to it
         /// follow a new record, or an updated one whose fields they are linked by changed; the others keep their cursors.
         /// </summary>
         private void KernelWrite()
         {
-            if (!validateWrite()) return;
             bool isNew = buffer.RecId == 0;
             var before = buffer.orig();
             using (InCompany())

@@ -55,6 +55,7 @@ namespace Dynamics.AX.Application
                     var control = (FormControl)Nested(line["Class"]) ?? (FormControl)Activator.CreateInstance(XppTypes.Find(line["Type"] ?? "FormControl"));
                     control.Bind(this, line.Name, line["DataSource"], line["Field"]);
                     if (control is FormFunctionButtonControl button && line["MenuItem"] != null) button.menuItemName(line["MenuItem"]);
+                    if (control is FormCommandButtonControl command) command.commandName = line["Command"];
                     controls.Add(control);
                 }
             }
