@@ -193,17 +193,23 @@ namespace BRALERIXInvoiceProcessing.Tests
             var vendor = new VendTable { AccountNum = "V-100" };
             vendor.insert();
             new VendInvoiceJour { InvoiceId = "INV-6", InvoiceAccount = "V-100", InvoiceDate = new System.DateTime(2025, 6, 1) }.insert();
-            bool Check(ReuseVoucher rule, int year, bool silent = false)
+            var company = new CompanyInfo { DataArea = "dat" };
+            company.insert();
+            new Ledger { PrimaryForLegalEntity = company.RecId, FiscalCalendar = 77 }.insert();
+            for (int year = 2024; year <= 2025; year++)
+                new FiscalCalendarYear { FiscalCalendar = 77, StartDate = new System.DateTime(year, 7, 1), EndDate = new System.DateTime(year + 1, 6, 30) }.insert();
+            bool Check(ReuseVoucher rule, int year, bool silent = false, int month = 3)
             {
                 parameters.CheckInvoice = rule;
                 parameters.doUpdate();
-                return vendor.checkInvoice("INV-6", new System.DateTime(year, 3, 1), silent);
+                return vendor.checkInvoice("INV-6", new System.DateTime(year, month, 1), silent);
             }
 
             Assert.True(Check(ReuseVoucher.AcceptDuplicate, 2026));
             Assert.False(Check(ReuseVoucher.NoDuplicate, 2026));
             Assert.True(Check(ReuseVoucher.NoDuplicateInYear, 2026));
             Assert.False(Check(ReuseVoucher.NoDuplicateInYear, 2025));
+            Assert.True(Check(ReuseVoucher.NoDuplicateInYear, 2025, month: 8));
             Assert.True(Check(ReuseVoucher.WarnDuplicate, 2026));
             Assert.False(Check(ReuseVoucher.NoDuplicate, 2026, silent: true));
             Assert.True(Check(ReuseVoucher.WarnDuplicate, 2026, silent: true));

@@ -127,8 +127,8 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Checks an invoice number of the vendor against the numbers its posted invoices carry, as VendParameters.CheckInvoice says:
-        /// AcceptDuplicate passes; NoDuplicate refuses a number in use; NoDuplicateInYear refuses one in use in the year of _transDate
-        /// (the calendar year: the stand-in has no fiscal calendar); WarnDuplicate warns and passes. Silent mode gives no message.
+        /// AcceptDuplicate passes; NoDuplicate refuses a number in use; NoDuplicateInYear refuses one in use in the fiscal year of
+        /// _transDate (with no year window where the company has no fiscal calendar); WarnDuplicate warns and passes. Silent mode gives no message.
         /// </summary>
         public bool checkInvoice(string _invoiceId, Date _transDate, bool _silentMode = false)
             => CoCChain.Run(this, "checkInvoice", VendTableCoCHelper.checkInvoiceList, VendTableCoCHelper.checkInvoiceTypeList,
@@ -143,12 +143,10 @@ namespace Dynamics.AX.Application
             jour.FirstOnly();
             var used = newBinNode(newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceAccount_ID), new valueNode(AccountNum), 18),
                 newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceId_ID), new valueNode(_invoiceId), 18), 13);
-            if (rule == ReuseVoucher.NoDuplicateInYear)
-            {
-                int year = ((DateTime)_transDate).Year;
-                used = newBinNode(used, newBinNode(newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceDate_ID), new valueNode(new DateTime(year, 1, 1)), 21),
-                    newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceDate_ID), new valueNode(new DateTime(year, 12, 31)), 17), 13), 13);
-            }
+            long calendar = CompanyInfoHelper.fiscalCalendarRecId();
+            if (rule == ReuseVoucher.NoDuplicateInYear && calendar != 0)
+                used = newBinNode(used, newBinNode(newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceDate_ID), new valueNode(LedgerFiscalCalendar.findOpeningStartDateByDate(calendar, _transDate)), 21),
+                    newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceDate_ID), new valueNode(LedgerFiscalCalendar.findClosingPeriodEndDateByDate(calendar, _transDate)), 17), 13), 13);
             Where(used, jour);
             jour.EndFind();
             if (jour.RecId == 0) return true;
