@@ -143,8 +143,8 @@ namespace Dynamics.AX.Application
             jour.FirstOnly();
             var used = newBinNode(newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceAccount_ID), new valueNode(AccountNum), 18),
                 newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceId_ID), new valueNode(_invoiceId), 18), 13);
-            long calendar = CompanyInfoHelper.fiscalCalendarRecId();
-            if (rule == ReuseVoucher.NoDuplicateInYear && calendar != 0)
+            long calendar = rule == ReuseVoucher.NoDuplicateInYear ? CompanyInfoHelper.fiscalCalendarRecId() : 0;
+            if (calendar != 0)
                 used = newBinNode(used, newBinNode(newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceDate_ID), new valueNode(LedgerFiscalCalendar.findOpeningStartDateByDate(calendar, _transDate)), 21),
                     newBinNode(newFieldExpr(jour, VendInvoiceJour.__k_InvoiceDate_ID), new valueNode(LedgerFiscalCalendar.findClosingPeriodEndDateByDate(calendar, _transDate)), 17), 13), 13);
             Where(used, jour);
