@@ -211,7 +211,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                DLWIPApprovalHistoryTmp tmp = new DLWIPApprovalHistoryTmp();
+                DLWIPApprovalHistoryTmp tmp = this.DLWIPApprovalHistoryTmp;
                 wtt = new WorkflowTrackingTable();
                 wtst = new WorkflowTrackingStatusTable();
                 wtct = new WorkflowTrackingCommentTable();
@@ -722,7 +722,9 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.Ax.Xpp.Common.CrossCompany(null, 1);
                     vendInvoiceInfoTable.Find(vendInvoiceInfoTable.__tablehandle());
                     vendInvoiceInfoTable.FirstOnly();
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendInvoiceInfoTable, VendInvoiceInfoTable.__k_Num_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(tmp.InvoiceId), 18), vendInvoiceInfoTable);
+                    Microsoft.Dynamics.Ax.Xpp.binNode numNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendInvoiceInfoTable, VendInvoiceInfoTable.__k_Num_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(tmp.InvoiceId), 18);
+                    Microsoft.Dynamics.Ax.Xpp.binNode accountNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(numNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendInvoiceInfoTable, VendInvoiceInfoTable.__k_OrderAccount_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(tmp.VendorAccount), 18), 13);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(accountNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendInvoiceInfoTable, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(vendInvoiceInfoTable.__tablehandle(), @"dataAreaId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(tmp.Company), 18), 13), vendInvoiceInfoTable);
                     vendInvoiceInfoTable.EndFind();
                     if (vendInvoiceInfoTable.RecId == 0L)
                     {
