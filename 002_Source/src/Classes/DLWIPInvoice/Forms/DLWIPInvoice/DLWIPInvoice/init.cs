@@ -2013,7 +2013,7 @@ public partial class DLWIPInvoice : FormRun
                 bool flag2 = base.modified();
                 if (flag2)
                 {
-                    this.form.filterHelper.addSelectedCompaniesToDataSourceRange();
+                    this.form.filterHelper?.addSelectedCompaniesToDataSourceRange();
                     this.form.DLWIPInvoice_ds.executeQuery();
                 }
                 result = flag2;
