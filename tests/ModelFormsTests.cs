@@ -67,7 +67,12 @@ namespace BRALERIXInvoiceProcessing.Tests
             companies.modified();
 
             Assert.Equal("DAT;USMF", DLWIPParameters.find().SelectedCompaniesForDefaulting);
-            Assert.Equal("DAT;USMF", ((FormStringControl)((FormRun)Host.Run("DLWIPParameters")).control("CompanyFilterDefaulting_SelectedCompaniesForDefaulting")).text());
+            var reopened = (FormStringControl)((FormRun)Host.Run("DLWIPParameters")).control("CompanyFilterDefaulting_SelectedCompaniesForDefaulting");
+            Assert.Equal("DAT;USMF", reopened.text());
+
+            reopened.text("USMF");
+            reopened.modified();
+            Assert.Equal("USMF", DLWIPParameters.find().SelectedCompaniesForDefaulting);
         }
 
         [Fact]

@@ -868,7 +868,7 @@ namespace Dynamics.AX.Application.Forms
 
                     if (!FeatureStateProvider.isFeatureEnabled(OMHierarchySelectionLookupFeature.instance()))
                     {
-                        object[] selCompAry = form.msLookupCtrl.getSelectedFieldValues();
+                        object[] selCompAry = form.msLookupCtrl != null ? form.msLookupCtrl.getSelectedFieldValues() : null;
                         Microsoft.Dynamics.Ax.Xpp.Common cursor = element.DLWIPParameters_ds.cursor();
                         Dynamics.AX.Application.DLWIPParameters compParam;
 
@@ -882,7 +882,7 @@ namespace Dynamics.AX.Application.Forms
                             compParam.SetNullCursor();
                         }
 
-                        compParam.SelectedCompaniesForDefaulting = EdtHelper.GetEdtStringTruncated(Global.con2Str(selCompAry, ";"), "DLWIPSelectedCompanies");
+                        compParam.SelectedCompaniesForDefaulting = EdtHelper.GetEdtStringTruncated(selCompAry != null ? Global.con2Str(selCompAry, ";") : this.text(), "DLWIPSelectedCompanies");
                         compParam.Write();
                         compParam.Reread();
                     }
