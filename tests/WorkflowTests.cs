@@ -69,7 +69,7 @@ namespace BRALERIXInvoiceProcessing.Tests
         {
             var session = Start.Fresh();
             var worker = Worker("Admin", "000100");
-            var invoice = Invoice("INV-1", status: VendInvoiceRequestStatus.None);
+            var invoice = Invoice("INV-1", status: VendInvoiceRequestStatus.InReview);
             var trans = Posted(invoice, 900);
             var args = new Args();
             args.record(trans);
@@ -89,15 +89,19 @@ namespace BRALERIXInvoiceProcessing.Tests
             var session = Start.Fresh();
             var unposted = new VendTrans { Invoice = "INV-X", Voucher = "VOU-X" };
             unposted.insert();
-            var inReview = Posted(Invoice("INV-2", status: VendInvoiceRequestStatus.InReview), 901);
+            var outsideWorkflow = Posted(Invoice("INV-2", status: VendInvoiceRequestStatus.None), 901);
+            var approved = Posted(Invoice("INV-3", status: VendInvoiceRequestStatus.Approved), 902);
+            approved.Approved = NoYes.Yes;
+            approved.update();
 
             Assert.Throws<XppException>(() => DLWIPVendTransOverrideApproval.overrideApproval(unposted));
-            Assert.Throws<XppException>(() => DLWIPVendTransOverrideApproval.overrideApproval(inReview));
+            Assert.Throws<XppException>(() => DLWIPVendTransOverrideApproval.overrideApproval(outsideWorkflow));
+            Assert.Throws<XppException>(() => DLWIPVendTransOverrideApproval.overrideApproval(approved));
             Assert.Throws<XppException>(() => Host.Run("DLWIPVendTransOverrideApproval"));
 
-            Assert.Equal(new[] { "Warning: " + Label("DLWIP00003"), "Warning: " + Label("DLWIP00005"), "Error: " + Error.missingRecord("DLWIPVendTransOverrideApproval::main") }, session.Infolog);
-            inReview.Reread();
-            Assert.Equal(NoYes.No, inReview.Approved);
+            Assert.Equal(new[] { "Warning: " + Label("DLWIP00003"), "Warning: " + Label("DLWIP00005"), "Warning: " + Label("DLWIP00004"), "Error: " + Error.missingRecord("DLWIPVendTransOverrideApproval::main") }, session.Infolog);
+            outsideWorkflow.Reread();
+            Assert.Equal(NoYes.No, outsideWorkflow.Approved);
         }
 
         // ---- duplicate invoice number on submit ----

@@ -285,7 +285,7 @@ namespace Dynamics.AX.Application
                     throw XppExceptions.Throw((int) Global.warning(LabelHelper.GetLabel("DLWIP", "DLWIP00003")));
                 }
                 this.vendInvoiceInfoTable = VendInvoiceInfoTable.findFromVendInvoiceJour(this.vendInvoiceJour.PurchId, this.vendInvoiceJour.InvoiceId, this.vendInvoiceJour.ParmId);
-                if (!TrueFalseHelper.TrueFalse(this.vendInvoiceInfoTable) || !(this.vendInvoiceInfoTable.RequestStatus == VendInvoiceRequestStatus.None))
+                if (!TrueFalseHelper.TrueFalse(this.vendInvoiceInfoTable) || (this.vendInvoiceInfoTable.RequestStatus == VendInvoiceRequestStatus.None))
                 {
                     throw XppExceptions.Throw((int) Global.warning(LabelHelper.GetLabel("DLWIP", "DLWIP00005")));
                 }
