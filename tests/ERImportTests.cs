@@ -284,6 +284,23 @@ namespace BRALERIXInvoiceProcessing.Tests
         }
 
         [Fact]
+        public void TestConnectionButtonReachesTheStorageAccount()
+        {
+            var session = Start.Fresh();
+            var form = ModelLoadTests.SettingsForm();
+            var button = (FormButtonControl)form.design().controlName("AzureBlobStorageTestConnectionButton");
+            var connectionString = ModelLoadTests.Text(form, "AzureBlobStorageConnectionString");
+
+            button.clicked();
+            connectionString.text(azurite.ConnectionString.Replace("AccountKey=Eby8", "AccountKey=Xby8"));
+            button.clicked();
+            connectionString.text(azurite.ConnectionString);
+            button.clicked();
+
+            Assert.Equal(new[] { "Warning: " + LabelHelper.GetLabel("DLWIP", "DLWIP2008"), "Warning: " + LabelHelper.GetLabel("DLWIP", "DLWIP2009"), "Info: " + LabelHelper.GetLabel("DLWIP", "DLWIP2010") }, session.Infolog);
+        }
+
+        [Fact]
         public void FileDestinationWritesTheStreamToTheLocalPath()
         {
             var destination = new DLWIPERFileDestinationAzureBlobStorage();

@@ -64,7 +64,7 @@ namespace BRALERIXInvoiceProcessing.Tests
         }
 
         /// <summary>The ER settings form opened with the import sources' settings it keeps.</summary>
-        private static ERImportFormatSourceSettings SettingsForm(params ERIImportFileSourceSettings[] stored)
+        internal static ERImportFormatSourceSettings SettingsForm(params ERIImportFileSourceSettings[] stored)
         {
             var form = (ERImportFormatSourceSettings)Host.Create("ERImportFormatSourceSettings", new Args());
             foreach (var settings in stored) form.addSettings(settings);
@@ -72,7 +72,7 @@ namespace BRALERIXInvoiceProcessing.Tests
             return form;
         }
 
-        private static FormStringControl Text(FormRun form, string control) => (FormStringControl)form.design().controlName(control);
+        internal static FormStringControl Text(FormRun form, string control) => (FormStringControl)form.design().controlName(control);
 
         [Fact]
         public void AzureBlobStorageSourceSetOnTheSettingsFormIsKeptWhenItClosesOk()
@@ -97,18 +97,5 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Equal("UseDevelopmentStorage=true", Text(reopened, "AzureBlobStorageConnectionString").text());
         }
 
-        [Fact]
-        public void TestConnectionButtonNeedsAConnectionString()
-        {
-            var session = Start.Fresh();
-            var form = SettingsForm();
-            var button = (FormButtonControl)form.design().controlName("AzureBlobStorageTestConnectionButton");
-
-            button.clicked();
-            Text(form, "AzureBlobStorageConnectionString").text("UseDevelopmentStorage=true");
-            button.clicked();
-
-            Assert.Equal(new[] { "Warning: " + LabelHelper.GetLabel("DLWIP", "DLWIP2008"), "Info: " + LabelHelper.GetLabel("DLWIP", "DLWIP2010") }, session.Infolog);
-        }
     }
 }

@@ -32,6 +32,9 @@ public static class WindowsAzureStorageSyncExtensions
     public static void UploadFromStream(this CloudBlockBlob blob, Stream source)
         => Wait(() => blob.UploadFromStreamAsync(source));
 
+    public static ContainerResultSegment ListContainersSegmented(this CloudBlobClient client, BlobContinuationToken currentToken)
+        => Wait(() => client.ListContainersSegmentedAsync(currentToken));
+
     public static bool Exists(this CloudBlob blob)
         => Wait(() => blob.ExistsAsync());
 

@@ -313,7 +313,17 @@ namespace Dynamics.AX.Application
                 {
                     CloudStorageAccount account = CloudStorageAccount.Parse(connectionString);
                     CloudBlobClient client = account.CreateCloudBlobClient();
-                    if (TrueFalseHelper.TrueFalse(account) && TrueFalseHelper.TrueFalse(client))
+                    bool connected = false;
+                    try
+                    {
+                        client.ListContainersSegmented(null);
+                        connected = true;
+                    }
+                    catch (StorageException)
+                    {
+                        connected = false;
+                    }
+                    if (connected && TrueFalseHelper.TrueFalse(account) && TrueFalseHelper.TrueFalse(client))
                     {
                         Global.info(LabelHelper.GetLabel("DLWIP", "DLWIP2010"));
                     }
