@@ -152,6 +152,7 @@ namespace Dynamics.AX.Application
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.xpp", "Dynamics.AX.Application.DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension::write", 96u);
         publisherScopeLeaver = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.write", 1, "ixsalio");
+        FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCall("write", new System.Object[]{_this});
         Common currentCursor = _this.cursor();
         if (currentCursor == null)
         {
