@@ -304,19 +304,27 @@ namespace BRALERIXInvoiceProcessing.Tests
         public void FileDestinationWritesTheStreamToTheLocalPath()
         {
             var destination = new DLWIPERFileDestinationAzureBlobStorage();
-            string path = Path.Combine(Path.GetTempPath(), "dlwip-er-" + Guid.NewGuid().ToString("N") + ".xml");
+            string folder = Path.Combine(Path.GetTempPath(), "dlwip-er-" + Guid.NewGuid().ToString("N"));
+            string path = Path.Combine(Directory.CreateDirectory(folder).FullName, "export.xml");
             var stream = destination.newFileStream(path);
             var bytes = Encoding.UTF8.GetBytes("<Export/>");
             stream.Write(bytes, 0, bytes.Length);
 
             try
             {
+                destination.parmOverwrite(true, false);
                 Assert.Same(stream, destination.saveFile(stream, path));
                 Assert.Equal("<Export/>", File.ReadAllText(path));
+
+                File.WriteAllText(path, "<Earlier/>");
+                destination.parmOverwrite(false, false);
+                destination.saveFile(stream, path);
+                Assert.Equal("<Earlier/>", File.ReadAllText(path));
+                Assert.Equal("<Export/>", File.ReadAllText(Directory.GetFiles(folder, "export_*.xml").Single()));
             }
             finally
             {
-                File.Delete(path);
+                Directory.Delete(folder, true);
             }
         }
     }

@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPERFileDestinationAzureBlobStorage.xpp", "Dynamics.AX.Application.DLWIPERFileDestinationAzureBlobStorage::sendFileToBlob", 0x35);
-                stream = File.Create(_filePath);
+                stream = File.Create(Path.Combine(Path.GetDirectoryName(_filePath), this.getFileName(Path.GetFileName(_filePath))));
                 if (TrueFalseHelper.TrueFalse(_stream.CanSeek))
                 {
                     _stream.Seek(0L, SeekOrigin.Begin);
