@@ -1289,6 +1289,8 @@ namespace Dynamics.AX.Application
                 if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(vendInvoiceInfoTableId, VendInvoiceInfoTable.__k_VendInvoiceInfoTableId))
                 {
                     vendInvoiceInfoTable = VendInvoiceInfoTable.findRecId(workflowWorkItemTable.RefRecId);
+                    
+                    validateInUse(true, true);
                 }
                 else
                 {
