@@ -224,6 +224,14 @@ namespace BRALERIXInvoiceProcessing.Tests
             lineDs.write();
             Assert.Equal(7m, ((AccountingDistribution)distributionDs.cursor()).TransactionCurrencyAmount);
             Assert.True(distributionDs.allowEdit());
+
+            var createFixedAsset = Ds(form, "VendInvoiceInfoLine_Asset").@object(VendInvoiceInfoLine_Asset.__k_CreateFixedAsset_ID);
+            createFixedAsset.setValue(NoYes.Yes);
+            createFixedAsset.modified();
+            Assert.False(distributionDs.allowEdit());
+            createFixedAsset.setValue(NoYes.No);
+            createFixedAsset.modified();
+            Assert.True(distributionDs.allowEdit());
         }
 
         [Fact]

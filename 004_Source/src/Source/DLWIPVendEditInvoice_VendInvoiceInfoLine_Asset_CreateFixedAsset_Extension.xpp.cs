@@ -60,7 +60,6 @@ namespace Dynamics.AX.Application
 
         FormDataObject hostObject = _this;
         Microsoft.Dynamics.Ax.Xpp.NoYes createFixedAsset = (Microsoft.Dynamics.Ax.Xpp.NoYes)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(hostObject, @"getValue", new object[] {}));
-        if (createFixedAsset != Microsoft.Dynamics.Ax.Xpp.NoYes.No)
         {
             FormDataSource lineDataSource = (FormDataSource)Microsoft.Dynamics.Ax.Xpp.CLRInterop.MakeReflectionCall(_this, @"dataSource", new object[] {});
             FormRun formRun;
