@@ -9,23 +9,23 @@ namespace Dynamics.AX.Application.Forms
     public partial class DLWIPInvoiceViewer : FormRun
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static readonly int cq;
+        public static readonly int classId;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initPreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initPostHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ct;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate runPreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cu;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate runPostHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate setRecordPreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate setRecordPostHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate closePreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate cy;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate closePostHandler;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> methodCallStacks;
@@ -71,12 +71,12 @@ namespace Dynamics.AX.Application.Forms
         
         public override int handle()
         {
-            return Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cq;
+            return Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.classId;
         }
         
         public override int kernelhandle()
         {
-            return Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cq;
+            return Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.classId;
         }
         
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
@@ -84,7 +84,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cq = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+                Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.classId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.DLWIPInvoiceViewer");
             }
             catch (System.Exception ex)
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application.Forms
                 try
                 {
                     callStack.Push(0);
-                    Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.DLWIPInvoiceViewerCoCHelper.dt(this);
+                    Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.DLWIPInvoiceViewerCoCHelper.nextInit(this);
                 }
                 finally
                 {
@@ -115,11 +115,11 @@ namespace Dynamics.AX.Application.Forms
             }
             else
             {
-                this.da();
+                this.initCore();
             }
         }
         
-        public void da()
+        public void initCore()
         {
             bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
@@ -134,12 +134,12 @@ namespace Dynamics.AX.Application.Forms
                     {
                         __InitializeExtDesign(this);
                     }
-                    if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cr != null || Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cs != null)
+                    if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.initPreHandler != null || Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.initPostHandler != null)
                     {
                         prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                        if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cr != null)
+                        if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.initPreHandler != null)
                         {
-                            Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cr(prePostArgs);
+                            Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.initPreHandler(prePostArgs);
                         }
                     }
                     base.init();
@@ -154,10 +154,10 @@ namespace Dynamics.AX.Application.Forms
                     callerArgs.caller(null);
                     this.docu.setForm_viewer(this);
                     this.range = this.VendInvoiceInfoTable_ds.queryBuildDataSource().addRange(65534);
-                    if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cs != null)
+                    if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.initPostHandler != null)
                     {
                         prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cs(prePostArgs);
+                        Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.initPostHandler(prePostArgs);
                     }
                 }
                 finally
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application.Forms
                 try
                 {
                     callStack.Push(0);
-                    Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.DLWIPInvoiceViewerCoCHelper.du(this);
+                    Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.DLWIPInvoiceViewerCoCHelper.nextRun(this);
                 }
                 finally
                 {
@@ -197,11 +197,11 @@ namespace Dynamics.AX.Application.Forms
             }
             else
             {
-                this.db();
+                this.runCore();
             }
         }
         
-        public void db()
+        public void runCore()
         {
             bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
@@ -212,21 +212,21 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.TrackFormInitializationMethodStarted("`run", this);
                 try
                 {
-                    if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.ct != null || Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cu != null)
+                    if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.runPreHandler != null || Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.runPostHandler != null)
                     {
                         prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                        if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.ct != null)
+                        if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.runPreHandler != null)
                         {
-                            Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.ct(prePostArgs);
+                            Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.runPreHandler(prePostArgs);
                         }
                     }
                     this.docu.viewerStarted();
                     base.run();
                     this.detach();
-                    if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cu != null)
+                    if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.runPostHandler != null)
                     {
                         prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cu(prePostArgs);
+                        Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.runPostHandler(prePostArgs);
                     }
                 }
                 finally
@@ -253,7 +253,7 @@ namespace Dynamics.AX.Application.Forms
                 try
                 {
                     callStack.Push(0);
-                    Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.DLWIPInvoiceViewerCoCHelper.dv(this, _invoice);
+                    Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.DLWIPInvoiceViewerCoCHelper.nextSetRecord(this, _invoice);
                 }
                 finally
                 {
@@ -266,11 +266,11 @@ namespace Dynamics.AX.Application.Forms
             }
             else
             {
-                this.dc(_invoice);
+                this.setRecordCore(_invoice);
             }
         }
         
-        public void dc([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable _invoice)
+        public void setRecordCore([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable _invoice)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -278,13 +278,13 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPInvoiceViewer.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceViewer::setRecord", 51);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceViewer.setRecord", 1, "ixsalio");
-                if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cv != null || Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cw != null)
+                if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.setRecordPreHandler != null || Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.setRecordPostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cv != null)
+                    if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.setRecordPreHandler != null)
                     {
                         prePostArgs.addArg("_invoice", _invoice);
-                        Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cv(prePostArgs);
+                        Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.setRecordPreHandler(prePostArgs);
                         Microsoft.Dynamics.Ax.Xpp.Common invoiceArg = (object)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(prePostArgs.getArg("_invoice")) as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (invoiceArg != null && invoiceArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
@@ -303,11 +303,11 @@ namespace Dynamics.AX.Application.Forms
                 this.VendInvoiceInfoTable_ds.research();
                 ((FormContainerControl)this.DocuViewerContainer).visible(!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_invoice.RecId, 0));
                 this.InvoiceText.text(_invoice.Num);
-                if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cw != null)
+                if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.setRecordPostHandler != null)
                 {
                     prePostArgs.setArg("_invoice", _invoice);
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cw(prePostArgs);
+                    Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.setRecordPostHandler(prePostArgs);
                 }
             }
             finally
@@ -329,7 +329,7 @@ namespace Dynamics.AX.Application.Forms
                 try
                 {
                     callStack.Push(0);
-                    Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.DLWIPInvoiceViewerCoCHelper.dw(this);
+                    Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.DLWIPInvoiceViewerCoCHelper.nextClose(this);
                 }
                 finally
                 {
@@ -342,11 +342,11 @@ namespace Dynamics.AX.Application.Forms
             }
             else
             {
-                this.dd();
+                this.closeCore();
             }
         }
         
-        public void dd()
+        public void closeCore()
         {
             bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
@@ -354,20 +354,20 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPInvoiceViewer.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceViewer::close", 58);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceViewer.close", 1, "ixsalio");
-                if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cx != null || Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cy != null)
+                if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.closePreHandler != null || Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.closePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cx != null)
+                    if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.closePreHandler != null)
                     {
-                        Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cx(prePostArgs);
+                        Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.closePreHandler(prePostArgs);
                     }
                 }
                 base.close();
                 this.docu.dispose();
-                if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cy != null)
+                if (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.closePostHandler != null)
                 {
                     prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.cy(prePostArgs);
+                    Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.closePostHandler(prePostArgs);
                 }
             }
             finally
@@ -388,7 +388,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPInvoiceViewer.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceViewer::__InitMember", 0);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceViewer.__InitMember", 1, "ixsalio");
-                Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.u invoiceDataSource = (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.u)(object)base.dataSource("VendInvoiceInfoTable");
+                Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.VendInvoiceInfoTableDataSource invoiceDataSource = (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.VendInvoiceInfoTableDataSource)(object)base.dataSource("VendInvoiceInfoTable");
                 this.VendInvoiceInfoTable_ds = invoiceDataSource;
                 int invoiceTextId = this.controlId("InvoiceText");
                 var invoiceText = (FormStaticTextControl)(object)base.control(invoiceTextId);
@@ -636,7 +636,7 @@ namespace Dynamics.AX.Application.Forms
             return result;
         }
 
-        private class u : FormDataSource
+        private class VendInvoiceInfoTableDataSource : FormDataSource
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private Dynamics.AX.Application.Forms.DLWIPInvoiceViewer _form;
@@ -668,17 +668,17 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
             
-            public u(System.IntPtr nativeHandle, object formRun) : base(nativeHandle)
+            public VendInvoiceInfoTableDataSource(System.IntPtr nativeHandle, object formRun) : base(nativeHandle)
             {
                 this.form = (Dynamics.AX.Application.Forms.DLWIPInvoiceViewer)formRun;
                 this.element = this.form;
             }
             
-            public u()
+            public VendInvoiceInfoTableDataSource()
             {
             }
             
-            public u(System.IntPtr nativeHandle) : base(nativeHandle)
+            public VendInvoiceInfoTableDataSource(System.IntPtr nativeHandle) : base(nativeHandle)
             {
             }
             
@@ -719,19 +719,19 @@ namespace Dynamics.AX.Application.Forms
 
         public class DLWIPInvoiceViewerCoCHelper
         {
-            public static System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.v> initList = new System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.v>(4);
+            public static System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.InitDelegate> initList = new System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.InitDelegate>(4);
             
             public static System.Collections.Generic.List<System.Type> initTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.w> runList = new System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.w>(4);
+            public static System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.RunDelegate> runList = new System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.RunDelegate>(4);
             
             public static System.Collections.Generic.List<System.Type> runTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.x> setRecordList = new System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.x>(4);
+            public static System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.SetRecordDelegate> setRecordList = new System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.SetRecordDelegate>(4);
             
             public static System.Collections.Generic.List<System.Type> setRecordTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.y> closeList = new System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.y>(4);
+            public static System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.CloseDelegate> closeList = new System.Collections.Generic.List<Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.CloseDelegate>(4);
             
             public static System.Collections.Generic.List<System.Type> closeTypeList = new System.Collections.Generic.List<System.Type>(4);
 
@@ -745,7 +745,7 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void dt(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer instance)
+            public static void nextInit(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer instance)
             {
                 System.Collections.Generic.Stack<int> callStack = instance.getCallStack("init");
                 if (callStack != null && initList != null && callStack.Count != 0)
@@ -757,7 +757,7 @@ namespace Dynamics.AX.Application.Forms
                         callStack.Pop();
                         if (index < initList.Count)
                         {
-                            Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.v next = initList[index];
+                            Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.InitDelegate next = initList[index];
                             callStack.Push(index + 1);
                             next(instance);
                             return;
@@ -765,11 +765,11 @@ namespace Dynamics.AX.Application.Forms
                         callStack.Push(index);
                     }
                 }
-                instance.da();
+                instance.initCore();
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void du(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer instance)
+            public static void nextRun(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer instance)
             {
                 System.Collections.Generic.Stack<int> callStack = instance.getCallStack("run");
                 if (callStack != null && runList != null && callStack.Count != 0)
@@ -781,7 +781,7 @@ namespace Dynamics.AX.Application.Forms
                         callStack.Pop();
                         if (index < runList.Count)
                         {
-                            Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.w next = runList[index];
+                            Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.RunDelegate next = runList[index];
                             callStack.Push(index + 1);
                             next(instance);
                             return;
@@ -789,11 +789,11 @@ namespace Dynamics.AX.Application.Forms
                         callStack.Push(index);
                     }
                 }
-                instance.db();
+                instance.runCore();
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void dv(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer instance, Dynamics.AX.Application.VendInvoiceInfoTable arg0)
+            public static void nextSetRecord(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer instance, Dynamics.AX.Application.VendInvoiceInfoTable arg0)
             {
                 System.Collections.Generic.Stack<int> callStack = instance.getCallStack("setRecord");
                 if (callStack != null && setRecordList != null && callStack.Count != 0)
@@ -805,7 +805,7 @@ namespace Dynamics.AX.Application.Forms
                         callStack.Pop();
                         if (index < setRecordList.Count)
                         {
-                            Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.x next = setRecordList[index];
+                            Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.SetRecordDelegate next = setRecordList[index];
                             callStack.Push(index + 1);
                             next(instance, arg0);
                             return;
@@ -813,11 +813,11 @@ namespace Dynamics.AX.Application.Forms
                         callStack.Push(index);
                     }
                 }
-                instance.dc(arg0);
+                instance.setRecordCore(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void dw(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer instance)
+            public static void nextClose(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer instance)
             {
                 System.Collections.Generic.Stack<int> callStack = instance.getCallStack("close");
                 if (callStack != null && closeList != null && callStack.Count != 0)
@@ -829,7 +829,7 @@ namespace Dynamics.AX.Application.Forms
                         callStack.Pop();
                         if (index < closeList.Count)
                         {
-                            Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.y next = closeList[index];
+                            Dynamics.AX.Application.Forms.DLWIPInvoiceViewer.CloseDelegate next = closeList[index];
                             callStack.Push(index + 1);
                             next(instance);
                             return;
@@ -837,16 +837,16 @@ namespace Dynamics.AX.Application.Forms
                         callStack.Push(index);
                     }
                 }
-                instance.dd();
+                instance.closeCore();
             }
         }
         
-        public delegate void y(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer p0);
+        public delegate void CloseDelegate(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer p0);
         
-        public delegate void v(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer p0);
+        public delegate void InitDelegate(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer p0);
         
-        public delegate void w(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer p0);
+        public delegate void RunDelegate(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer p0);
         
-        public delegate void x(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer p0, Dynamics.AX.Application.VendInvoiceInfoTable p1);
+        public delegate void SetRecordDelegate(Dynamics.AX.Application.Forms.DLWIPInvoiceViewer p0, Dynamics.AX.Application.VendInvoiceInfoTable p1);
     }
 }
