@@ -9,15 +9,15 @@ namespace Dynamics.AX.Application.Forms
     public partial class DLWIPVendInvoiceTemplateAssignment : FormRun
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static readonly int cj;
+        public static readonly int classId;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocCallStacks;
 
         public VendInvoiceTemplate vendInvoiceTemplate;
 
-        public static XppPrePostDelegate ck;
-        public static XppPrePostDelegate cl;
+        public static XppPrePostDelegate initPreHandler;
+        public static XppPrePostDelegate initPostHandler;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.DLWIPVendInvoiceTemplateAssignment _DLWIPVendInvoiceTemplateAssignment;
@@ -52,12 +52,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return cj;
+            return classId;
         }
 
         public override int kernelhandle()
         {
-            return cj;
+            return classId;
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                cj = PredefinedFunctions.ClassName2Id("FormRun");
+                classId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.DLWIPVendInvoiceTemplateAssignment");
             }
 
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application.Forms
                 try
                 {
                     callStack.Push(0);
-                    Dynamics.AX.Application.Forms.DLWIPVendInvoiceTemplateAssignment.DLWIPVendInvoiceTemplateAssignmentCoCHelper.ds(this);
+                    Dynamics.AX.Application.Forms.DLWIPVendInvoiceTemplateAssignment.DLWIPVendInvoiceTemplateAssignmentCoCHelper.nextInit(this);
                 }
                 finally
                 {
@@ -98,11 +98,11 @@ namespace Dynamics.AX.Application.Forms
             }
             else
             {
-                this.cn();
+                this.initCore();
             }
         }
 
-        public void cn()
+        public void initCore()
         {
             var enterScopeSuccess = false;
 
@@ -118,11 +118,11 @@ namespace Dynamics.AX.Application.Forms
                         __InitializeExtDesign(this);
                     }
 
-                    XppPrePostArgs xppEventArgs = (object)ck != null || (object)cl != null ? new XppPrePostArgs((object)this) : null;
+                    XppPrePostArgs xppEventArgs = (object)initPreHandler != null || (object)initPostHandler != null ? new XppPrePostArgs((object)this) : null;
 
-                    if ((object)ck != null)
+                    if ((object)initPreHandler != null)
                     {
-                        ck(xppEventArgs);
+                        initPreHandler(xppEventArgs);
                     }
 
                     base.init();
@@ -163,10 +163,10 @@ namespace Dynamics.AX.Application.Forms
                         this.vendInvoiceTemplate.SetNullCursor();
                     }
 
-                    if ((object)cl != null)
+                    if ((object)initPostHandler != null)
                     {
                         xppEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        cl(xppEventArgs);
+                        initPostHandler(xppEventArgs);
                     }
                 }
                 finally
@@ -273,15 +273,15 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._DLWIPVendInvoiceTemplateAssignment == null)
                 {
-                    FormObjectSet __f_fos = (FormObjectSet)this.dataSource("DLWIPVendInvoiceTemplateAssignment");
+                    FormObjectSet formObjectSet = (FormObjectSet)this.dataSource("DLWIPVendInvoiceTemplateAssignment");
 
-                    if (__f_fos == null)
+                    if (formObjectSet == null)
                     {
                         return new Dynamics.AX.Application.DLWIPVendInvoiceTemplateAssignment();
                     }
                     else
                     {
-                        this._DLWIPVendInvoiceTemplateAssignment = __f_fos.cursor() as Dynamics.AX.Application.DLWIPVendInvoiceTemplateAssignment;
+                        this._DLWIPVendInvoiceTemplateAssignment = formObjectSet.cursor() as Dynamics.AX.Application.DLWIPVendInvoiceTemplateAssignment;
                     }
                 }
 
@@ -300,8 +300,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._DLWIPVendInvoiceTemplateAssignment_q == null)
                 {
-                    FormObjectSet __f_fos = (FormObjectSet)this.dataSource("DLWIPVendInvoiceTemplateAssignment");
-                    this._DLWIPVendInvoiceTemplateAssignment_q = ((FormDataSource)__f_fos).query() as Query;
+                    FormObjectSet formObjectSet = (FormObjectSet)this.dataSource("DLWIPVendInvoiceTemplateAssignment");
+                    this._DLWIPVendInvoiceTemplateAssignment_q = ((FormDataSource)formObjectSet).query() as Query;
                 }
 
                 return this._DLWIPVendInvoiceTemplateAssignment_q;
@@ -319,8 +319,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._DLWIPVendInvoiceTemplateAssignment_qr == null)
                 {
-                    FormObjectSet __f_fos = (FormObjectSet)this.dataSource("DLWIPVendInvoiceTemplateAssignment");
-                    this._DLWIPVendInvoiceTemplateAssignment_qr = ((FormDataSource)__f_fos).queryRun() as QueryRun;
+                    FormObjectSet formObjectSet = (FormObjectSet)this.dataSource("DLWIPVendInvoiceTemplateAssignment");
+                    this._DLWIPVendInvoiceTemplateAssignment_qr = ((FormDataSource)formObjectSet).queryRun() as QueryRun;
                 }
 
                 return this._DLWIPVendInvoiceTemplateAssignment_qr;
@@ -575,18 +575,18 @@ namespace Dynamics.AX.Application.Forms
 
         public class DLWIPVendInvoiceTemplateAssignmentCoCHelper
         {
-            public static System.Collections.Generic.List<DLWIPVendInvoiceTemplateAssignment.t> initList = new System.Collections.Generic.List<DLWIPVendInvoiceTemplateAssignment.t>(4);
+            public static System.Collections.Generic.List<DLWIPVendInvoiceTemplateAssignment.InitDelegate> initList = new System.Collections.Generic.List<DLWIPVendInvoiceTemplateAssignment.InitDelegate>(4);
 
             public static System.Collections.Generic.List<System.Type> initTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHiddenAttribute]
-            public static void ds(DLWIPVendInvoiceTemplateAssignment instance)
+            public static void nextInit(DLWIPVendInvoiceTemplateAssignment instance)
             {
                 System.Collections.Generic.Stack<int> callStack = instance.getCoCCallStack("init");
 
                 if (callStack == null || initList == null || callStack.Count == 0)
                 {
-                    instance.cn();
+                    instance.initCore();
                     return;
                 }
 
@@ -594,7 +594,7 @@ namespace Dynamics.AX.Application.Forms
 
                 if ((index = callStack.Peek()) >= initList.Count)
                 {
-                    instance.cn();
+                    instance.initCore();
                     return;
                 }
 
@@ -607,7 +607,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     callStack.Pop();
                     callStack.Push(index);
-                    instance.cn();
+                    instance.initCore();
                     return;
                 }
 
@@ -617,6 +617,6 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public delegate void t(Dynamics.AX.Application.Forms.DLWIPVendInvoiceTemplateAssignment instance);
+        public delegate void InitDelegate(Dynamics.AX.Application.Forms.DLWIPVendInvoiceTemplateAssignment instance);
     }
 }
