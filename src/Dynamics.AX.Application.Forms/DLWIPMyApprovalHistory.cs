@@ -10,12 +10,12 @@ namespace Dynamics.AX.Application.Forms
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int classHandle;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate _s_pre__Init;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate _s_post__Init;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate _s_pre_process;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate _s_post_process;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initPostHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate processPreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate processPostHandler;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> startupLoopCounters;
+        private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>> callStacks;
         public SysLookupMultiSelectCtrl companyLookupControl;
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private DLWIPApprovalHistoryTmp _DLWIPApprovalHistoryTmp;
@@ -75,16 +75,16 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Generic.Stack<System.Int32> stack = null;
                 try
                 {
-                    stack = this.StartupLoopCounter("init");
+                    stack = this.getCallStack("init");
                     stack.Push(0);
-                    DLWIPMyApprovalHistoryCoCHelper.Invoke0_init(this);
+                    DLWIPMyApprovalHistoryCoCHelper.nextInit(this);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.RemoveStartupLoopCounter("init");
+                        this.removeCallStack("init");
                     }
                 }
             }
@@ -96,12 +96,12 @@ namespace Dynamics.AX.Application.Forms
 
         public void init_Base()
         {
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs preArgs = null;
-            bool etwEventWriteEnabled = false;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory::init", 30U);
-                etwEventWriteEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.init", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.init", 1, "ixsalio");
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.TrackFormInitializationMethodStarted("`init", this);
                 try
                 {
@@ -110,12 +110,12 @@ namespace Dynamics.AX.Application.Forms
                         __InitializeExtDesign(this);
                     }
 
-                    if (_s_pre__Init != null || _s_post__Init != null)
+                    if (initPreHandler != null || initPostHandler != null)
                     {
-                        preArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                        if (_s_pre__Init != null)
+                        prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                        if (initPreHandler != null)
                         {
-                            _s_pre__Init(preArgs);
+                            initPreHandler(prePostArgs);
                         }
                     }
 
@@ -136,10 +136,10 @@ namespace Dynamics.AX.Application.Forms
                         this.close();
                     }
 
-                    if (_s_post__Init != null)
+                    if (initPostHandler != null)
                     {
-                        preArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        _s_post__Init(preArgs);
+                        prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                        initPostHandler(prePostArgs);
                     }
                 }
                 finally
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory::init", 30U);
-                if (etwEventWriteEnabled)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPMyApprovalHistory.init", 1, "ixsalio");
                 }
@@ -165,16 +165,16 @@ namespace Dynamics.AX.Application.Forms
                 System.Collections.Generic.Stack<System.Int32> stack = null;
                 try
                 {
-                    stack = this.StartupLoopCounter("process");
+                    stack = this.getCallStack("process");
                     stack.Push(0);
-                    DLWIPMyApprovalHistoryCoCHelper.Invoke1_process(this, _dateFrom,  _dateTo);
+                    DLWIPMyApprovalHistoryCoCHelper.nextProcess(this, _dateFrom,  _dateTo);
                 }
                 finally
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        this.RemoveStartupLoopCounter("process");
+                        this.removeCallStack("process");
                     }
                 }
             }
@@ -186,8 +186,8 @@ namespace Dynamics.AX.Application.Forms
 
         public void process_Base(Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _dateFrom, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _dateTo)
         {
-            bool etwEventWriteEnabled = false;
-            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs preArgs = null;
+            bool publisherScopeEntered = false;
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = null;
             WorkflowTrackingTable wtt = null;
             WorkflowTrackingStatusTable wtst = null;
             WorkflowTrackingCommentTable wtct = null;
@@ -197,17 +197,17 @@ namespace Dynamics.AX.Application.Forms
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory::process", 143U);
-                etwEventWriteEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.process", 1, "ixsalio");
-                if (_s_pre_process != null || _s_post_process != null)
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.process", 1, "ixsalio");
+                if (processPreHandler != null || processPostHandler != null)
                 {
-                    preArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (_s_pre_process != null)
+                    prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    if (processPreHandler != null)
                     {
-                        preArgs.addArg("_dateFrom", _dateFrom);
-                        preArgs.addArg("_dateTo", _dateTo);
-                        _s_pre_process(preArgs);
-                        _dateFrom = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDateTime(preArgs.getArg("_dateFrom"));
-                        _dateTo = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDateTime(preArgs.getArg("_dateTo"));
+                        prePostArgs.addArg("_dateFrom", _dateFrom);
+                        prePostArgs.addArg("_dateTo", _dateTo);
+                        processPreHandler(prePostArgs);
+                        _dateFrom = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDateTime(prePostArgs.getArg("_dateFrom"));
+                        _dateTo = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDateTime(prePostArgs.getArg("_dateTo"));
                     }
                 }
 
@@ -337,18 +337,18 @@ namespace Dynamics.AX.Application.Forms
                 }
 
                 list.insertDatabase();
-                if (_s_post_process != null)
+                if (processPostHandler != null)
                 {
-                    preArgs.setArg("_dateFrom", _dateFrom);
-                    preArgs.setArg("_dateTo", _dateTo);
-                    preArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    _s_post_process(preArgs);
+                    prePostArgs.setArg("_dateFrom", _dateFrom);
+                    prePostArgs.setArg("_dateTo", _dateTo);
+                    prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    processPostHandler(prePostArgs);
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory::process", 143U);
-                if (etwEventWriteEnabled)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPMyApprovalHistory.process", 1, "ixsalio");
                 }
@@ -377,11 +377,11 @@ namespace Dynamics.AX.Application.Forms
         [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
         public override void __InitMember()
         {
-            bool etwEventWriteEnabled = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory::__InitMember", 0U);
-                etwEventWriteEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.__InitMember", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.__InitMember", 1, "ixsalio");
                 FormDataSource dataSource = (FormDataSource)(object)base.dataSource("DLWIPApprovalHistoryTmp");
                 this.DLWIPApprovalHistoryTmp_ds = dataSource;
                 int companyFilterId = this.controlId("CompanyFilter");
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory::__InitMember", 0U);
-                if (etwEventWriteEnabled)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPMyApprovalHistory.__InitMember", 1, "ixsalio");
                 }
@@ -402,11 +402,11 @@ namespace Dynamics.AX.Application.Forms
         [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
         public override void __InitDataMethods()
         {
-            bool etwEventWriteEnabled = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory::__InitDataMethods", 0U);
-                etwEventWriteEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.__InitDataMethods", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.__InitDataMethods", 1, "ixsalio");
                 this.addDisplayMethod(@"MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, @"DLWIPApprovalHistoryTmp", true);
                 if (CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions == null)
                 {
@@ -417,33 +417,33 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory::__InitDataMethods", 0U);
-                if (etwEventWriteEnabled)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPMyApprovalHistory.__InitDataMethods", 1, "ixsalio");
                 }
             }
         }
 
-        private System.Collections.Generic.Stack<System.Int32> StartupLoopCounter(System.String name)
+        private System.Collections.Generic.Stack<System.Int32> getCallStack(System.String name)
         {
-            if (startupLoopCounters == null)
-                startupLoopCounters = new System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>>();
+            if (callStacks == null)
+                callStacks = new System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Stack<System.Int32>>();
             System.Collections.Generic.Stack<System.Int32> result;
-            if (startupLoopCounters.TryGetValue(name, out result))
+            if (callStacks.TryGetValue(name, out result))
             {
                 return result;
             }
             else
             {
                 result = new System.Collections.Generic.Stack<System.Int32>();
-                startupLoopCounters.Add(name, result);
+                callStacks.Add(name, result);
                 return result;
             }
         }
 
-        private void RemoveStartupLoopCounter(System.String name)
+        private void removeCallStack(System.String name)
         {
-            startupLoopCounters.Remove(name);
+            callStacks.Remove(name);
         }
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
@@ -461,10 +461,10 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_DLWIPApprovalHistoryTmp == null)
                 {
-                    FormObjectSet os = this.dataSource("DLWIPApprovalHistoryTmp");
-                    if (os == null)
+                    FormObjectSet formObjectSet = this.dataSource("DLWIPApprovalHistoryTmp");
+                    if (formObjectSet == null)
                         return new Dynamics.AX.Application.DLWIPApprovalHistoryTmp();
-                    _DLWIPApprovalHistoryTmp = (object)os.cursor() as Dynamics.AX.Application.DLWIPApprovalHistoryTmp;
+                    _DLWIPApprovalHistoryTmp = (object)formObjectSet.cursor() as Dynamics.AX.Application.DLWIPApprovalHistoryTmp;
                 }
                 return _DLWIPApprovalHistoryTmp;
             }
@@ -480,8 +480,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_DLWIPApprovalHistoryTmp_q == null)
                 {
-                    FormObjectSet os = this.dataSource("DLWIPApprovalHistoryTmp");
-                    _DLWIPApprovalHistoryTmp_q = (object)((FormDataSource)(object)os).query() as Query;
+                    FormObjectSet formObjectSet = this.dataSource("DLWIPApprovalHistoryTmp");
+                    _DLWIPApprovalHistoryTmp_q = (object)((FormDataSource)(object)formObjectSet).query() as Query;
                 }
                 return _DLWIPApprovalHistoryTmp_q;
             }
@@ -497,8 +497,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (_DLWIPApprovalHistoryTmp_qr == null)
                 {
-                    FormObjectSet os = this.dataSource("DLWIPApprovalHistoryTmp");
-                    _DLWIPApprovalHistoryTmp_qr = (object)((FormDataSource)(object)os).queryRun() as QueryRun;
+                    FormObjectSet formObjectSet = this.dataSource("DLWIPApprovalHistoryTmp");
+                    _DLWIPApprovalHistoryTmp_qr = (object)((FormDataSource)(object)formObjectSet).queryRun() as QueryRun;
                 }
                 return _DLWIPApprovalHistoryTmp_qr;
             }
@@ -527,12 +527,12 @@ namespace Dynamics.AX.Application.Forms
 
         internal static Form __InitializeExtDesign(FormRun formRun)
         {
-            bool etwEventWriteEnabled = false;
+            bool publisherScopeEntered = false;
             Form returnResult;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory::__InitializeExtDesign", 61U);
-                etwEventWriteEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.__InitializeExtDesign", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.__InitializeExtDesign", 1, "ixsalio");
                 Form form = ((xFormRun)formRun).form();
                 FormBuildDesign design = null;
                 FormBuildControl formBuildControl = null;
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory::__InitializeExtDesign", 61U);
-                if (etwEventWriteEnabled)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPMyApprovalHistory.__InitializeExtDesign", 1, "ixsalio");
                 }
@@ -616,12 +616,12 @@ namespace Dynamics.AX.Application.Forms
 
             public override bool modified()
             {
-                bool etwEventWriteEnabled = false;
+                bool publisherScopeEntered = false;
                 bool ret;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory+CompanyFilter::modified", 167U);
-                    etwEventWriteEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.modified", 1, "ixsalio");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.modified", 1, "ixsalio");
                     ret = base.modified();
                     SysQuery.findOrCreateRange(this.form.DLWIPApprovalHistoryTmp_ds.queryRun().query().dataSourceTable(Dynamics.AX.Application.DLWIPApprovalHistoryTmp.__k_DLWIPApprovalHistoryTmpId), Dynamics.AX.Application.DLWIPApprovalHistoryTmp.__k_Company_ID).value(Global.strReplace(this.text(), ";", ","));
                     this.form.DLWIPApprovalHistoryTmp_ds.research(true);
@@ -629,7 +629,7 @@ namespace Dynamics.AX.Application.Forms
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory+CompanyFilter::modified", 167U);
-                    if (etwEventWriteEnabled)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPMyApprovalHistory.modified", 1, "ixsalio");
                     }
@@ -690,11 +690,11 @@ namespace Dynamics.AX.Application.Forms
 
             public override void jumpRef()
             {
-                bool etwEventWriteEnabled = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory+ApprovalHistoryGridControl_InvoiceId::jumpRef", 202U);
-                    etwEventWriteEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.jumpRef", 1, "ixsalio");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPMyApprovalHistory.jumpRef", 1, "ixsalio");
                     Microsoft.Dynamics.Ax.Xpp.Common cursor = this.form.DLWIPApprovalHistoryTmp_ds.cursor();
                     if (cursor == null)
                     {
@@ -740,7 +740,7 @@ namespace Dynamics.AX.Application.Forms
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPMyApprovalHistory.xpp", "Dynamics.AX.Application.Forms.DLWIPMyApprovalHistory+ApprovalHistoryGridControl_InvoiceId::jumpRef", 202U);
-                    if (etwEventWriteEnabled)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPMyApprovalHistory.jumpRef", 1, "ixsalio");
                     }
@@ -751,33 +751,33 @@ namespace Dynamics.AX.Application.Forms
 
         public class DLWIPMyApprovalHistoryCoCHelper
         {
-            public static System.Collections.Generic.List<DLWIPMyApprovalHistory.Delegate_0> initList = new System.Collections.Generic.List<DLWIPMyApprovalHistory.Delegate_0>(4);
+            public static System.Collections.Generic.List<DLWIPMyApprovalHistory.InitDelegate> initList = new System.Collections.Generic.List<DLWIPMyApprovalHistory.InitDelegate>(4);
             public static System.Collections.Generic.List<System.Type> initTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<DLWIPMyApprovalHistory.Delegate_1> processList = new System.Collections.Generic.List<DLWIPMyApprovalHistory.Delegate_1>(4);
+            public static System.Collections.Generic.List<DLWIPMyApprovalHistory.ProcessDelegate> processList = new System.Collections.Generic.List<DLWIPMyApprovalHistory.ProcessDelegate>(4);
             public static System.Collections.Generic.List<System.Type> processTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static void Invoke0_init(DLWIPMyApprovalHistory instance)
+            public static void nextInit(DLWIPMyApprovalHistory instance)
             {
-                System.Collections.Generic.Stack<System.Int32> sc = instance.StartupLoopCounter("init");
-                if (sc != null && initList != null && sc.Count > 0)
+                System.Collections.Generic.Stack<System.Int32> callStack = instance.getCallStack("init");
+                if (callStack != null && initList != null && callStack.Count > 0)
                 {
-                    int i = sc.Peek();
-                    if (i < initList.Count)
+                    int index = callStack.Peek();
+                    if (index < initList.Count)
                     {
-                        while (i < initTypeList.Count && !(instance.GetType().Equals(initTypeList[i]) || instance.GetType().IsSubclassOf(initTypeList[i])))
-                            i++;
-                        if (i < initList.Count)
+                        while (index < initTypeList.Count && !(instance.GetType().Equals(initTypeList[index]) || instance.GetType().IsSubclassOf(initTypeList[index])))
+                            index++;
+                        if (index < initList.Count)
                         {
-                            DLWIPMyApprovalHistory.Delegate_0 invoke = initList[i];
-                            sc.Pop();
-                            sc.Push(i + 1);
-                            invoke(instance);
+                            DLWIPMyApprovalHistory.InitDelegate next = initList[index];
+                            callStack.Pop();
+                            callStack.Push(index + 1);
+                            next(instance);
                             return;
                         }
 
-                        sc.Pop();
-                        sc.Push(i);
+                        callStack.Pop();
+                        callStack.Push(index);
                     }
                 }
 
@@ -785,36 +785,36 @@ namespace Dynamics.AX.Application.Forms
             }
 
             [System.Diagnostics.DebuggerHidden]
-            public static void Invoke1_process(DLWIPMyApprovalHistory instance, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p0, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime p1)
+            public static void nextProcess(DLWIPMyApprovalHistory instance, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime dateFrom, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime dateTo)
             {
-                System.Collections.Generic.Stack<System.Int32> sc = instance.StartupLoopCounter("process");
-                if (sc != null && processList != null && sc.Count > 0)
+                System.Collections.Generic.Stack<System.Int32> callStack = instance.getCallStack("process");
+                if (callStack != null && processList != null && callStack.Count > 0)
                 {
-                    int i = sc.Peek();
-                    if (i < processList.Count)
+                    int index = callStack.Peek();
+                    if (index < processList.Count)
                     {
-                        while (i < processTypeList.Count && !(instance.GetType().Equals(processTypeList[i]) || instance.GetType().IsSubclassOf(processTypeList[i])))
-                            i++;
-                        if (i < processList.Count)
+                        while (index < processTypeList.Count && !(instance.GetType().Equals(processTypeList[index]) || instance.GetType().IsSubclassOf(processTypeList[index])))
+                            index++;
+                        if (index < processList.Count)
                         {
-                            DLWIPMyApprovalHistory.Delegate_1 invoke = processList[i];
-                            sc.Pop();
-                            sc.Push(i + 1);
-                            invoke(instance, p0, p1);
+                            DLWIPMyApprovalHistory.ProcessDelegate next = processList[index];
+                            callStack.Pop();
+                            callStack.Push(index + 1);
+                            next(instance, dateFrom, dateTo);
                             return;
                         }
 
-                        sc.Pop();
-                        sc.Push(i);
+                        callStack.Pop();
+                        callStack.Push(index);
                     }
                 }
 
-                instance.process_Base(p0, p1);
+                instance.process_Base(dateFrom, dateTo);
             }
 
         }
 
-        public delegate void Delegate_0(DLWIPMyApprovalHistory _thisApplicationClass);
-        public delegate void Delegate_1(DLWIPMyApprovalHistory _thisApplicationClass, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _dateFrom, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _dateTo);
+        public delegate void InitDelegate(DLWIPMyApprovalHistory _thisApplicationClass);
+        public delegate void ProcessDelegate(DLWIPMyApprovalHistory _thisApplicationClass, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _dateFrom, Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime _dateTo);
     }
 }
