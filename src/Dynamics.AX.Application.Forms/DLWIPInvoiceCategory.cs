@@ -75,11 +75,11 @@ namespace Dynamics.AX.Application.Forms
 
 		public override void __InitMember()
 		{
-			bool _warpStep = false;
+			bool publisherScopeEntered = false;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory::__InitMember", 0u);
-				_warpStep = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.__InitMember", 1, "ixsalio");
+				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.__InitMember", 1, "ixsalio");
 				FormDataSource invoiceCategoryDataSource = (FormDataSource)base.dataSource("DLWIPInvoiceCategory");
 				DLWIPInvoiceCategory_ds = invoiceCategoryDataSource;
 				FormRunConfigurationDataSource formRunConfigurationDataSource = (FormRunConfigurationDataSource)base.dataSource("FormRunConfiguration");
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application.Forms
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory::__InitMember", 0u);
-				if (_warpStep)
+				if (publisherScopeEntered)
 				{
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPInvoiceCategory.__InitMember", 1, "ixsalio");
 				}
@@ -97,11 +97,11 @@ namespace Dynamics.AX.Application.Forms
 
 		public override void __InitDataMethods()
 		{
-			bool _warpStep = false;
+			bool publisherScopeEntered = false;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory::__InitDataMethods", 0u);
-				_warpStep = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.__InitDataMethods", 1, "ixsalio");
+				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.__InitDataMethods", 1, "ixsalio");
 				addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "DLWIPInvoiceCategory", true);
 				addDisplayMethod("DLWIPFormRunConfigurationTable_Extension.DLWIPLegalEntities", 1, 16, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("DLWIPDataAreaList"), 0, "FormRunConfiguration", true);
 				addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "FormRunConfiguration", true);
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application.Forms
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory::__InitDataMethods", 0u);
-				if (_warpStep)
+				if (publisherScopeEntered)
 				{
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPInvoiceCategory.__InitDataMethods", 1, "ixsalio");
 				}
@@ -123,11 +123,11 @@ namespace Dynamics.AX.Application.Forms
 
 		public override void init()
 		{
-			bool _warpStep = false;
+			bool publisherScopeEntered = false;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory::init", 0u);
-				_warpStep = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.init", 1, "ixsalio");
+				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.init", 1, "ixsalio");
 				Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.TrackFormInitializationMethodStarted("init", this);
 				try
 				{
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application.Forms
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory::init", 0u);
-				if (_warpStep)
+				if (publisherScopeEntered)
 				{
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPInvoiceCategory.init", 1, "ixsalio");
 				}
@@ -161,7 +161,7 @@ namespace Dynamics.AX.Application.Forms
 			}
 		}
 
-		private Dynamics.AX.Application.DLWIPInvoiceCategory dx
+		private Dynamics.AX.Application.DLWIPInvoiceCategory DLWIPInvoiceCategoryRecord
 		{
 			get
 			{
@@ -286,12 +286,12 @@ namespace Dynamics.AX.Application.Forms
 
 		internal static Form __InitializeExtDesign(FormRun formRun)
 		{
-			bool _warpStep = false;
+			bool publisherScopeEntered = false;
 			Form form;
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory::__InitializeExtDesign", 83u);
-				_warpStep = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.__InitializeExtDesign", 1, "ixsalio");
+				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.__InitializeExtDesign", 1, "ixsalio");
 				form = formRun.form();
 				FormBuildDesign design = form.design();
 				FormBuildDataSource invoiceCategoryDataSource = form.dataSource("DLWIPInvoiceCategory");
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application.Forms
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory::__InitializeExtDesign", 83u);
-				if (_warpStep)
+				if (publisherScopeEntered)
 				{
 					Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPInvoiceCategory.__InitializeExtDesign", 1, "ixsalio");
 				}
@@ -364,17 +364,17 @@ namespace Dynamics.AX.Application.Forms
 
 			public override void lookup(FormControl _formControl, string _filterStr)
 			{
-				bool _warpStep = false;
+				bool publisherScopeEntered = false;
 				try
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory+FormRunConfigurationId::lookup", 13u);
-					_warpStep = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.lookup", 1, "ixsalio");
+					publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.lookup", 1, "ixsalio");
 					Dynamics.AX.Application.DLWIPInvoiceCategory.lookupFormRunConfiguration(_formControl);
 				}
 				finally
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory+FormRunConfigurationId::lookup", 13u);
-					if (_warpStep)
+					if (publisherScopeEntered)
 					{
 						Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPInvoiceCategory.lookup", 1, "ixsalio");
 					}
@@ -383,28 +383,28 @@ namespace Dynamics.AX.Application.Forms
 
 			public override void modified()
 			{
-				bool _warpStep = false;
+				bool publisherScopeEntered = false;
 				try
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory+FormRunConfigurationId::modified", 30u);
-					_warpStep = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.modified", 1, "ixsalio");
+					publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.modified", 1, "ixsalio");
 					base.modified();
 					Dynamics.AX.Application.FormRunConfiguration formRunConfiguration = new Dynamics.AX.Application.FormRunConfiguration();
 					formRunConfiguration.Find(formRunConfiguration.__tablehandle());
 					formRunConfiguration.FirstOnly();
 					Dynamics.AX.Application.FormRunConfiguration formRunConfiguration2 = formRunConfiguration;
-					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(formRunConfiguration2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(formRunConfiguration2.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(form.dx.FormRunConfigurationId), 18), formRunConfiguration);
+					Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(formRunConfiguration2, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(formRunConfiguration2.__tablehandle(), "RecId")), new Microsoft.Dynamics.Ax.Xpp.valueNode(form.DLWIPInvoiceCategoryRecord.FormRunConfigurationId), 18), formRunConfiguration);
 					formRunConfiguration.EndFind();
 					if (!Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(formRunConfiguration))
 					{
-						form.dx.FormRunConfigurationId = 0L;
+						form.DLWIPInvoiceCategoryRecord.FormRunConfigurationId = 0L;
 					}
 					form.FormRunConfiguration_ds.setRecord(formRunConfiguration);
 				}
 				finally
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory+FormRunConfigurationId::modified", 30u);
-					if (_warpStep)
+					if (publisherScopeEntered)
 					{
 						Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPInvoiceCategory.modified", 1, "ixsalio");
 					}
@@ -478,11 +478,11 @@ namespace Dynamics.AX.Application.Forms
 
 			public override void __nedf5550e2b3a412e32b4d4bc()
 			{
-				bool _warpStep = false;
+				bool publisherScopeEntered = false;
 				try
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory+FormRunConfiguration::init", 45u);
-					_warpStep = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.init", 1, "ixsalio");
+					publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.init", 1, "ixsalio");
 					base.init();
 					QueryBuildDataSource queryBuildDataSource = this.queryBuildDataSource();
 					queryBuildDataSource.addLink(Dynamics.AX.Application.DLWIPInvoiceCategory.__k_FormRunConfigurationId_ID, 65534);
@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application.Forms
 				finally
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory+FormRunConfiguration::init", 45u);
-					if (_warpStep)
+					if (publisherScopeEntered)
 					{
 						Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPInvoiceCategory.init", 1, "ixsalio");
 					}
@@ -515,16 +515,16 @@ namespace Dynamics.AX.Application.Forms
 
 			public override void __n844c8953813173cd205a812c()
 			{
-				bool _warpStep = false;
+				bool publisherScopeEntered = false;
 				try
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory+FormRunConfiguration::write", 50u);
-					_warpStep = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.write", 1, "ixsalio");
+					publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.write", 1, "ixsalio");
 				}
 				finally
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory+FormRunConfiguration::write", 50u);
-					if (_warpStep)
+					if (publisherScopeEntered)
 					{
 						Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPInvoiceCategory.write", 1, "ixsalio");
 					}
@@ -546,18 +546,18 @@ namespace Dynamics.AX.Application.Forms
 
 			public override bool __na49bab703ea80748792ed031()
 			{
-				bool _warpStep = false;
+				bool publisherScopeEntered = false;
 				bool result;
 				try
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory+FormRunConfiguration::validateWrite", 55u);
-					_warpStep = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.validateWrite", 1, "ixsalio");
+					publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPInvoiceCategory.validateWrite", 1, "ixsalio");
 					result = true;
 				}
 				finally
 				{
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWInvoiceProcessing\\AxForm_DLWIPInvoiceCategory.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoiceCategory+FormRunConfiguration::validateWrite", 55u);
-					if (_warpStep)
+					if (publisherScopeEntered)
 					{
 						Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPInvoiceCategory.validateWrite", 1, "ixsalio");
 					}
