@@ -19,8 +19,8 @@ public partial class DLWIPVendInvoiceTemplateApply : FormRun
 {
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	public static readonly int m_handle;
-	public static XppPrePostDelegate XppPrePostHandler__init;
-	public static XppPrePostDelegate XppPrePostHandler__initPost;
+	public static XppPrePostDelegate initPreHandler;
+	public static XppPrePostDelegate initPostHandler;
 	public override int handle(){ return m_handle; }
 	public override int kernelhandle(){ return m_handle; }
 	public delegate void XppInitMethodDelegate(DLWIPVendInvoiceTemplateApply p_this);
@@ -31,9 +31,9 @@ public partial class DLWIPVendInvoiceTemplateApply : FormRun
 		public static List<Type> initTypeList = new List<Type>(4);
 	
 		[DebuggerHidden]
-		public static void __s_init(DLWIPVendInvoiceTemplateApply instance)
+		public static void nextInit(DLWIPVendInvoiceTemplateApply instance)
 		{
-			Stack<int> initStack = instance.__g_initStackLocal("init");
+			Stack<int> initStack = instance.getCallStack("init");
 			Stack < int > tempStack = initStack;
 			if (initStack != null && initList != null && tempStack.Count > 0)
 			{
@@ -65,12 +65,12 @@ public partial class DLWIPVendInvoiceTemplateApply : FormRun
 					}
 				}
 			}
-			instance.__init();
+			instance.initCore();
 		}
 	
 	}
 
-	private class __DLWIPVendInvoiceTemplateAssignmentds : FormDataSource
+	private class DLWIPVendInvoiceTemplateAssignmentDataSource : FormDataSource
 	{
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -89,21 +89,21 @@ public partial class DLWIPVendInvoiceTemplateApply : FormRun
 			get {return _element;}
 			set {_element = value;}
 		}
-		public __DLWIPVendInvoiceTemplateAssignmentds(IntPtr _tableId, object _elementobj) : base(_tableId)
+		public DLWIPVendInvoiceTemplateAssignmentDataSource(IntPtr _tableId, object _elementobj) : base(_tableId)
 		{
 			this.form = (DLWIPVendInvoiceTemplateApply)_elementobj;
 			element = this.form;
 		}
 	
 		#region Constructors
-		public __DLWIPVendInvoiceTemplateAssignmentds()
+		public DLWIPVendInvoiceTemplateAssignmentDataSource()
 		{
 		}
-		public __DLWIPVendInvoiceTemplateAssignmentds(IntPtr _FormRun) : base(_FormRun)
+		public DLWIPVendInvoiceTemplateAssignmentDataSource(IntPtr _FormRun) : base(_FormRun)
 		{
 		}
 		#endregion
-		#region __DLWIPVendInvoiceTemplateAssignmentds Inits
+		#region DLWIPVendInvoiceTemplateAssignmentDataSource Inits
 		[DebuggerHidden()]
 		public override void init()
 		{
@@ -124,8 +124,8 @@ public partial class DLWIPVendInvoiceTemplateApply : FormRun
 	
 				publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceTemplateApply.init", 1, "ixsalio");
 				base.init();
-				QueryBuildRange qbr_1 = queryBuildDataSource().addRange(65534);
-				qbr_1.value(PredefinedFunctions.strfmt("((%2.%3 == %1) || (%2.%3 == \"%4\"))", new object[] { Global.queryValue(""), this.name(), "VendAccount", Global.queryValue(form.vendInvoiceInfoTable.InvoiceAccount) }));
+				QueryBuildRange vendAccountRange = queryBuildDataSource().addRange(65534);
+				vendAccountRange.value(PredefinedFunctions.strfmt("((%2.%3 == %1) || (%2.%3 == \"%4\"))", new object[] { Global.queryValue(""), this.name(), "VendAccount", Global.queryValue(form.vendInvoiceInfoTable.InvoiceAccount) }));
 			}
 			finally
 			{
@@ -406,22 +406,22 @@ public partial class DLWIPVendInvoiceTemplateApply : FormRun
 		}
 	}
 
-	private Stack<int> __g_initStackLocal(string method)
+	private Stack<int> getCallStack(string method)
 	{
-		if (__g_initStacks == null)
+		if (callStacks == null)
 		{
-			__g_initStacks = new Dictionary<string, Stack<int>>();
+			callStacks = new Dictionary<string, Stack<int>>();
 		}
 		Stack < int > tempStack;
-		if (__g_initStacks.TryGetValue(method, out tempStack))
+		if (callStacks.TryGetValue(method, out tempStack))
 			return tempStack;
 		tempStack = new Stack<int>();
-		__g_initStacks.Add(method, tempStack);
+		callStacks.Add(method, tempStack);
 		return tempStack;
 	}
-	private void __g_initStackRelease(string method)
+	private void removeCallStack(string method)
 	{
-		__g_initStacks.Remove(method);
+		callStacks.Remove(method);
 	}
 	[DebuggerHidden]
 	[SuppressBPWarning("BPCheckInvalidInitFormMethodWarning", "Dynamics is wrong")]
@@ -429,26 +429,26 @@ public partial class DLWIPVendInvoiceTemplateApply : FormRun
 	{
 		if (DLWIPVendInvoiceTemplateApplyCoCHelper.initList.Count <= 0)
 		{
-			__init();
+			initCore();
 			return;
 		}
 		Stack<int> initStack = null;
 		try
 		{
-			initStack = __g_initStackLocal("init");
+			initStack = getCallStack("init");
 			initStack.Push(0);
-			DLWIPVendInvoiceTemplateApplyCoCHelper.__s_init(this);
+			DLWIPVendInvoiceTemplateApplyCoCHelper.nextInit(this);
 		}
 		finally
 		{
 			initStack.Pop();
 			if (initStack.Count <= 0)
 			{
-				__g_initStackRelease("init");
+				removeCallStack("init");
 			}
 		}
 	}
-	public void __init()
+	public void initCore()
 	{
 		bool publisherScopeEntered = false;
 		XppPrePostArgs xppPrePostArgs = null;
@@ -460,16 +460,16 @@ public partial class DLWIPVendInvoiceTemplateApply : FormRun
 			Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.TrackFormInitializationMethodStarted(@"`init", this);
 			try
 			{
-				using (var __eeAxLocTrace = Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.DisposableInitExtDesignETWEvent())
+				using (var initExtDesignEvent = Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.DisposableInitExtDesignETWEvent())
 				{
 					__InitializeExtDesign(this);
 				}
-				if (XppPrePostHandler__init != null || XppPrePostHandler__initPost != null)
+				if (initPreHandler != null || initPostHandler != null)
 				{
 	                xppPrePostArgs = new XppPrePostArgs(this);
-					if (XppPrePostHandler__init != null)
+					if (initPreHandler != null)
 					{
-						XppPrePostHandler__init(xppPrePostArgs);
+						initPreHandler(xppPrePostArgs);
 					}
 				}
 				if (!TrueFalseHelper.TrueFalse(args())
@@ -492,10 +492,10 @@ public partial class DLWIPVendInvoiceTemplateApply : FormRun
 					vendInvoiceInfoTable.SetNullCursor();
 				}
 				base.init();
-				if (XppPrePostHandler__initPost != null)
+				if (initPostHandler != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					XppPrePostHandler__initPost(xppPrePostArgs);
+					initPostHandler(xppPrePostArgs);
 				}
 			}
 			finally
@@ -540,7 +540,7 @@ public partial class DLWIPVendInvoiceTemplateApply : FormRun
 			FormDataSource vendInvoiceTemplateDataSource = (FormDataSource)base.dataSource("VendInvoiceTemplate");
 			VendInvoiceTemplate_ds = vendInvoiceTemplateDataSource;
 			
-			__DLWIPVendInvoiceTemplateAssignmentds assignmentDataSource = (__DLWIPVendInvoiceTemplateAssignmentds)base.dataSource("DLWIPVendInvoiceTemplateAssignment");
+			DLWIPVendInvoiceTemplateAssignmentDataSource assignmentDataSource = (DLWIPVendInvoiceTemplateAssignmentDataSource)base.dataSource("DLWIPVendInvoiceTemplateAssignment");
 			DLWIPVendInvoiceTemplateAssignment_ds = assignmentDataSource;
 	
 		}
@@ -588,7 +588,7 @@ public partial class DLWIPVendInvoiceTemplateApply : FormRun
 		}
 	}
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private Dictionary<string, Stack<int>> __g_initStacks;
+	private Dictionary<string, Stack<int>> callStacks;
 	private static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
@@ -618,11 +618,11 @@ public partial class DLWIPVendInvoiceTemplateApply : FormRun
 			publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceTemplateApply.__InitializeExtDesign", 1, "ixsalio");
 			Form form = formRun.form();
 			FormBuildDesign design;
-			FormBuildDataSource FormBuildDataSource;
-			FormBuildDataSource FormBuildDataSource1;
+			FormBuildDataSource vendInvoiceTemplateDataSource;
+			FormBuildDataSource assignmentDataSource;
 			design = form.design();
-			FormBuildDataSource = form.dataSource("VendInvoiceTemplate");
-			FormBuildDataSource1 = form.dataSource("DLWIPVendInvoiceTemplateAssignment");
+			vendInvoiceTemplateDataSource = form.dataSource("VendInvoiceTemplate");
+			assignmentDataSource = form.dataSource("DLWIPVendInvoiceTemplateAssignment");
 			return form;
 		}
 		finally
