@@ -81,12 +81,12 @@ namespace Dynamics.AX.Application.Forms
 
             public override bool modified()
             {
-                bool publisherProcessedSubEvent = false;
+                bool publisherScopeEntered = false;
                 bool __xpp_ret_value;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPVendInvoiceCreateTemplateDropDialog.xpp", "Dynamics.AX.Application.Forms.DLWIPVendInvoiceCreateTemplateDropDialog+Template::modified", 30);
-                    publisherProcessedSubEvent = ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.modified", 1, "ixsalio");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.modified", 1, "ixsalio");
                     bool modifiedReturn = base.modified();
                     VendInvoiceTemplate existingTemplate = VendInvoiceTemplate.findByTemplateName(form.templateControl.valueStr());
                     if (TrueFalseHelper.TrueFalse(existingTemplate))
@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application.Forms
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPVendInvoiceCreateTemplateDropDialog.xpp", "Dynamics.AX.Application.Forms.DLWIPVendInvoiceCreateTemplateDropDialog+Template::modified", 30);
-                    if (publisherProcessedSubEvent)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.modified", 1, "ixsalio");
                     }
@@ -157,11 +157,11 @@ namespace Dynamics.AX.Application.Forms
 
             public override void clicked()
             {
-                bool publisherProcessedSubEvent = false;
+                bool publisherScopeEntered = false;
                 try
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPVendInvoiceCreateTemplateDropDialog.xpp", "Dynamics.AX.Application.Forms.DLWIPVendInvoiceCreateTemplateDropDialog+OK::clicked", 57);
-                    publisherProcessedSubEvent = ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.clicked", 1, "ixsalio");
+                    publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.clicked", 1, "ixsalio");
                     if (form.templateControl.valueStr() == "")
                     {
                         Global.error(LabelHelper.GetLabel("SYS", "@SYS120753"));
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application.Forms
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPVendInvoiceCreateTemplateDropDialog.xpp", "Dynamics.AX.Application.Forms.DLWIPVendInvoiceCreateTemplateDropDialog+OK::clicked", 57);
-                    if (publisherProcessedSubEvent)
+                    if (publisherScopeEntered)
                     {
                         ManagedSessionState.LeavePublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.clicked", 1, "ixsalio");
                     }
@@ -219,22 +219,22 @@ namespace Dynamics.AX.Application.Forms
         [GeneratedCode("xppc", "7.0.0.0")]
         public override void __InitMember()
         {
-            bool publisherProcessedSubEvent = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPVendInvoiceCreateTemplateDropDialog.xpp", "Dynamics.AX.Application.Forms.DLWIPVendInvoiceCreateTemplateDropDialog::__InitMember", 0);
-                publisherProcessedSubEvent = ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.__InitMember", 1, "ixsalio");
-                int controlId_1 = this.controlId("Template");
-                Template controlWrapper_3 = (Template)base.control(controlId_1);
-                templateControl = controlWrapper_3;
-                int controlId_2 = this.controlId("TemplateDescription");
-                FormStringControl controlWrapper_4 = (FormStringControl)base.control(controlId_2);
-                TemplateDescription = controlWrapper_4;
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.__InitMember", 1, "ixsalio");
+                int templateId = this.controlId("Template");
+                Template template = (Template)base.control(templateId);
+                templateControl = template;
+                int templateDescriptionId = this.controlId("TemplateDescription");
+                FormStringControl templateDescription = (FormStringControl)base.control(templateDescriptionId);
+                TemplateDescription = templateDescription;
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPVendInvoiceCreateTemplateDropDialog.xpp", "Dynamics.AX.Application.Forms.DLWIPVendInvoiceCreateTemplateDropDialog::__InitMember", 0);
-                if (publisherProcessedSubEvent)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.__InitMember", 1, "ixsalio");
                 }
@@ -246,18 +246,18 @@ namespace Dynamics.AX.Application.Forms
         [GeneratedCode("xppc", "7.0.0.0")]
         public override void __InitDataMethods()
         {
-            bool publisherProcessedSubEvent = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPVendInvoiceCreateTemplateDropDialog.xpp", "Dynamics.AX.Application.Forms.DLWIPVendInvoiceCreateTemplateDropDialog::__InitDataMethods", 0);
-                publisherProcessedSubEvent = ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.__InitDataMethods", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.__InitDataMethods", 1, "ixsalio");
                 if (CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions == null) { CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions = FormExtensionDataMethodResolver.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions("DLWIPVendInvoiceCreateTemplateDropDialog"); }
                 CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions(this);
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPVendInvoiceCreateTemplateDropDialog.xpp", "Dynamics.AX.Application.Forms.DLWIPVendInvoiceCreateTemplateDropDialog::__InitDataMethods", 0);
-                if (publisherProcessedSubEvent)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.__InitDataMethods", 1, "ixsalio");
                 }
@@ -266,19 +266,19 @@ namespace Dynamics.AX.Application.Forms
 
         internal static Form __InitializeExtDesign(FormRun formRun)
         {
-            bool publisherProcessedSubEvent = false;
+            bool publisherScopeEntered = false;
             Form extendedForm;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPVendInvoiceCreateTemplateDropDialog.xpp", "Dynamics.AX.Application.Forms.DLWIPVendInvoiceCreateTemplateDropDialog::__InitializeExtDesign", 21);
-                publisherProcessedSubEvent = ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.__InitializeExtDesign", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.__InitializeExtDesign", 1, "ixsalio");
                 extendedForm = formRun.form();
                 extendedForm.design();
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPVendInvoiceCreateTemplateDropDialog.xpp", "Dynamics.AX.Application.Forms.DLWIPVendInvoiceCreateTemplateDropDialog::__InitializeExtDesign", 21);
-                if (publisherProcessedSubEvent)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.__InitializeExtDesign", 1, "ixsalio");
                 }
@@ -364,7 +364,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     chainOfResponsibilityState = this.getChainOfResponsibilityState(@"init");
                     chainOfResponsibilityState.Push(0);
-                    DLWIPVendInvoiceCreateTemplateDropDialogCoCHelper.init(this);
+                    DLWIPVendInvoiceCreateTemplateDropDialogCoCHelper.nextInit(this);
                 }
                 finally
                 {
@@ -381,12 +381,12 @@ namespace Dynamics.AX.Application.Forms
 
         public void init_Body()
         {
-            bool publisherProcessedSubEvent = false;
-            XppPrePostArgs chainOfCommandArgs = default(XppPrePostArgs);
+            bool publisherScopeEntered = false;
+            XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPVendInvoiceCreateTemplateDropDialog.xpp", "Dynamics.AX.Application.Forms.DLWIPVendInvoiceCreateTemplateDropDialog::init", 13);
-                publisherProcessedSubEvent = ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.init", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.init", 1, "ixsalio");
                 ReflectionCallHelper.TrackFormInitializationMethodStarted("`init", this);
                 try
                 {
@@ -396,10 +396,10 @@ namespace Dynamics.AX.Application.Forms
                     }
                     if (init_PreHandlerDelegate != null || init_PostHandlerDelegate != null)
                     {
-                        chainOfCommandArgs = new XppPrePostArgs(this);
+                        prePostArgs = new XppPrePostArgs(this);
                         if (init_PreHandlerDelegate != null)
                         {
-                            init_PreHandlerDelegate(chainOfCommandArgs);
+                            init_PreHandlerDelegate(prePostArgs);
                         }
                     }
                     base.init();
@@ -412,8 +412,8 @@ namespace Dynamics.AX.Application.Forms
                     }
                     if (init_PostHandlerDelegate != null)
                     {
-                        chainOfCommandArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        init_PostHandlerDelegate(chainOfCommandArgs);
+                        prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                        init_PostHandlerDelegate(prePostArgs);
                     }
                 }
                 finally
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPVendInvoiceCreateTemplateDropDialog.xpp", "Dynamics.AX.Application.Forms.DLWIPVendInvoiceCreateTemplateDropDialog::init", 13);
-                if (publisherProcessedSubEvent)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPVendInvoiceCreateTemplateDropDialog.init", 1, "ixsalio");
                 }
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application.Forms
             public static List<System.Type> initTypeList = new List<System.Type>(4);
 
             [DebuggerHidden]
-            public static void init(DLWIPVendInvoiceCreateTemplateDropDialog _instance)
+            public static void nextInit(DLWIPVendInvoiceCreateTemplateDropDialog _instance)
             {
                 Stack<int> chainOfResponsibilityState = _instance.getChainOfResponsibilityState(@"init");
                 Stack<int> badPracticeSuppresserTemp = chainOfResponsibilityState;
