@@ -81,9 +81,9 @@ namespace Dynamics.AX.Application.Forms
                         {
                             DLWIPParameters.init_Delegate action = initList[index++];
                             DLWIPParameters arg = instance;
-                            System.Collections.Generic.Stack<int> p = stack;
-                            p.Pop();
-                            p.Push(index);
+                            System.Collections.Generic.Stack<int> callStack = stack;
+                            callStack.Pop();
+                            callStack.Push(index);
                             action(arg);
                             return;
                         }
@@ -118,9 +118,9 @@ namespace Dynamics.AX.Application.Forms
                         {
                             DLWIPParameters.numberSeqPreInit_Delegate action = numberSeqPreInitList[index++];
                             DLWIPParameters arg = instance;
-                            System.Collections.Generic.Stack<int> p = stack;
-                            p.Pop();
-                            p.Push(index);
+                            System.Collections.Generic.Stack<int> callStack = stack;
+                            callStack.Pop();
+                            callStack.Push(index);
                             action(arg);
                             return;
                         }
@@ -155,9 +155,9 @@ namespace Dynamics.AX.Application.Forms
                         {
                             DLWIPParameters.numberSeqPostInit_Delegate action = numberSeqPostInitList[index++];
                             DLWIPParameters arg = instance;
-                            System.Collections.Generic.Stack<int> p = stack;
-                            p.Pop();
-                            p.Push(index);
+                            System.Collections.Generic.Stack<int> callStack = stack;
+                            callStack.Pop();
+                            callStack.Push(index);
                             action(arg);
                             return;
                         }
@@ -558,12 +558,12 @@ namespace Dynamics.AX.Application.Forms
 
             public override void __n524e12711252b770f10e1a22()
             {
-                bool publish = false;
+                bool publisherScopeEntered = false;
 
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+NumberSequenceReference::removeFilter", 66);
-                    publish = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.removeFilter", 1, "ixsalio");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.removeFilter", 1, "ixsalio");
                     form.runExecuteDirect = false;
                     form.NumberSequenceReference_ds.executeQuery();
                 }
@@ -571,7 +571,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+NumberSequenceReference::removeFilter", 66);
 
-                    if (publish)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPParameters.removeFilter", 1, "ixsalio");
                     }
@@ -596,12 +596,12 @@ namespace Dynamics.AX.Application.Forms
 
             public override void __n995b7d92b48676e535db934e()
             {
-                bool publish = false;
+                bool publisherScopeEntered = false;
 
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+NumberSequenceReference::executeQuery", 84);
-                    publish = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.executeQuery", 1, "ixsalio");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.executeQuery", 1, "ixsalio");
 
                     if (form.runExecuteDirect)
                     {
@@ -618,7 +618,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+NumberSequenceReference::executeQuery", 84);
 
-                    if (publish)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPParameters.executeQuery", 1, "ixsalio");
                     }
@@ -681,13 +681,13 @@ namespace Dynamics.AX.Application.Forms
 
             public override Microsoft.Dynamics.Ax.Xpp.Common resolveReference([System.Runtime.InteropServices.In] FormReferenceControl _formReferenceControl)
             {
-                bool publish = false;
+                bool publisherScopeEntered = false;
                 Microsoft.Dynamics.Ax.Xpp.Common returnMethodResolveReference;
 
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+NumberSequenceId::resolveReference", 109);
-                    publish = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.resolveReference", 1, "ixsalio");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.resolveReference", 1, "ixsalio");
 
                     string numberSequenceCode = EdtHelper.GetEdtStringTruncated(_formReferenceControl.filterValue(AbsoluteFieldBinding.construct("NumberSequence", "NumberSequenceTable")).value(), "NumberSequenceCode");
                     NumberSequenceTable numberSequenceTable = Dynamics.AX.Application.NumberSequenceTable.findByNaturalKey(numberSequenceCode, form.scope.getId(true));
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+NumberSequenceId::resolveReference", 109);
 
-                    if (publish)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPParameters.resolveReference", 1, "ixsalio");
                     }
@@ -715,13 +715,13 @@ namespace Dynamics.AX.Application.Forms
 
             public override Microsoft.Dynamics.Ax.Xpp.Common lookupReference([System.Runtime.InteropServices.In] FormReferenceControl _formReferenceControl)
             {
-                bool publish = false;
+                bool publisherScopeEntered = false;
                 Microsoft.Dynamics.Ax.Xpp.Common returnMethodLookupReference;
 
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+NumberSequenceId::lookupReference", 144);
-                    publish = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.lookupReference", 1, "ixsalio");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.lookupReference", 1, "ixsalio");
 
                     SysReferenceTableLookup sysTableLookup = SysReferenceTableLookup.newParameters(Dynamics.AX.Application.NumberSequenceTable.__k_NumberSequenceTableId, _formReferenceControl, true);
                     sysTableLookup.addLookupfield(Dynamics.AX.Application.NumberSequenceTable.__k_NumberSequence_ID);
@@ -755,7 +755,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+NumberSequenceId::lookupReference", 144);
 
-                    if (publish)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPParameters.lookupReference", 1, "ixsalio");
                     }
@@ -820,12 +820,12 @@ namespace Dynamics.AX.Application.Forms
 
             public override void lookup()
             {
-                bool publish = false;
+                bool publisherScopeEntered = false;
 
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+CompanyFilterDefaulting_SelectedCompaniesForDefaulting::lookup", 170);
-                    publish = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.lookup", 1, "ixsalio");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.lookup", 1, "ixsalio");
 
                     if (!FeatureStateProvider.isFeatureEnabled(OMHierarchySelectionLookupFeature.instance()))
                     {
@@ -846,7 +846,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+CompanyFilterDefaulting_SelectedCompaniesForDefaulting::lookup", 170);
 
-                    if (publish)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPParameters.lookup", 1, "ixsalio");
                     }
@@ -855,13 +855,13 @@ namespace Dynamics.AX.Application.Forms
 
             public override bool modified()
             {
-                bool publish = false;
+                bool publisherScopeEntered = false;
                 bool returnMethodModified;
 
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+CompanyFilterDefaulting_SelectedCompaniesForDefaulting::modified", 198);
-                    publish = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.modified", 1, "ixsalio");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.modified", 1, "ixsalio");
 
                     bool ret = false;
                     ret = base.modified();
@@ -912,7 +912,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+CompanyFilterDefaulting_SelectedCompaniesForDefaulting::modified", 198);
 
-                    if (publish)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPParameters.modified", 1, "ixsalio");
                     }
@@ -977,13 +977,13 @@ namespace Dynamics.AX.Application.Forms
 
             public override bool validate()
             {
-                bool publish = false;
+                bool publisherScopeEntered = false;
                 bool returnMethodValidate;
 
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+NumberSequenceReference_NumberSequenceId::validate", 222);
-                    publish = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.validate", 1, "ixsalio");
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.validate", 1, "ixsalio");
 
                     bool ret = base.validate();
 
@@ -1004,7 +1004,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters+NumberSequenceReference_NumberSequenceId::validate", 222);
 
-                    if (publish)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPParameters.validate", 1, "ixsalio");
                     }
@@ -1086,13 +1086,13 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>Initializes the object after creation</summary>
         public void initInternal()
         {
-            bool publish = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs dynamicsArguments = null;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters::init", 24);
-                publish = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.init", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.init", 1, "ixsalio");
                 ReflectionCallHelper.TrackFormInitializationMethodStarted("`init", this);
 
                 try
@@ -1133,7 +1133,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters::init", 24);
 
-                if (publish)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPParameters.init", 1, "ixsalio");
                 }
@@ -1172,13 +1172,13 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>Perform pre number sequence handling</summary>
         public void numberSeqPreInitInternal()
         {
-            bool publish = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs dynamicsArguments = null;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters::numberSeqPreInit", 35);
-                publish = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.numberSeqPreInit", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.numberSeqPreInit", 1, "ixsalio");
 
                 if (numberSeqPreInitPreEventHandler != null || numberSeqPreInitPostEventHandler != null)
                 {
@@ -1210,7 +1210,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters::numberSeqPreInit", 35);
 
-                if (publish)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPParameters.numberSeqPreInit", 1, "ixsalio");
                 }
@@ -1249,13 +1249,13 @@ namespace Dynamics.AX.Application.Forms
         /// <summary>Perform post number sequence handling</summary>
         public void numberSeqPostInitInternal()
         {
-            bool publish = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs dynamicsArguments = null;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters::numberSeqPostInit", 40);
-                publish = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.numberSeqPostInit", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.numberSeqPostInit", 1, "ixsalio");
 
                 if (numberSeqPostInitPreEventHandler != null || numberSeqPostInitPostEventHandler != null)
                 {
@@ -1279,7 +1279,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters::numberSeqPostInit", 40);
 
-                if (publish)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPParameters.numberSeqPostInit", 1, "ixsalio");
                 }
@@ -1310,12 +1310,12 @@ namespace Dynamics.AX.Application.Forms
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         public override void __InitMember()
         {
-            bool publish = false;
+            bool publisherScopeEntered = false;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters::__InitMember", 0);
-                publish = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.__InitMember", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.__InitMember", 1, "ixsalio");
                 DLWIPParameters_ds = (FormDataSource)this.dataSource("DLWIPParameters");
                 NumberSequenceReference_ds = (NumberSequenceReferenceDataSource)this.dataSource("NumberSequenceReference");
                 NumberSequenceTable_ds = (FormDataSource)this.dataSource("NumberSequenceTable");
@@ -1327,7 +1327,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters::__InitMember", 0);
 
-                if (publish)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPParameters.__InitMember", 1, "ixsalio");
                 }
@@ -1338,12 +1338,12 @@ namespace Dynamics.AX.Application.Forms
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         public override void __InitDataMethods()
         {
-            bool publish = false;
+            bool publisherScopeEntered = false;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters::__InitDataMethods", 0);
-                publish = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.__InitDataMethods", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.__InitDataMethods", 1, "ixsalio");
                 this.addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "DLWIPParameters", true);
                 this.addDisplayMethod("referenceHelp", 1, 16, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("NumberSequenceRefHelp"), 0, "NumberSequenceReference", true);
                 this.addDisplayMethod("referenceLabel", 1, 16, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("NumberSequenceRefLabel"), 0, "NumberSequenceReference", true);
@@ -1372,7 +1372,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters::__InitDataMethods", 0);
 
-                if (publish)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPParameters.__InitDataMethods", 1, "ixsalio");
                 }
@@ -1439,13 +1439,13 @@ namespace Dynamics.AX.Application.Forms
 
         internal static Form __InitializeExtDesign([System.Runtime.InteropServices.In] FormRun formRun)
         {
-            bool publish = false;
+            bool publisherScopeEntered = false;
             Form returnMethodInitializeExtDesign;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters::__InitializeExtDesign", 117);
-                publish = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.__InitializeExtDesign", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:DLWIPParameters.__InitializeExtDesign", 1, "ixsalio");
                 Form formLocal = formRun.form();
                 FormBuildDataSource dataSourceLocal_NumberSequenceReference = formLocal.dataSource("NumberSequenceReference");
                 dataSourceLocal_NumberSequenceReference.RegisterXppDataFieldILImplementation("NumberSequenceId", "Forms.DLWIPParameters+FormDataField.NumberSequenceReference.NumberSequenceId");
@@ -1455,7 +1455,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxForm_DLWIPParameters.xpp", "Dynamics.AX.Application.Forms.DLWIPParameters::__InitializeExtDesign", 117);
 
-                if (publish)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("form:DLWIPParameters.__InitializeExtDesign", 1, "ixsalio");
                 }
