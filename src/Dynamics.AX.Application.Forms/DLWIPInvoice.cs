@@ -49,31 +49,31 @@ public partial class DLWIPInvoice : FormRun
 
     internal static Form __InitializeExtDesign([In] FormRun formRun)
     {
-        bool flag = false;
+        bool publisherScopeEntered = false;
         Form result;
         try
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::__InitializeExtDesign", 115u);
-            flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.__InitializeExtDesign", 1, "ixsalio");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.__InitializeExtDesign", 1, "ixsalio");
             Form form = ((xFormRun)formRun).form();
             FormBuildDesign formBuildDesign = null;
             FormBuildControl formBuildControl = null;
-            FormBuildDataSource formBuildDataSource = null;
-            FormBuildDataSource formBuildDataSource2 = null;
-            FormBuildDataSource formBuildDataSource3 = null;
-            FormBuildDataSource formBuildDataSource4 = null;
-            FormBuildDataSource formBuildDataSource5 = null;
-            FormBuildDataSource formBuildDataSource6 = null;
+            FormBuildDataSource invoiceDataSource = null;
+            FormBuildDataSource vendInvoiceInfoTableDataSource = null;
+            FormBuildDataSource vendInvoiceJourDataSource = null;
+            FormBuildDataSource accountingDistributionSumDataSource = null;
+            FormBuildDataSource vendTransDataSource = null;
+            FormBuildDataSource listPageViewDataSource = null;
             QuickFilterControlBuild quickFilterControlBuild = null;
             formBuildDesign = form.design();
-            formBuildDataSource = form.dataSource("DLWIPInvoice");
-            formBuildDataSource.RegisterXppDataFieldILImplementation("InvoiceId", "Forms.DLWIPInvoice+FormDataField.DLWIPInvoice.InvoiceId");
-            formBuildDataSource2 = form.dataSource("VendInvoiceInfoTable");
-            formBuildDataSource2.RegisterXppDataFieldILImplementation("Num", "Forms.DLWIPInvoice+FormDataField.VendInvoiceInfoTable.Num");
-            formBuildDataSource3 = form.dataSource("VendInvoiceJour");
-            formBuildDataSource4 = form.dataSource("VendInvoiceTotalAccountingDistributionSum");
-            formBuildDataSource5 = form.dataSource("VendTrans");
-            formBuildDataSource6 = form.dataSource("VendInvoiceInfoListPageView");
+            invoiceDataSource = form.dataSource("DLWIPInvoice");
+            invoiceDataSource.RegisterXppDataFieldILImplementation("InvoiceId", "Forms.DLWIPInvoice+FormDataField.DLWIPInvoice.InvoiceId");
+            vendInvoiceInfoTableDataSource = form.dataSource("VendInvoiceInfoTable");
+            vendInvoiceInfoTableDataSource.RegisterXppDataFieldILImplementation("Num", "Forms.DLWIPInvoice+FormDataField.VendInvoiceInfoTable.Num");
+            vendInvoiceJourDataSource = form.dataSource("VendInvoiceJour");
+            accountingDistributionSumDataSource = form.dataSource("VendInvoiceTotalAccountingDistributionSum");
+            vendTransDataSource = form.dataSource("VendTrans");
+            listPageViewDataSource = form.dataSource("VendInvoiceInfoListPageView");
             formBuildControl = (formBuildDesign.control("CustomFilterGroup") as FormBuildControl);
             quickFilterControlBuild = (QuickFilterControlBuild)formBuildControl.addControlEx("QuickFilterControl", "QuickFilter", null, true);
             quickFilterControlBuild.name("QuickFilter");
@@ -84,7 +84,7 @@ public partial class DLWIPInvoice : FormRun
         finally
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::__InitializeExtDesign", 115u);
-            if (flag)
+            if (publisherScopeEntered)
             {
                 ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.__InitializeExtDesign", 1, "ixsalio");
             }
@@ -161,12 +161,12 @@ public partial class DLWIPInvoice : FormRun
 
     public void initCore()
     {
-        bool flag = false;
+        bool publisherScopeEntered = false;
         XppPrePostArgs xppPrePostArgs = default;
         try
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::init", 105u);
-            flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.init", 1, "ixsalio");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.init", 1, "ixsalio");
             ReflectionCallHelper.TrackFormInitializationMethodStarted("`init", (xFormRun)this);
             try
             {
@@ -206,46 +206,46 @@ public partial class DLWIPInvoice : FormRun
                     queryBuildRange.value(Global.queryValue(ParmJobStatus.Waiting));
                     queryBuildRange.status(RangeStatus.Locked);
                 }
-                QueryBuildDataSource queryBuildDataSource2 = this.VendInvoiceInfoTable_ds.queryBuildDataSource().addDataSource(SysWorkflowTable.__k_SysWorkflowTableId);
-                queryBuildDataSource2.name("SysWorkflowTableHeader");
-                queryBuildDataSource2.joinMode(JoinMode.OuterJoin);
-                queryBuildDataSource2.addLink(65534, SysWorkflowTable.__k_ContextRecId_ID);
-                queryBuildDataSource2.addRange(SysWorkflowTable.__k_ContextTableId_ID).value(Global.queryValue(VendInvoiceInfoTable.__k_VendInvoiceInfoTableId));
-                queryBuildDataSource2.enabled(false);
-                queryBuildDataSource2.fetchMode(QueryFetchMode.One2One);
-                QueryBuildDataSource queryBuildDataSource3 = queryBuildDataSource2.addDataSource(SysWorkflowTable.__k_SysWorkflowTableId);
-                queryBuildDataSource3.name("SysWorkflowTableLine");
-                queryBuildDataSource3.joinMode(JoinMode.InnerJoin);
-                queryBuildDataSource3.addLink(SysWorkflowTable.__k_WorkflowCorrelationId_ID, SysWorkflowTable.__k_ParentCorrelationId_ID);
-                queryBuildDataSource3.fetchMode(QueryFetchMode.One2One);
-                QueryBuildDataSource queryBuildDataSource4 = queryBuildDataSource2.addDataSource(WorkflowWorkItemTable.__k_WorkflowWorkItemTableId);
-                queryBuildDataSource4.name("WorkflowWorkItemTable1");
-                queryBuildDataSource4.joinMode(JoinMode.OuterJoin);
-                queryBuildDataSource4.fetchMode(QueryFetchMode.One2One);
-                QueryBuildRange queryBuildRange2 = queryBuildDataSource4.addRange(WorkflowWorkItemTable.__k_CorrelationId_ID);
-                queryBuildRange2.value(PredefinedFunctions.strfmt("((%1.%2 == %3.%4) || (%1.%2 == %5.%4))", new object[]
+                QueryBuildDataSource workflowTableHeaderDataSource = this.VendInvoiceInfoTable_ds.queryBuildDataSource().addDataSource(SysWorkflowTable.__k_SysWorkflowTableId);
+                workflowTableHeaderDataSource.name("SysWorkflowTableHeader");
+                workflowTableHeaderDataSource.joinMode(JoinMode.OuterJoin);
+                workflowTableHeaderDataSource.addLink(65534, SysWorkflowTable.__k_ContextRecId_ID);
+                workflowTableHeaderDataSource.addRange(SysWorkflowTable.__k_ContextTableId_ID).value(Global.queryValue(VendInvoiceInfoTable.__k_VendInvoiceInfoTableId));
+                workflowTableHeaderDataSource.enabled(false);
+                workflowTableHeaderDataSource.fetchMode(QueryFetchMode.One2One);
+                QueryBuildDataSource workflowTableLineDataSource = workflowTableHeaderDataSource.addDataSource(SysWorkflowTable.__k_SysWorkflowTableId);
+                workflowTableLineDataSource.name("SysWorkflowTableLine");
+                workflowTableLineDataSource.joinMode(JoinMode.InnerJoin);
+                workflowTableLineDataSource.addLink(SysWorkflowTable.__k_WorkflowCorrelationId_ID, SysWorkflowTable.__k_ParentCorrelationId_ID);
+                workflowTableLineDataSource.fetchMode(QueryFetchMode.One2One);
+                QueryBuildDataSource workItemDataSource = workflowTableHeaderDataSource.addDataSource(WorkflowWorkItemTable.__k_WorkflowWorkItemTableId);
+                workItemDataSource.name("WorkflowWorkItemTable1");
+                workItemDataSource.joinMode(JoinMode.OuterJoin);
+                workItemDataSource.fetchMode(QueryFetchMode.One2One);
+                QueryBuildRange correlationIdRange = workItemDataSource.addRange(WorkflowWorkItemTable.__k_CorrelationId_ID);
+                correlationIdRange.value(PredefinedFunctions.strfmt("((%1.%2 == %3.%4) || (%1.%2 == %5.%4))", new object[]
                 {
-                    queryBuildDataSource4.name(),
+                    workItemDataSource.name(),
                     "CorrelationId",
-                    queryBuildDataSource2.name(),
+                    workflowTableHeaderDataSource.name(),
                     "WorkflowCorrelationId",
-                    queryBuildDataSource3.name()
+                    workflowTableLineDataSource.name()
                 }));
-                queryBuildRange2.status(RangeStatus.Hidden);
+                correlationIdRange.status(RangeStatus.Hidden);
                 if (TrueFalseHelper.TrueFalse(this.args()) && (EqualHelper.Equal(this.args().menuItemName(), "DLWIPInvoicesAssignedToMe_Posted") || EqualHelper.Equal(this.args().menuItemName(), "DLWIPInvoicesAssignedtoMe")))
                 {
-                    queryBuildDataSource2.enabled(true);
-                    QueryBuildRange queryBuildRange3 = queryBuildDataSource4.addRange(WorkflowWorkItemTable.__k_UserId_ID);
-                    queryBuildRange3.value(Global.queryValue(PredefinedFunctions.curusrid()));
-                    queryBuildRange3.status(RangeStatus.Locked);
-                    queryBuildRange3 = queryBuildDataSource4.addRange(WorkflowWorkItemTable.__k_Status_ID);
-                    queryBuildRange3.value(Global.queryValue(WorkflowWorkItemStatus.Pending));
-                    queryBuildRange3.status(RangeStatus.Locked);
+                    workflowTableHeaderDataSource.enabled(true);
+                    QueryBuildRange workItemRange = workItemDataSource.addRange(WorkflowWorkItemTable.__k_UserId_ID);
+                    workItemRange.value(Global.queryValue(PredefinedFunctions.curusrid()));
+                    workItemRange.status(RangeStatus.Locked);
+                    workItemRange = workItemDataSource.addRange(WorkflowWorkItemTable.__k_Status_ID);
+                    workItemRange.value(Global.queryValue(WorkflowWorkItemStatus.Pending));
+                    workItemRange.status(RangeStatus.Locked);
                 }
-                bool flag2 = CastHelper.ToBoolean(VendParameters.find().CalculateInvoiceTotal);
-                this.InvoiceTotal.visible(flag2);
-                this.VendInvoiceJour_InvoiceAmount.visible(flag2);
-                this.VendInvoiceInfoTable_ds.query().dataSourceTable(VendInvoiceTotalAccountingDistributionSum.__k_VendInvoiceTotalAccountingDistributionSumId).enabled(flag2);
+                bool calculateInvoiceTotal = CastHelper.ToBoolean(VendParameters.find().CalculateInvoiceTotal);
+                this.InvoiceTotal.visible(calculateInvoiceTotal);
+                this.VendInvoiceJour_InvoiceAmount.visible(calculateInvoiceTotal);
+                this.VendInvoiceInfoTable_ds.query().dataSourceTable(VendInvoiceTotalAccountingDistributionSum.__k_VendInvoiceTotalAccountingDistributionSumId).enabled(calculateInvoiceTotal);
                 this.workflowActionPaneGridControls = DLWIPWorkflowActionPaneControls.construct(this, this.VendInvoiceInfoTable_ds, this.ApplicationBar, this.WorkflowButtonGroup);
                 if (DLWIPInvoice.initPostEventHandler != null)
                 {
@@ -261,7 +261,7 @@ public partial class DLWIPInvoice : FormRun
         finally
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::init", 105u);
-            if (flag)
+            if (publisherScopeEntered)
             {
                 ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.init", 1, "ixsalio");
             }
@@ -359,11 +359,11 @@ public partial class DLWIPInvoice : FormRun
     public void openVendEditInvoiceCore([In] SysAppCRUDOperation _crudMode)
     {
         XppPrePostArgs xppPrePostArgs = default;
-        bool flag = false;
+        bool publisherScopeEntered = false;
         try
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::openVendEditInvoice", 214u);
-            flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.openVendEditInvoice", 1, "ixsalio");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.openVendEditInvoice", 1, "ixsalio");
             if (DLWIPInvoice.openVendEditInvoicePreEventHandler != null || DLWIPInvoice.openVendEditInvoicePostEventHandler != null)
             {
                 xppPrePostArgs = new XppPrePostArgs(this);
@@ -416,7 +416,7 @@ public partial class DLWIPInvoice : FormRun
         finally
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::openVendEditInvoice", 214u);
-            if (flag)
+            if (publisherScopeEntered)
             {
                 ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.openVendEditInvoice", 1, "ixsalio");
             }
@@ -475,12 +475,12 @@ public partial class DLWIPInvoice : FormRun
 
     public void updateWorkflowControlsCore()
     {
-        bool flag = false;
+        bool publisherScopeEntered = false;
         XppPrePostArgs xppPrePostArgs = default;
         try
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::updateWorkflowControls", 238u);
-            flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.updateWorkflowControls", 1, "ixsalio");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.updateWorkflowControls", 1, "ixsalio");
             if (DLWIPInvoice.updateWorkflowControlsPreEventHandler != null || DLWIPInvoice.updateWorkflowControlsPostEventHandler != null)
             {
                 xppPrePostArgs = new XppPrePostArgs(this);
@@ -500,7 +500,7 @@ public partial class DLWIPInvoice : FormRun
         finally
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::updateWorkflowControls", 238u);
-            if (flag)
+            if (publisherScopeEntered)
             {
                 ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.updateWorkflowControls", 1, "ixsalio");
             }
@@ -533,12 +533,12 @@ public partial class DLWIPInvoice : FormRun
     public bool canSubmitToWorkflowCore()
     {
         XppPrePostArgs xppPrePostArgs = default;
-        bool flag = false;
-        bool flag2;
+        bool publisherScopeEntered = false;
+        bool canSubmit;
         try
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::canSubmitToWorkflow", 243u);
-            flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.canSubmitToWorkflow", 1, "ixsalio");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.canSubmitToWorkflow", 1, "ixsalio");
             if (DLWIPInvoice.canSubmitToWorkflowPreEventHandler != null || DLWIPInvoice.canSubmitToWorkflowPostEventHandler != null)
             {
                 xppPrePostArgs = new XppPrePostArgs(this);
@@ -547,34 +547,34 @@ public partial class DLWIPInvoice : FormRun
                     DLWIPInvoice.canSubmitToWorkflowPreEventHandler(xppPrePostArgs);
                 }
             }
-            flag2 = this.VendInvoiceInfoTable.canSubmitToWorkflow();
+            canSubmit = this.VendInvoiceInfoTable.canSubmitToWorkflow();
             if (DLWIPInvoice.canSubmitToWorkflowPostEventHandler != null)
             {
                 xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                xppPrePostArgs.setReturnValue(flag2);
+                xppPrePostArgs.setReturnValue(canSubmit);
                 DLWIPInvoice.canSubmitToWorkflowPostEventHandler(xppPrePostArgs);
-                flag2 = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
+                canSubmit = CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
             }
         }
         finally
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::canSubmitToWorkflow", 243u);
-            if (flag)
+            if (publisherScopeEntered)
             {
                 ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.canSubmitToWorkflow", 1, "ixsalio");
             }
         }
-        return flag2;
+        return canSubmit;
     }
 
     [GeneratedCode("xppc", "7.0.0.0")]
     public override void __InitMember()
     {
-        bool flag = false;
+        bool publisherScopeEntered = false;
         try
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::__InitMember", 0u);
-            flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.__InitMember", 1, "ixsalio");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.__InitMember", 1, "ixsalio");
             this.DLWIPInvoice_ds = (DLWIPInvoiceDataSource)base.dataSource("DLWIPInvoice");
             this.VendInvoiceInfoTable_ds = (VendInvoiceInfoTableDataSource)base.dataSource("VendInvoiceInfoTable");
             this.VendInvoiceJour_ds = (VendInvoiceJourDataSource)base.dataSource("VendInvoiceJour");
@@ -592,7 +592,7 @@ public partial class DLWIPInvoice : FormRun
         finally
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::__InitMember", 0u);
-            if (flag)
+            if (publisherScopeEntered)
             {
                 ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.__InitMember", 1, "ixsalio");
             }
@@ -602,11 +602,11 @@ public partial class DLWIPInvoice : FormRun
     [GeneratedCode("xppc", "7.0.0.0")]
     public override void __InitDataMethods()
     {
-        bool flag = false;
+        bool publisherScopeEntered = false;
         try
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::__InitDataMethods", 0u);
-            flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.__InitDataMethods", 1, "ixsalio");
+            publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.__InitDataMethods", 1, "ixsalio");
             this.addDisplayMethod("MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, "DLWIPInvoice", true);
             this.addDisplayMethod("checkIfLines", 1, 17, PredefinedFunctions.Typename2id("ImageRes"), 0, "VendInvoiceInfoTable", true);
             this.addDisplayMethod("checkIfMatchedStatus", 1, 4, 0, 0, "VendInvoiceInfoTable", true);
@@ -750,7 +750,7 @@ public partial class DLWIPInvoice : FormRun
         finally
         {
             XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice::__InitDataMethods", 0u);
-            if (flag)
+            if (publisherScopeEntered)
             {
                 ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.__InitDataMethods", 1, "ixsalio");
             }
@@ -1276,20 +1276,20 @@ public partial class DLWIPInvoice : FormRun
 
         public override int __nc17c2e91d92137fa308bd418()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             int result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+DLWIPInvoice::active", 258u);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.active", 1, "ixsalio");
-                int num = 0;
-                num = base.active();
-                result = num;
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.active", 1, "ixsalio");
+                int ret = 0;
+                ret = base.active();
+                result = ret;
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+DLWIPInvoice::active", 258u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.active", 1, "ixsalio");
                 }
@@ -1314,11 +1314,11 @@ public partial class DLWIPInvoice : FormRun
 
         public override void __n995b7d92b48676e535db934e()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+DLWIPInvoice::executeQuery", 272u);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.executeQuery", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.executeQuery", 1, "ixsalio");
                 int position = ((FormObjectSet)this).getPosition();
                 base.executeQuery();
                 if (position > 0)
@@ -1329,7 +1329,7 @@ public partial class DLWIPInvoice : FormRun
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+DLWIPInvoice::executeQuery", 272u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.executeQuery", 1, "ixsalio");
                 }
@@ -1385,17 +1385,17 @@ public partial class DLWIPInvoice : FormRun
 
         public override void jumpRef()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+InvoiceId::jumpRef", 284u);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.jumpRef", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.jumpRef", 1, "ixsalio");
                 this.element.openVendEditInvoice(SysAppCRUDOperation.CrudModeUpdate);
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+InvoiceId::jumpRef", 284u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.jumpRef", 1, "ixsalio");
                 }
@@ -1465,24 +1465,24 @@ public partial class DLWIPInvoice : FormRun
 
         public override int __nc17c2e91d92137fa308bd418()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             int result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+VendInvoiceInfoTable::active", 305u);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.active", 1, "ixsalio");
-                int num = 0;
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.active", 1, "ixsalio");
+                int ret = 0;
                 if (!string.IsNullOrEmpty(this.form.VendInvoiceInfoTable.dataAreaId) && !EqualHelper.Equal(this.form.VendInvoiceInfoTable.dataAreaId, PredefinedFunctions.curext()))
                 {
                     ((Application)global::Microsoft.Dynamics.Ax.Xpp.XppObjectBase.GetApplVar()).setDefaultCompany(this.form.VendInvoiceInfoTable.dataAreaId, false);
                 }
-                num = base.active();
-                result = num;
+                ret = base.active();
+                result = ret;
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+VendInvoiceInfoTable::active", 305u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.active", 1, "ixsalio");
                 }
@@ -1507,18 +1507,18 @@ public partial class DLWIPInvoice : FormRun
 
         public override void __n416a95b7536fb2a20e03c9e0()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+VendInvoiceInfoTable::selectionChanged", 311u);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.selectionChanged", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.selectionChanged", 1, "ixsalio");
                 base.selectionChanged();
                 this.element.updateWorkflowControls();
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+VendInvoiceInfoTable::selectionChanged", 311u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.selectionChanged", 1, "ixsalio");
                 }
@@ -1574,17 +1574,17 @@ public partial class DLWIPInvoice : FormRun
 
         public override void jumpRef()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+Num::jumpRef", 323u);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.jumpRef", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.jumpRef", 1, "ixsalio");
                 this.element.openVendEditInvoice(SysAppCRUDOperation.CrudModeUpdate);
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+Num::jumpRef", 323u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.jumpRef", 1, "ixsalio");
                 }
@@ -1654,18 +1654,18 @@ public partial class DLWIPInvoice : FormRun
 
         public override bool __na49bab703ea80748792ed031()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             bool result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+VendInvoiceJour::validateWrite", 338u);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.validateWrite", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.validateWrite", 1, "ixsalio");
                 result = true;
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+VendInvoiceJour::validateWrite", 338u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.validateWrite", 1, "ixsalio");
                 }
@@ -1690,16 +1690,16 @@ public partial class DLWIPInvoice : FormRun
 
         public override void __n844c8953813173cd205a812c()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+VendInvoiceJour::write", 347u);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.write", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.write", 1, "ixsalio");
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+VendInvoiceJour::write", 347u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.write", 1, "ixsalio");
                 }
@@ -1723,16 +1723,16 @@ public partial class DLWIPInvoice : FormRun
 
         public override void __nfeab8fa564988ffbd87ee622()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+VendInvoiceJour::delete", 356u);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.delete", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.delete", 1, "ixsalio");
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+VendInvoiceJour::delete", 356u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.delete", 1, "ixsalio");
                 }
@@ -1803,11 +1803,11 @@ public partial class DLWIPInvoice : FormRun
 
         public override void __nedf5550e2b3a412e32b4d4bc()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+VendInvoiceInfoListPageView::init", 376u);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.init", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.init", 1, "ixsalio");
                 base.init();
                 QueryBuildDataSource queryBuildDataSource = this.queryBuildDataSource();
                 queryBuildDataSource.addLink(VendInvoiceInfoTable.__k_TableRefId_ID, VendInvoiceInfoListPageView.__k_TableRefId_ID);
@@ -1816,7 +1816,7 @@ public partial class DLWIPInvoice : FormRun
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+VendInvoiceInfoListPageView::init", 376u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.init", 1, "ixsalio");
                 }
@@ -1872,17 +1872,17 @@ public partial class DLWIPInvoice : FormRun
 
         public override void clicked()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+Create::clicked", 389u);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.clicked", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.clicked", 1, "ixsalio");
                 this.element.openVendEditInvoice(SysAppCRUDOperation.CrudModeCreate);
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+Create::clicked", 389u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.clicked", 1, "ixsalio");
                 }
@@ -1938,17 +1938,17 @@ public partial class DLWIPInvoice : FormRun
 
         public override void clicked()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+Open::clicked", 402u);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.clicked", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.clicked", 1, "ixsalio");
                 this.element.openVendEditInvoice(SysAppCRUDOperation.CrudModeUpdate);
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+Open::clicked", 402u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.clicked", 1, "ixsalio");
                 }
@@ -2004,24 +2004,24 @@ public partial class DLWIPInvoice : FormRun
 
         public override bool modified()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             bool result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+CompanyFilter::modified", 420u);
-                flag = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.modified", 1, "ixsalio");
-                bool flag2 = base.modified();
-                if (flag2)
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("form:DLWIPInvoice.modified", 1, "ixsalio");
+                bool ret = base.modified();
+                if (ret)
                 {
                     this.form.filterHelper?.addSelectedCompaniesToDataSourceRange();
                     this.form.DLWIPInvoice_ds.executeQuery();
                 }
-                result = flag2;
+                result = ret;
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxForm_DLWIPInvoice.xpp", "Dynamics.AX.Application.Forms.DLWIPInvoice+CompanyFilter::modified", 420u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("form:DLWIPInvoice.modified", 1, "ixsalio");
                 }
@@ -2039,25 +2039,25 @@ public partial class DLWIPInvoice : FormRun
             Stack<int> stack2 = stack;
             if (stack != null && DLWIPInvoice.DLWIPInvoiceCoCHelper.initList != null && stack2.Count != 0)
             {
-                int num;
-                if ((num = stack2.Peek()) < DLWIPInvoice.DLWIPInvoiceCoCHelper.initList.Count)
+                int index;
+                if ((index = stack2.Peek()) < DLWIPInvoice.DLWIPInvoiceCoCHelper.initList.Count)
                 {
-                    while (num < DLWIPInvoice.DLWIPInvoiceCoCHelper.initTypeList.Count && !object.ReferenceEquals(instance.GetType(), DLWIPInvoice.DLWIPInvoiceCoCHelper.initTypeList[num]) && !instance.GetType().IsSubclassOf(DLWIPInvoice.DLWIPInvoiceCoCHelper.initTypeList[num]))
+                    while (index < DLWIPInvoice.DLWIPInvoiceCoCHelper.initTypeList.Count && !object.ReferenceEquals(instance.GetType(), DLWIPInvoice.DLWIPInvoiceCoCHelper.initTypeList[index]) && !instance.GetType().IsSubclassOf(DLWIPInvoice.DLWIPInvoiceCoCHelper.initTypeList[index]))
                     {
-                        num++;
+                        index++;
                     }
-                    if (num >= DLWIPInvoice.DLWIPInvoiceCoCHelper.initList.Count)
+                    if (index >= DLWIPInvoice.DLWIPInvoiceCoCHelper.initList.Count)
                     {
                         stack2.Pop();
-                        stack2.Push(num);
+                        stack2.Push(index);
                     }
                     else
                     {
-                        DLWIPInvoice.InitDelegate next = DLWIPInvoice.DLWIPInvoiceCoCHelper.initList[num];
+                        DLWIPInvoice.InitDelegate next = DLWIPInvoice.DLWIPInvoiceCoCHelper.initList[index];
                         DLWIPInvoice dLWIPInvoice = instance;
                         Stack<int> stack3 = stack2;
                         stack3.Pop();
-                        stack3.Push(num + 1);
+                        stack3.Push(index + 1);
                         next(dLWIPInvoice);
                         return;
                     }
@@ -2073,26 +2073,26 @@ public partial class DLWIPInvoice : FormRun
             Stack<int> stack2 = stack;
             if (stack != null && DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceList != null && stack2.Count != 0)
             {
-                int num;
-                if ((num = stack2.Peek()) < DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceList.Count)
+                int index;
+                if ((index = stack2.Peek()) < DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceList.Count)
                 {
-                    while (num < DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceTypeList.Count && !object.ReferenceEquals(instance.GetType(), DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceTypeList[num]) && !instance.GetType().IsSubclassOf(DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceTypeList[num]))
+                    while (index < DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceTypeList.Count && !object.ReferenceEquals(instance.GetType(), DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceTypeList[index]) && !instance.GetType().IsSubclassOf(DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceTypeList[index]))
                     {
-                        num++;
+                        index++;
                     }
-                    if (num >= DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceList.Count)
+                    if (index >= DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceList.Count)
                     {
                         stack2.Pop();
-                        stack2.Push(num);
+                        stack2.Push(index);
                     }
                     else
                     {
-                        DLWIPInvoice.OpenVendEditInvoiceDelegate next = DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceList[num];
+                        DLWIPInvoice.OpenVendEditInvoiceDelegate next = DLWIPInvoice.DLWIPInvoiceCoCHelper.openVendEditInvoiceList[index];
                         DLWIPInvoice dLWIPInvoice = instance;
                         SysAppCRUDOperation sysAppCRUDOperation = arg0;
                         Stack<int> stack3 = stack2;
                         stack3.Pop();
-                        stack3.Push(num + 1);
+                        stack3.Push(index + 1);
                         next(dLWIPInvoice, sysAppCRUDOperation);
                         return;
                     }
@@ -2108,25 +2108,25 @@ public partial class DLWIPInvoice : FormRun
             Stack<int> stack2 = stack;
             if (stack != null && DLWIPInvoice.DLWIPInvoiceCoCHelper.updateWorkflowControlsList != null && stack2.Count != 0)
             {
-                int num;
-                if ((num = stack2.Peek()) < DLWIPInvoice.DLWIPInvoiceCoCHelper.updateWorkflowControlsList.Count)
+                int index;
+                if ((index = stack2.Peek()) < DLWIPInvoice.DLWIPInvoiceCoCHelper.updateWorkflowControlsList.Count)
                 {
-                    while (num < DLWIPInvoice.DLWIPInvoiceCoCHelper.updateWorkflowControlsTypeList.Count && !object.ReferenceEquals(instance.GetType(), DLWIPInvoice.DLWIPInvoiceCoCHelper.updateWorkflowControlsTypeList[num]) && !instance.GetType().IsSubclassOf(DLWIPInvoice.DLWIPInvoiceCoCHelper.updateWorkflowControlsTypeList[num]))
+                    while (index < DLWIPInvoice.DLWIPInvoiceCoCHelper.updateWorkflowControlsTypeList.Count && !object.ReferenceEquals(instance.GetType(), DLWIPInvoice.DLWIPInvoiceCoCHelper.updateWorkflowControlsTypeList[index]) && !instance.GetType().IsSubclassOf(DLWIPInvoice.DLWIPInvoiceCoCHelper.updateWorkflowControlsTypeList[index]))
                     {
-                        num++;
+                        index++;
                     }
-                    if (num >= DLWIPInvoice.DLWIPInvoiceCoCHelper.updateWorkflowControlsList.Count)
+                    if (index >= DLWIPInvoice.DLWIPInvoiceCoCHelper.updateWorkflowControlsList.Count)
                     {
                         stack2.Pop();
-                        stack2.Push(num);
+                        stack2.Push(index);
                     }
                     else
                     {
-                        DLWIPInvoice.UpdateWorkflowControlsDelegate next = DLWIPInvoice.DLWIPInvoiceCoCHelper.updateWorkflowControlsList[num];
+                        DLWIPInvoice.UpdateWorkflowControlsDelegate next = DLWIPInvoice.DLWIPInvoiceCoCHelper.updateWorkflowControlsList[index];
                         DLWIPInvoice dLWIPInvoice = instance;
                         Stack<int> stack3 = stack2;
                         stack3.Pop();
-                        stack3.Push(num + 1);
+                        stack3.Push(index + 1);
                         next(dLWIPInvoice);
                         return;
                     }
@@ -2142,25 +2142,25 @@ public partial class DLWIPInvoice : FormRun
             Stack<int> stack2 = stack;
             if (stack != null && DLWIPInvoice.DLWIPInvoiceCoCHelper.canSubmitToWorkflowList != null && stack2.Count != 0)
             {
-                int num;
-                if ((num = stack2.Peek()) < DLWIPInvoice.DLWIPInvoiceCoCHelper.canSubmitToWorkflowList.Count)
+                int index;
+                if ((index = stack2.Peek()) < DLWIPInvoice.DLWIPInvoiceCoCHelper.canSubmitToWorkflowList.Count)
                 {
-                    while (num < DLWIPInvoice.DLWIPInvoiceCoCHelper.canSubmitToWorkflowTypeList.Count && !object.ReferenceEquals(instance.GetType(), DLWIPInvoice.DLWIPInvoiceCoCHelper.canSubmitToWorkflowTypeList[num]) && !instance.GetType().IsSubclassOf(DLWIPInvoice.DLWIPInvoiceCoCHelper.canSubmitToWorkflowTypeList[num]))
+                    while (index < DLWIPInvoice.DLWIPInvoiceCoCHelper.canSubmitToWorkflowTypeList.Count && !object.ReferenceEquals(instance.GetType(), DLWIPInvoice.DLWIPInvoiceCoCHelper.canSubmitToWorkflowTypeList[index]) && !instance.GetType().IsSubclassOf(DLWIPInvoice.DLWIPInvoiceCoCHelper.canSubmitToWorkflowTypeList[index]))
                     {
-                        num++;
+                        index++;
                     }
-                    if (num >= DLWIPInvoice.DLWIPInvoiceCoCHelper.canSubmitToWorkflowList.Count)
+                    if (index >= DLWIPInvoice.DLWIPInvoiceCoCHelper.canSubmitToWorkflowList.Count)
                     {
                         stack2.Pop();
-                        stack2.Push(num);
+                        stack2.Push(index);
                     }
                     else
                     {
-                        DLWIPInvoice.CanSubmitToWorkflowDelegate next = DLWIPInvoice.DLWIPInvoiceCoCHelper.canSubmitToWorkflowList[num];
+                        DLWIPInvoice.CanSubmitToWorkflowDelegate next = DLWIPInvoice.DLWIPInvoiceCoCHelper.canSubmitToWorkflowList[index];
                         DLWIPInvoice dLWIPInvoice = instance;
                         Stack<int> stack3 = stack2;
                         stack3.Pop();
-                        stack3.Push(num + 1);
+                        stack3.Push(index + 1);
                         return next(dLWIPInvoice);
                     }
                 }
