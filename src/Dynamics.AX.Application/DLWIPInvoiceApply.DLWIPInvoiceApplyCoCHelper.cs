@@ -9,16 +9,16 @@ namespace Dynamics.AX.Application
     {
         public class DLWIPInvoiceApplyCoCHelper
         {
-            public static List<ew> runList = new List<ew>(4);
+            public static List<RunDelegate> runList = new List<RunDelegate>(4);
 
             public static List<System.Type> runTypeList = new List<System.Type>(4);
 
-            public static List<ex> updateAccountingDistributionList = new List<ex>(4);
+            public static List<UpdateAccountingDistributionDelegate> updateAccountingDistributionList = new List<UpdateAccountingDistributionDelegate>(4);
 
             public static List<System.Type> updateAccountingDistributionTypeList = new List<System.Type>(4);
 
             [DebuggerHidden]
-            public static void ath(DLWIPInvoiceApply instance)
+            public static void nextRun(DLWIPInvoiceApply instance)
             {
                 var stackDLWIPInvoiceApplyCoCHelperrun = instance.getCallStack("run");
                 var stackDLWIPInvoiceApplyCoCHelperrun1 = stackDLWIPInvoiceApplyCoCHelperrun;
@@ -53,11 +53,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                instance.akd();
+                instance.runCore();
             }
 
             [DebuggerHidden]
-            public static void ati(DLWIPInvoiceApply  instance,VendInvoiceInfoLine  arg0,Int64  arg1)
+            public static void nextUpdateAccountingDistribution(DLWIPInvoiceApply  instance,VendInvoiceInfoLine  arg0,Int64  arg1)
             {
                 var stackDLWIPInvoiceApplyCoCHelperupdateAccountingDistribution = instance.getCallStack("updateAccountingDistribution");
                 var stackDLWIPInvoiceApplyCoCHelperupdateAccountingDistribution1 = stackDLWIPInvoiceApplyCoCHelperupdateAccountingDistribution;

@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
         {
             if (DLWIPInvoiceApplyCoCHelper.runList.Count <= 0)
             {
-                akd();
+                runCore();
             }
             else
             {
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     stackDLWIPInvoiceApplyrun1.Push(0);
-                    DLWIPInvoiceApplyCoCHelper.ath(this);
+                    DLWIPInvoiceApplyCoCHelper.nextRun(this);
                 }
                 finally
                 {
@@ -72,24 +72,24 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public void akd()
+        public void runCore()
         {
             var prefixGuard = SetPrefixGuard.CreateSetPrefixGuard();
             XppPrePostArgs xppPrePostArgsapp = null;
-            bool flag = false;
+            bool scopeEntered = false;
             try
             {
-                flag = false;
+                scopeEntered = false;
                 try
                 {
                     XppTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPInvoiceApply.xpp", "Dynamics.AX.Application.DLWIPInvoiceApply::run", 17u);
-                    flag = ManagedSessionState.EnterPublisherScope("class:DLWIPInvoiceApply.run", 1, "ixsalio");
-                    if (aka != null || akb != null)
+                    scopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPInvoiceApply.run", 1, "ixsalio");
+                    if (runPreHandler != null || runPostHandler != null)
                     {
                         xppPrePostArgsapp = new XppPrePostArgs(this);
-                        if (aka != null)
+                        if (runPreHandler != null)
                         {
-                            aka(xppPrePostArgsapp);
+                            runPreHandler(xppPrePostArgsapp);
                         }
                     }
                     prefixGuard.PushPrefix(getPrefix());
@@ -105,16 +105,16 @@ namespace Dynamics.AX.Application
                 {
                     prefixGuard.Dispose();
                 }
-                if (akb != null)
+                if (runPostHandler != null)
                 {
                     xppPrePostArgsapp.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    akb(xppPrePostArgsapp);
+                    runPostHandler(xppPrePostArgsapp);
                 }
             }
             finally
             {
                 XppTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPInvoiceApply.xpp", "Dynamics.AX.Application.DLWIPInvoiceApply::run", 17u);
-                if (flag)
+                if (scopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWIPInvoiceApply.run", 1, "ixsalio");
                 }
@@ -126,12 +126,12 @@ namespace Dynamics.AX.Application
             try
             {
                 XppTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPInvoiceApply.xpp", "Dynamics.AX.Application.DLWIPInvoiceApply::validate", 33u);
-                var flag = true;
+                var isValid = true;
                 if (!string.IsNullOrEmpty(this.vendInvoiceInfoTable.ledgerVoucher()))
                 {
-                    flag = Global.checkFailed(LabelHelper.GetLabel(@"DLWIP", @"DLWIP028"));
+                    isValid = Global.checkFailed(LabelHelper.GetLabel(@"DLWIP", @"DLWIP028"));
                 }
-                return flag;
+                return isValid;
             }
             finally
             {
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     stackDLWIPInvoiceApplyupdateAccountingDistribution1.Push(0);
-                    DLWIPInvoiceApplyCoCHelper.ati(this, _vendInvoiceInfoLine, _sourceLedgerDimension);
+                    DLWIPInvoiceApplyCoCHelper.nextUpdateAccountingDistribution(this, _vendInvoiceInfoLine, _sourceLedgerDimension);
                 }
                 finally
                 {
@@ -220,11 +220,11 @@ namespace Dynamics.AX.Application
 
         protected void updateAccountingDistributionCore([In] VendInvoiceInfoLine _vendInvoiceInfoLine,[In] Int64 _sourceLedgerDimension)
         {
-            bool flag = false;
+            bool scopeEntered = false;
             try
             {
                 XppTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPInvoiceApply.xpp", "Dynamics.AX.Application.DLWIPInvoiceApply::updateAccountingDistribution", 81u);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWIPInvoiceApply.updateAccountingDistribution", 1, "ixsalio");
+                scopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPInvoiceApply.updateAccountingDistribution", 1, "ixsalio");
                 SourceDocumentProcessorFacade.submitSourceDocumentLineImplementation(CastHelper.CastCommon<SourceDocumentLineImplementation>(_vendInvoiceInfoLine, (CommonCastMode)1, default(CommonCastContext)), true, SourceDocumentLineAccountingStatus.FullyDistributed);
                 AccountingDistribution accountingDistribution = new AccountingDistribution();
 
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPInvoiceApply.xpp", "Dynamics.AX.Application.DLWIPInvoiceApply::updateAccountingDistribution", 81u);
-                if (flag)
+                if (scopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWIPInvoiceApply.updateAccountingDistribution", 1, "ixsalio");
                 }

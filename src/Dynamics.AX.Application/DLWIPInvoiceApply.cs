@@ -9,16 +9,16 @@ namespace Dynamics.AX.Application
 
         public VendInvoiceInfoTable vendInvoiceInfoTable;
 
-        public static XppPrePostDelegate aka;
+        public static XppPrePostDelegate runPreHandler;
 
-        public static XppPrePostDelegate akb;
+        public static XppPrePostDelegate runPostHandler;
 
         protected abstract string getPrefix();
 
         protected abstract void createNewLines();
 
-        public delegate void ew(DLWIPInvoiceApply p0);
+        public delegate void RunDelegate(DLWIPInvoiceApply p0);
 
-        public delegate void ex(DLWIPInvoiceApply p0, VendInvoiceInfoLine p1, Int64 p2);
+        public delegate void UpdateAccountingDistributionDelegate(DLWIPInvoiceApply p0, VendInvoiceInfoLine p1, Int64 p2);
     }
 }
