@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Runtime.CompilerServices.ConditionalWeakTable<Dynamics.AX.Application.VendInvoiceInfoTable, DLWIPVendInvoiceInfoTableTable_Extension> __HostToExtensionMap__;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajc;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate validateWritePreHandler;
         
         [System.Diagnostics.DebuggerHidden()]
         public DLWIPVendInvoiceInfoTableTable_Extension()
@@ -32,12 +32,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceInfoTableTable_Extension" +
                         ".xpp", "Dynamics.AX.Application.DLWIPVendInvoiceInfoTableTable_Extension::validateWrite", 38);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceInfoTableTable_Extension.validateWrite", 1, "ixsalio");
-                if (ajc != null || ajd != null)
+                if (validateWritePreHandler != null || validateWritePostHandler != null)
                 {
                     eventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (ajc != null)
+                    if (validateWritePreHandler != null)
                     {
-                        ajc(eventArgs);
+                        validateWritePreHandler(eventArgs);
                     }
                 }
                 isValid = Dynamics.AX.Application.VendInvoiceInfoTable.VendInvoiceInfoTableCoCHelper.__na49bab703ea80748792ed031(@this);
@@ -61,11 +61,11 @@ namespace Dynamics.AX.Application
                     Global.checkFailed(LabelHelper.GetLabel("DLWIP", "DLWIP102"));
                 }
                 result = isValid;
-                if (ajd != null)
+                if (validateWritePostHandler != null)
                 {
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    ajd(eventArgs);
+                    validateWritePostHandler(eventArgs);
                     result = CastHelper.ToBoolean(eventArgs.getReturnValue());
                 }
             }
@@ -81,9 +81,9 @@ namespace Dynamics.AX.Application
             return result;
         }
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajd;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate validateWritePostHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aje;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initValuePreHandler;
         
         public static void initValue([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable @this)
         {
@@ -96,22 +96,22 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceInfoTableTable_Extension" +
                         ".xpp", "Dynamics.AX.Application.DLWIPVendInvoiceInfoTableTable_Extension::initValue", 45);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceInfoTableTable_Extension.initValue", 1, "ixsalio");
-                if (aje != null || ajf != null)
+                if (initValuePreHandler != null || initValuePostHandler != null)
                 {
                     eventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (aje != null)
+                    if (initValuePreHandler != null)
                     {
-                        aje(eventArgs);
+                        initValuePreHandler(eventArgs);
                     }
                 }
                 methodName = "initValue";
                 callArgs[0] = @this;
                 Microsoft.Dynamics.Ax.Xpp.CommonChainOfCommandManager.MakeCoCNextCall(methodName, callArgs);
                 ((Microsoft.Dynamics.Ax.Xpp.Common)(@this)).setFieldValue("dlwipInvoiceId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Dynamics.AX.Application.NumberSeq.newGetNum(Dynamics.AX.Application.DLWIPParameters.numRefInvoiceId()).num(), "DLWIPInvoiceId"));
-                if (ajf != null)
+                if (initValuePostHandler != null)
                 {
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    ajf(eventArgs);
+                    initValuePostHandler(eventArgs);
                 }
             }
             finally
@@ -125,9 +125,9 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajf;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate initValuePostHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajg;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate insertPreHandler;
         
         public static void insert([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable @this, [System.Runtime.InteropServices.In()] System.Boolean _defaultRelatedTables)
         {
@@ -138,13 +138,13 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceInfoTableTable_Extension" +
                         ".xpp", "Dynamics.AX.Application.DLWIPVendInvoiceInfoTableTable_Extension::insert", 63);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceInfoTableTable_Extension.insert", 1, "ixsalio");
-                if (ajg != null || ajh != null)
+                if (insertPreHandler != null || insertPostHandler != null)
                 {
                     eventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (ajg != null)
+                    if (insertPreHandler != null)
                     {
                         eventArgs.addArg("_defaultRelatedTables", _defaultRelatedTables);
-                        ajg(eventArgs);
+                        insertPreHandler(eventArgs);
                         _defaultRelatedTables = CastHelper.ToBoolean(eventArgs.getArg("_defaultRelatedTables"));
                     }
                 }
@@ -157,11 +157,11 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.VendInvoiceInfoTable.VendInvoiceInfoTableCoCHelper.__n46720a636037894659642cf8(@this, _defaultRelatedTables, false);
                 Dynamics.AX.Application.DLWIPInvoiceCreate.construct(@this).run();
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
-                if (ajh != null)
+                if (insertPostHandler != null)
                 {
                     eventArgs.setArg("_defaultRelatedTables", _defaultRelatedTables);
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    ajh(eventArgs);
+                    insertPostHandler(eventArgs);
                 }
             }
             finally
@@ -175,9 +175,9 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajh;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate insertPostHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aji;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate updatePreHandler;
         
         public static void update([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable @this)
         {
@@ -189,12 +189,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceInfoTableTable_Extension" +
                         ".xpp", "Dynamics.AX.Application.DLWIPVendInvoiceInfoTableTable_Extension::update", 76);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceInfoTableTable_Extension.update", 1, "ixsalio");
-                if (aji != null || ajj != null)
+                if (updatePreHandler != null || updatePostHandler != null)
                 {
                     eventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (aji != null)
+                    if (updatePreHandler != null)
                     {
-                        aji(eventArgs);
+                        updatePreHandler(eventArgs);
                     }
                 }
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
@@ -202,10 +202,10 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.VendInvoiceInfoTable.VendInvoiceInfoTableCoCHelper.__n32602140ce0e22558b25fdd0(@this);
                 Dynamics.AX.Application.DLWIPInvoiceSynchronize.constructFromVendInvoiceInfoTable(@this, originalRecord).run();
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
-                if (ajj != null)
+                if (updatePostHandler != null)
                 {
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    ajj(eventArgs);
+                    updatePostHandler(eventArgs);
                 }
             }
             finally
@@ -219,11 +219,11 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajj;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate updatePostHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajk;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DLWIPFindInvoiceIdPreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajl;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DLWIPFindInvoiceIdPostHandler;
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
@@ -241,14 +241,14 @@ namespace Dynamics.AX.Application
                 {
                     _forUpdate = false;
                 }
-                if (ajk != null || ajl != null)
+                if (DLWIPFindInvoiceIdPreHandler != null || DLWIPFindInvoiceIdPostHandler != null)
                 {
                     eventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (ajk != null)
+                    if (DLWIPFindInvoiceIdPreHandler != null)
                     {
                         eventArgs.addArg("_invoiceId", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_invoiceId, "DLWIPInvoiceId"));
                         eventArgs.addArg("_forUpdate", _forUpdate);
-                        ajk(eventArgs);
+                        DLWIPFindInvoiceIdPreHandler(eventArgs);
                         _invoiceId = CastHelper.ObjectToString(eventArgs.getArg("_invoiceId"));
                         _forUpdate = CastHelper.ToBoolean(eventArgs.getArg("_forUpdate"));
                     }
@@ -262,13 +262,13 @@ namespace Dynamics.AX.Application
                 ((Microsoft.Dynamics.Ax.Xpp.Common)(vendInvoiceInfoTable)).EndFind();
                 ((Microsoft.Dynamics.Ax.Xpp.Common)(vendInvoiceInfoTable)).selectForUpdate(_forUpdate);
                 result = vendInvoiceInfoTable;
-                if (ajl != null)
+                if (DLWIPFindInvoiceIdPostHandler != null)
                 {
                     eventArgs.setArg("_invoiceId", _invoiceId);
                     eventArgs.setArg("_forUpdate", _forUpdate);
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    ajl(eventArgs);
+                    DLWIPFindInvoiceIdPostHandler(eventArgs);
                     Microsoft.Dynamics.Ax.Xpp.Common common = CastHelper.ObjectToCommon(eventArgs.getReturnValue());
                     if (((common != null)            
                                 && (typeof(Microsoft.Dynamics.Ax.Xpp.Common) != common.GetType())))
@@ -306,9 +306,9 @@ namespace Dynamics.AX.Application
             return DLWIPFindInvoiceId(_invoiceId, _forUpdate, false);
         }
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajm;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DLWIPVendInvoiceAmountPreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajn;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DLWIPVendInvoiceAmountPostHandler;
         
         [Dynamics.AX.Application.Attributes.SysClientCacheDataMethodAttribute(true)]
         public static decimal DLWIPVendInvoiceAmount([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable @this)
@@ -321,12 +321,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceInfoTableTable_Extension" +
                         ".xpp", "Dynamics.AX.Application.DLWIPVendInvoiceInfoTableTable_Extension::DLWIPVendInvoiceAmount", 99);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceInfoTableTable_Extension.DLWIPVendInvoiceAmount", 1, "ixsalio");
-                if (ajm != null || ajn != null)
+                if (DLWIPVendInvoiceAmountPreHandler != null || DLWIPVendInvoiceAmountPostHandler != null)
                 {
                     eventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (ajm != null)
+                    if (DLWIPVendInvoiceAmountPreHandler != null)
                     {
-                        ajm(eventArgs);
+                        DLWIPVendInvoiceAmountPreHandler(eventArgs);
                     }
                 }
                 Dynamics.AX.Application.PurchTotals purchTotals = Dynamics.AX.Application.PurchTotals.newParmTable(CastHelper.CastCommon<Dynamics.AX.Application.VendDocumentTableMap>(@this, Microsoft.Dynamics.Ax.Xpp.CommonCastMode.noTTSAbortIfNotFound, Microsoft.Dynamics.Ax.Xpp.CommonCastContext.standard), Dynamics.AX.Application.ExtensibleEnumValues.PurchUpdate_Values.All, @this.ParmId, "", @this.Ordering);
@@ -337,11 +337,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(fieldIdx, 0, fieldIds);
                 object[] displayFields = purchTotals_2.displayFields(fieldIds);
                 result = CastHelper.ObjectToReal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(displayFields, Dynamics.AX.Application.PurchTotals.posTotalAmount()));
-                if (ajn != null)
+                if (DLWIPVendInvoiceAmountPostHandler != null)
                 {
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    ajn(eventArgs);
+                    DLWIPVendInvoiceAmountPostHandler(eventArgs);
                     result = CastHelper.ObjectToReal(eventArgs.getReturnValue());
                 }
             }
@@ -357,9 +357,9 @@ namespace Dynamics.AX.Application
             return result;
         }
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajo;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DLWIPTaxAmountPreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajp;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DLWIPTaxAmountPostHandler;
         
         [Dynamics.AX.Application.Attributes.SysClientCacheDataMethodAttribute(true)]
         public static decimal DLWIPTaxAmount([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable @this)
@@ -372,12 +372,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceInfoTableTable_Extension" +
                         ".xpp", "Dynamics.AX.Application.DLWIPVendInvoiceInfoTableTable_Extension::DLWIPTaxAmount", 110);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceInfoTableTable_Extension.DLWIPTaxAmount", 1, "ixsalio");
-                if (ajo != null || ajp != null)
+                if (DLWIPTaxAmountPreHandler != null || DLWIPTaxAmountPostHandler != null)
                 {
                     eventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (ajo != null)
+                    if (DLWIPTaxAmountPreHandler != null)
                     {
-                        ajo(eventArgs);
+                        DLWIPTaxAmountPreHandler(eventArgs);
                     }
                 }
                 Dynamics.AX.Application.PurchTotals purchTotals = Dynamics.AX.Application.PurchTotals.newParmTable(CastHelper.CastCommon<Dynamics.AX.Application.VendDocumentTableMap>(@this, Microsoft.Dynamics.Ax.Xpp.CommonCastMode.noTTSAbortIfNotFound, Microsoft.Dynamics.Ax.Xpp.CommonCastContext.standard), Dynamics.AX.Application.ExtensibleEnumValues.PurchUpdate_Values.All, @this.ParmId, "", @this.Ordering);
@@ -388,11 +388,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(fieldIdx, 0, fieldIds);
                 object[] displayFields = purchTotals_2.displayFields(fieldIds);
                 result = CastHelper.ObjectToReal(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(displayFields, Dynamics.AX.Application.PurchTotals.posTaxTotal()));
-                if (ajp != null)
+                if (DLWIPTaxAmountPostHandler != null)
                 {
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    ajp(eventArgs);
+                    DLWIPTaxAmountPostHandler(eventArgs);
                     result = CastHelper.ObjectToReal(eventArgs.getReturnValue());
                 }
             }
@@ -408,9 +408,9 @@ namespace Dynamics.AX.Application
             return result;
         }
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajq;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DLWIPInvoiceAmountDeviationPreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajr;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DLWIPInvoiceAmountDeviationPostHandler;
         
         [Dynamics.AX.Application.Attributes.SysClientCacheDataMethodAttribute(true)]
         public static decimal DLWIPInvoiceAmountDeviation([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable @this)
@@ -423,12 +423,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceInfoTableTable_Extension" +
                         ".xpp", "Dynamics.AX.Application.DLWIPVendInvoiceInfoTableTable_Extension::DLWIPInvoiceAmountDeviation", 121);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceInfoTableTable_Extension.DLWIPInvoiceAmountDeviation", 1, "ixsalio");
-                if (ajq != null || ajr != null)
+                if (DLWIPInvoiceAmountDeviationPreHandler != null || DLWIPInvoiceAmountDeviationPostHandler != null)
                 {
                     eventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (ajq != null)
+                    if (DLWIPInvoiceAmountDeviationPreHandler != null)
                     {
-                        ajq(eventArgs);
+                        DLWIPInvoiceAmountDeviationPreHandler(eventArgs);
                     }
                 }
                 Dynamics.AX.Application.PurchTotals purchTotals = Dynamics.AX.Application.PurchTotals.newParmTable(CastHelper.CastCommon<Dynamics.AX.Application.VendDocumentTableMap>(@this, Microsoft.Dynamics.Ax.Xpp.CommonCastMode.noTTSAbortIfNotFound, Microsoft.Dynamics.Ax.Xpp.CommonCastContext.standard), Dynamics.AX.Application.ExtensibleEnumValues.PurchUpdate_Values.All, @this.ParmId, "", @this.Ordering);
@@ -439,11 +439,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(fieldIdx, 0, fieldIds);
                 object[] displayFields = purchTotals_2.displayFields(fieldIds);
                 result = CastHelper.ObjectToReal(Microsoft.Dynamics.Ax.Xpp.MinusHelper.Minus(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(displayFields, Dynamics.AX.Application.PurchTotals.posTotalAmount()), @this.ImportedAmount));
-                if (ajr != null)
+                if (DLWIPInvoiceAmountDeviationPostHandler != null)
                 {
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    ajr(eventArgs);
+                    DLWIPInvoiceAmountDeviationPostHandler(eventArgs);
                     result = CastHelper.ObjectToReal(eventArgs.getReturnValue());
                 }
             }
@@ -459,9 +459,9 @@ namespace Dynamics.AX.Application
             return result;
         }
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajs;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DLWIPTaxAmountDeviationPreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajt;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DLWIPTaxAmountDeviationPostHandler;
         
         [Dynamics.AX.Application.Attributes.SysClientCacheDataMethodAttribute(true)]
         public static decimal DLWIPTaxAmountDeviation([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable @this)
@@ -474,12 +474,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceInfoTableTable_Extension" +
                         ".xpp", "Dynamics.AX.Application.DLWIPVendInvoiceInfoTableTable_Extension::DLWIPTaxAmountDeviation", 132);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceInfoTableTable_Extension.DLWIPTaxAmountDeviation", 1, "ixsalio");
-                if (ajs != null || ajt != null)
+                if (DLWIPTaxAmountDeviationPreHandler != null || DLWIPTaxAmountDeviationPostHandler != null)
                 {
                     eventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (ajs != null)
+                    if (DLWIPTaxAmountDeviationPreHandler != null)
                     {
-                        ajs(eventArgs);
+                        DLWIPTaxAmountDeviationPreHandler(eventArgs);
                     }
                 }
                 Dynamics.AX.Application.PurchTotals purchTotals = Dynamics.AX.Application.PurchTotals.newParmTable(CastHelper.CastCommon<Dynamics.AX.Application.VendDocumentTableMap>(@this, Microsoft.Dynamics.Ax.Xpp.CommonCastMode.noTTSAbortIfNotFound, Microsoft.Dynamics.Ax.Xpp.CommonCastContext.standard), Dynamics.AX.Application.ExtensibleEnumValues.PurchUpdate_Values.All, @this.ParmId, "", @this.Ordering);
@@ -490,11 +490,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(fieldIdx, 0, fieldIds);
                 object[] displayFields = purchTotals_2.displayFields(fieldIds);
                 result = CastHelper.ObjectToReal(Microsoft.Dynamics.Ax.Xpp.MinusHelper.Minus(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(displayFields, Dynamics.AX.Application.PurchTotals.posTaxTotal()), @this.ImportedSalesTax));
-                if (ajt != null)
+                if (DLWIPTaxAmountDeviationPostHandler != null)
                 {
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    ajt(eventArgs);
+                    DLWIPTaxAmountDeviationPostHandler(eventArgs);
                     result = CastHelper.ObjectToReal(eventArgs.getReturnValue());
                 }
             }
@@ -510,9 +510,9 @@ namespace Dynamics.AX.Application
             return result;
         }
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aju;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate determineAccessToWorkflowActionsPreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajv;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate determineAccessToWorkflowActionsPostHandler;
         
         public static bool determineAccessToWorkflowActions([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable @this, [System.Runtime.InteropServices.In()] string _action)
         {
@@ -525,13 +525,13 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceInfoTableTable_Extension" +
                         ".xpp", "Dynamics.AX.Application.DLWIPVendInvoiceInfoTableTable_Extension::determineAccessToWorkflowActions", 145);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceInfoTableTable_Extension.determineAccessToWorkflowActions", 1, "ixsalio");
-                if (aju != null || ajv != null)
+                if (determineAccessToWorkflowActionsPreHandler != null || determineAccessToWorkflowActionsPostHandler != null)
                 {
                     eventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (aju != null)
+                    if (determineAccessToWorkflowActionsPreHandler != null)
                     {
                         eventArgs.addArg("_action", _action);
-                        aju(eventArgs);
+                        determineAccessToWorkflowActionsPreHandler(eventArgs);
                         _action = CastHelper.ObjectToString(eventArgs.getArg("_action"));
                     }
                 }
@@ -544,12 +544,12 @@ namespace Dynamics.AX.Application
                 {
                     result = baseResult;
                 }
-                if (ajv != null)
+                if (determineAccessToWorkflowActionsPostHandler != null)
                 {
                     eventArgs.setArg("_action", _action);
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    ajv(eventArgs);
+                    determineAccessToWorkflowActionsPostHandler(eventArgs);
                     result = CastHelper.ToBoolean(eventArgs.getReturnValue());
                 }
             }
@@ -565,9 +565,9 @@ namespace Dynamics.AX.Application
             return result;
         }
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajw;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate modifiedFieldPreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajx;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate modifiedFieldPostHandler;
         
         public static void modifiedField([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable @this, [System.Runtime.InteropServices.In()] int _fieldId)
         {
@@ -578,13 +578,13 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceInfoTableTable_Extension" +
                         ".xpp", "Dynamics.AX.Application.DLWIPVendInvoiceInfoTableTable_Extension::modifiedField", 157);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceInfoTableTable_Extension.modifiedField", 1, "ixsalio");
-                if (ajw != null || ajx != null)
+                if (modifiedFieldPreHandler != null || modifiedFieldPostHandler != null)
                 {
                     eventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (ajw != null)
+                    if (modifiedFieldPreHandler != null)
                     {
                         eventArgs.addArg("_fieldId", _fieldId);
-                        ajw(eventArgs);
+                        modifiedFieldPreHandler(eventArgs);
                         _fieldId = CastHelper.ObjectToInt(eventArgs.getArg("_fieldId"));
                     }
                 }
@@ -594,11 +594,11 @@ namespace Dynamics.AX.Application
                     ((Microsoft.Dynamics.Ax.Xpp.Common)(@this)).setFieldValue("DLWIPMainContactWorker", Dynamics.AX.Application.VendTable.find(@this.InvoiceAccount).MainContactWorker);
                     ((Microsoft.Dynamics.Ax.Xpp.Common)(@this)).setFieldValue("DLWIPVendGroup", Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(dlwipResolveVendGroup(@this), "VendGroupId"));
                 }
-                if (ajx != null)
+                if (modifiedFieldPostHandler != null)
                 {
                     eventArgs.setArg("_fieldId", _fieldId);
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    ajx(eventArgs);
+                    modifiedFieldPostHandler(eventArgs);
                 }
             }
             finally
@@ -612,9 +612,9 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajy;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DLWIPBankIbanNumberPreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate ajz;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate DLWIPBankIbanNumberPostHandler;
         
         [Dynamics.AX.Application.Attributes.SysClientCacheDataMethodAttribute(true)]
         public static string DLWIPBankIbanNumber([System.Runtime.InteropServices.In()] Dynamics.AX.Application.VendInvoiceInfoTable @this)
@@ -628,12 +628,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceInfoTableTable_Extension" +
                         ".xpp", "Dynamics.AX.Application.DLWIPVendInvoiceInfoTableTable_Extension::DLWIPBankIbanNumber", 170);
                 scopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceInfoTableTable_Extension.DLWIPBankIbanNumber", 1, "ixsalio");
-                if (ajy != null || ajz != null)
+                if (DLWIPBankIbanNumberPreHandler != null || DLWIPBankIbanNumberPostHandler != null)
                 {
                     eventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
-                    if (ajy != null)
+                    if (DLWIPBankIbanNumberPreHandler != null)
                     {
-                        ajy(eventArgs);
+                        DLWIPBankIbanNumberPreHandler(eventArgs);
                     }
                 }
                 vendBankAccount = new Dynamics.AX.Application.VendBankAccount();
@@ -648,11 +648,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(vendBankAccount_2, Dynamics.AX.Application.VendBankAccount.__k_VendAccount_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(@this.InvoiceAccount), 18), Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(common_2, Dynamics.AX.Application.VendBankAccount.__k_AccountID_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(@this.VendBankAccountID), 18), 13), vendBankAccount);
                 ((Microsoft.Dynamics.Ax.Xpp.Common)(vendBankAccount)).EndFind();
                 result = vendBankAccount.BankIBAN;
-                if (ajz != null)
+                if (DLWIPBankIbanNumberPostHandler != null)
                 {
                     eventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     eventArgs.setReturnValue(result);
-                    ajz(eventArgs);
+                    DLWIPBankIbanNumberPostHandler(eventArgs);
                     result = CastHelper.ObjectToString(eventArgs.getReturnValue());
                 }
             }
