@@ -14,13 +14,13 @@ namespace Dynamics.AX.Application
     {
         public class DLWIPVendInvWPApproverVendorParticipantProviderCoCHelper
         {
-            public static List<DLWIPVendInvWPApproverVendorParticipantProvider.s> getParticipantTokensList = new List<DLWIPVendInvWPApproverVendorParticipantProvider.s>(4);
+            public static List<DLWIPVendInvWPApproverVendorParticipantProvider.GetParticipantTokensDelegate> getParticipantTokensList = new List<DLWIPVendInvWPApproverVendorParticipantProvider.GetParticipantTokensDelegate>(4);
             public static List<System.Type> getParticipantTokensTypeList = new List<System.Type>(4);
-            public static List<DLWIPVendInvWPApproverVendorParticipantProvider.t> resolveList = new List<DLWIPVendInvWPApproverVendorParticipantProvider.t>(4);
+            public static List<DLWIPVendInvWPApproverVendorParticipantProvider.ResolveDelegate> resolveList = new List<DLWIPVendInvWPApproverVendorParticipantProvider.ResolveDelegate>(4);
             public static List<System.Type> resolveTypeList = new List<System.Type>(4);
-            public static List<DLWIPVendInvWPApproverVendorParticipantProvider.u> constructList = new List<DLWIPVendInvWPApproverVendorParticipantProvider.u>(4);
+            public static List<DLWIPVendInvWPApproverVendorParticipantProvider.ConstructDelegate> constructList = new List<DLWIPVendInvWPApproverVendorParticipantProvider.ConstructDelegate>(4);
             [DebuggerHidden]
-            public static WorkflowParticipantTokenList aog(DLWIPVendInvWPApproverVendorParticipantProvider instance)
+            public static WorkflowParticipantTokenList nextGetParticipantTokens(DLWIPVendInvWPApproverVendorParticipantProvider instance)
             {
                 Stack<int> callStack = instance.getCallStack("getParticipantTokens");
                 Stack<int> stack = callStack;
@@ -44,7 +44,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            DLWIPVendInvWPApproverVendorParticipantProvider.s next = getParticipantTokensList[num];
+                            DLWIPVendInvWPApproverVendorParticipantProvider.GetParticipantTokensDelegate next = getParticipantTokensList[num];
                             DLWIPVendInvWPApproverVendorParticipantProvider target = instance;
                             Stack<int> currentStack = stack;
                             currentStack.Pop();
@@ -53,10 +53,10 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.ho();
+                return instance.getParticipantTokensCore();
             }
             [DebuggerHidden]
-            public static WorkflowUserList aoh(DLWIPVendInvWPApproverVendorParticipantProvider instance, WorkflowContext arg0, string arg1)
+            public static WorkflowUserList nextResolve(DLWIPVendInvWPApproverVendorParticipantProvider instance, WorkflowContext arg0, string arg1)
             {
                 Stack<int> callStack = instance.getCallStack("resolve");
                 Stack<int> stack = callStack;
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            DLWIPVendInvWPApproverVendorParticipantProvider.t next = resolveList[num];
+                            DLWIPVendInvWPApproverVendorParticipantProvider.ResolveDelegate next = resolveList[num];
                             DLWIPVendInvWPApproverVendorParticipantProvider target = instance;
                             WorkflowContext context = arg0;
                             string participantTokenName = arg1;
@@ -91,46 +91,46 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.hp(arg0, arg1);
+                return instance.resolveCore(arg0, arg1);
             }
             [DebuggerHidden]
-            public static DLWIPVendInvWPApproverVendorParticipantProvider aoi(DLWIPVendInvWPApproverVendorParticipantProvider instance)
+            public static DLWIPVendInvWPApproverVendorParticipantProvider nextConstruct(DLWIPVendInvWPApproverVendorParticipantProvider instance)
             {
-                Stack<int> callStack = DLWIPVendInvWPApproverVendorParticipantProvider.ht();
+                Stack<int> callStack = DLWIPVendInvWPApproverVendorParticipantProvider.getConstructCallStack();
                 Stack<int> stack = callStack;
                 if (callStack != null && constructList != null && stack.Count != 0)
                 {
                     int num;
                     if ((num = stack.Peek()) < constructList.Count)
                     {
-                        DLWIPVendInvWPApproverVendorParticipantProvider.u next = constructList[num];
+                        DLWIPVendInvWPApproverVendorParticipantProvider.ConstructDelegate next = constructList[num];
                         Stack<int> currentStack = stack;
                         currentStack.Pop();
                         currentStack.Push(num + 1);
                         return next();
                     }
                 }
-                return DLWIPVendInvWPApproverVendorParticipantProvider.hq();
+                return DLWIPVendInvWPApproverVendorParticipantProvider.constructCore();
             }
         }
-        public delegate DLWIPVendInvWPApproverVendorParticipantProvider u();
-        public delegate WorkflowParticipantTokenList s(DLWIPVendInvWPApproverVendorParticipantProvider p0);
-        public delegate WorkflowUserList t(DLWIPVendInvWPApproverVendorParticipantProvider p0, WorkflowContext p1, string p2);
+        public delegate DLWIPVendInvWPApproverVendorParticipantProvider ConstructDelegate();
+        public delegate WorkflowParticipantTokenList GetParticipantTokensDelegate(DLWIPVendInvWPApproverVendorParticipantProvider p0);
+        public delegate WorkflowUserList ResolveDelegate(DLWIPVendInvWPApproverVendorParticipantProvider p0, WorkflowContext p1, string p2);
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_DLWIPVendInvWPApproverVendorParticipantProviderId;
 
-        public static XppPrePostDelegate hh;
+        public static XppPrePostDelegate getParticipantTokensPreHandler;
 
-        public static XppPrePostDelegate hi;
+        public static XppPrePostDelegate getParticipantTokensPostHandler;
 
-        public static XppPrePostDelegate hj;
+        public static XppPrePostDelegate resolvePreHandler;
 
-        public static XppPrePostDelegate hk;
+        public static XppPrePostDelegate resolvePostHandler;
 
-        public static XppPrePostDelegate hl;
+        public static XppPrePostDelegate constructPreHandler;
 
-        public static XppPrePostDelegate hm;
+        public static XppPrePostDelegate constructPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> callStacks;
         
@@ -219,14 +219,14 @@ namespace Dynamics.AX.Application
         {
             if (DLWIPVendInvWPApproverVendorParticipantProvider.DLWIPVendInvWPApproverVendorParticipantProviderCoCHelper.getParticipantTokensList.Count <= 0)
             {
-                return ho();
+                return getParticipantTokensCore();
             }
             Stack<int> callStack = default(Stack<int>);
             try
             {
                 callStack = getCallStack("getParticipantTokens");
                 callStack.Push(0);
-                return DLWIPVendInvWPApproverVendorParticipantProvider.DLWIPVendInvWPApproverVendorParticipantProviderCoCHelper.aog(this);
+                return DLWIPVendInvWPApproverVendorParticipantProvider.DLWIPVendInvWPApproverVendorParticipantProviderCoCHelper.nextGetParticipantTokens(this);
             }
             finally
             {
@@ -238,7 +238,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public WorkflowParticipantTokenList ho()
+        public WorkflowParticipantTokenList getParticipantTokensCore()
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             var inPublisherScope = false;
@@ -246,13 +246,13 @@ namespace Dynamics.AX.Application
             try{
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPVendInvWPApproverVendorParticipantProvider.xpp", @"Dynamics.AX.Application.DLWIPVendInvWPApproverVendorParticipantProvider::getParticipantTokens", 13u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DLWIPVendInvWPApproverVendorParticipantProvider.getParticipantTokens", ((uint)1), @"ixsalio");
-                if (DLWIPVendInvWPApproverVendorParticipantProvider.hh != null || DLWIPVendInvWPApproverVendorParticipantProvider.hi != null)
+                if (DLWIPVendInvWPApproverVendorParticipantProvider.getParticipantTokensPreHandler != null || DLWIPVendInvWPApproverVendorParticipantProvider.getParticipantTokensPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     
-                    if (DLWIPVendInvWPApproverVendorParticipantProvider.hh != null)
+                    if (DLWIPVendInvWPApproverVendorParticipantProvider.getParticipantTokensPreHandler != null)
                     {
-                        DLWIPVendInvWPApproverVendorParticipantProvider.hh(prePostArgs);
+                        DLWIPVendInvWPApproverVendorParticipantProvider.getParticipantTokensPreHandler(prePostArgs);
                     }
                 }
                 
@@ -260,12 +260,12 @@ namespace Dynamics.AX.Application
                 tokenList.add(@"MainContactWorker", LabelHelper.GetLabel(((string)@"DLWIP"), ((string)@"DLWIP1002")));
                 tokenList.add(DLWIPVendInvWPApproverVendorParticipantProvider.pendingVendorInvoiceEmployeeResponsibleToken, LabelHelper.GetLabel(((string)@"DLWIP"), ((string)@"DLWIP00001")));
                 result = tokenList;
-                if (null != DLWIPVendInvWPApproverVendorParticipantProvider.hi)
+                if (null != DLWIPVendInvWPApproverVendorParticipantProvider.getParticipantTokensPostHandler)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     
-                    DLWIPVendInvWPApproverVendorParticipantProvider.hi(prePostArgs);
+                    DLWIPVendInvWPApproverVendorParticipantProvider.getParticipantTokensPostHandler(prePostArgs);
                     
                     result = (WorkflowParticipantTokenList) prePostArgs.getReturnValue();
                 }
@@ -298,14 +298,14 @@ namespace Dynamics.AX.Application
         {
             if (DLWIPVendInvWPApproverVendorParticipantProvider.DLWIPVendInvWPApproverVendorParticipantProviderCoCHelper.resolveList.Count <= 0)
             {
-                return hp(_context, _participantTokenName);
+                return resolveCore(_context, _participantTokenName);
             }
             Stack<int> callStack = default(Stack<int>);
             try
             {
                 callStack = getCallStack("resolve");
                 callStack.Push(0);
-                return DLWIPVendInvWPApproverVendorParticipantProvider.DLWIPVendInvWPApproverVendorParticipantProviderCoCHelper.aoh(this, _context, _participantTokenName);
+                return DLWIPVendInvWPApproverVendorParticipantProvider.DLWIPVendInvWPApproverVendorParticipantProviderCoCHelper.nextResolve(this, _context, _participantTokenName);
             }
             finally
             {
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public WorkflowUserList hp([In] WorkflowContext _context, [In] string _participantTokenName)
+        public WorkflowUserList resolveCore([In] WorkflowContext _context, [In] string _participantTokenName)
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             var inPublisherScope = false;
@@ -325,16 +325,16 @@ namespace Dynamics.AX.Application
             try{
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPVendInvWPApproverVendorParticipantProvider.xpp", @"Dynamics.AX.Application.DLWIPVendInvWPApproverVendorParticipantProvider::resolve", 39u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DLWIPVendInvWPApproverVendorParticipantProvider.resolve", ((uint)1), @"ixsalio");
-                if (DLWIPVendInvWPApproverVendorParticipantProvider.hj != null || DLWIPVendInvWPApproverVendorParticipantProvider.hk != null)
+                if (DLWIPVendInvWPApproverVendorParticipantProvider.resolvePreHandler != null || DLWIPVendInvWPApproverVendorParticipantProvider.resolvePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
                     
-                    if (DLWIPVendInvWPApproverVendorParticipantProvider.hj != null)
+                    if (DLWIPVendInvWPApproverVendorParticipantProvider.resolvePreHandler != null)
                     {
                         prePostArgs.addArg(@"_context", _context);
                         prePostArgs.addArg(@"_participantTokenName", ((string)EdtHelper.GetEdtStringTruncated(_participantTokenName, @"WorkflowParticipantToken")));
                         
-                        DLWIPVendInvWPApproverVendorParticipantProvider.hj(prePostArgs);
+                        DLWIPVendInvWPApproverVendorParticipantProvider.resolvePreHandler(prePostArgs);
                         
                         _context = (WorkflowContext) prePostArgs.getArg(@"_context");
                         _participantTokenName = CastHelper.ObjectToString(prePostArgs.getArg(@"_participantTokenName"));
@@ -359,14 +359,14 @@ namespace Dynamics.AX.Application
                     userList.add(DirPersonUserEx.worker2UserId((long)vendInvoiceInfoTable.getFieldValue(@"DLWIPMainContactWorker")));
                 }
                 result = userList;
-                if (null != DLWIPVendInvWPApproverVendorParticipantProvider.hk)
+                if (null != DLWIPVendInvWPApproverVendorParticipantProvider.resolvePostHandler)
                 {
                     prePostArgs.setArg(@"_context", _context);
                     prePostArgs.setArg(@"_participantTokenName", _participantTokenName);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     
-                    DLWIPVendInvWPApproverVendorParticipantProvider.hk(prePostArgs);
+                    DLWIPVendInvWPApproverVendorParticipantProvider.resolvePostHandler(prePostArgs);
                     
                     result = (WorkflowUserList) prePostArgs.getReturnValue();
                 }
@@ -392,28 +392,28 @@ namespace Dynamics.AX.Application
         {
             if (DLWIPVendInvWPApproverVendorParticipantProvider.DLWIPVendInvWPApproverVendorParticipantProviderCoCHelper.constructList.Count <= 0)
             {
-                return hq();
+                return constructCore();
             }
             try
             {
-                if (ht() == null)
+                if (getConstructCallStack() == null)
                 {
-                    hu(new Stack<int>());
+                    setConstructCallStack(new Stack<int>());
                 }
-                ht().Push(0);
-                return DLWIPVendInvWPApproverVendorParticipantProvider.DLWIPVendInvWPApproverVendorParticipantProviderCoCHelper.aoi(null);
+                getConstructCallStack().Push(0);
+                return DLWIPVendInvWPApproverVendorParticipantProvider.DLWIPVendInvWPApproverVendorParticipantProviderCoCHelper.nextConstruct(null);
             }
             finally
             {
-                ht().Pop();
-                if (ht().Count <= 0)
+                getConstructCallStack().Pop();
+                if (getConstructCallStack().Count <= 0)
                 {
-                    hu(null);
+                    setConstructCallStack(null);
                 }
             }
         }
         
-        public static DLWIPVendInvWPApproverVendorParticipantProvider hq()
+        public static DLWIPVendInvWPApproverVendorParticipantProvider constructCore()
         {
             XppPrePostArgs prePostArgs = default(XppPrePostArgs);
             var inPublisherScope = false;
@@ -422,22 +422,22 @@ namespace Dynamics.AX.Application
             try{
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPVendInvWPApproverVendorParticipantProvider.xpp", @"Dynamics.AX.Application.DLWIPVendInvWPApproverVendorParticipantProvider::construct", 44u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope(@"class:DLWIPVendInvWPApproverVendorParticipantProvider.construct", ((uint)1), @"ixsalio");
-                if (DLWIPVendInvWPApproverVendorParticipantProvider.hl != null || DLWIPVendInvWPApproverVendorParticipantProvider.hm != null)
+                if (DLWIPVendInvWPApproverVendorParticipantProvider.constructPreHandler != null || DLWIPVendInvWPApproverVendorParticipantProvider.constructPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs((object)null);
                     
-                    if (DLWIPVendInvWPApproverVendorParticipantProvider.hl != null)
+                    if (DLWIPVendInvWPApproverVendorParticipantProvider.constructPreHandler != null)
                     {
-                        DLWIPVendInvWPApproverVendorParticipantProvider.hl(prePostArgs);
+                        DLWIPVendInvWPApproverVendorParticipantProvider.constructPreHandler(prePostArgs);
                     }
                 }
                 result = new DLWIPVendInvWPApproverVendorParticipantProvider();
-                if (null != DLWIPVendInvWPApproverVendorParticipantProvider.hm)
+                if (null != DLWIPVendInvWPApproverVendorParticipantProvider.constructPostHandler)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
                     
-                    DLWIPVendInvWPApproverVendorParticipantProvider.hm(prePostArgs);
+                    DLWIPVendInvWPApproverVendorParticipantProvider.constructPostHandler(prePostArgs);
                     
                     result = (DLWIPVendInvWPApproverVendorParticipantProvider) prePostArgs.getReturnValue();
                 }
@@ -474,17 +474,17 @@ namespace Dynamics.AX.Application
         }
         
         [System.Runtime.CompilerServices.SpecialName]
-        public static Stack<int> ht()
+        public static Stack<int> getConstructCallStack()
         {
             __InitStaticFields();
             return (Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWIPVendInvWPApproverVendorParticipantProvider).TypeHandle.Value, 2));
         }
         
         [System.Runtime.CompilerServices.SpecialName]
-        public static void hu(Stack<int> e)
+        public static void setConstructCallStack(Stack<int> callStack)
         {
             __InitStaticFields();
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWIPVendInvWPApproverVendorParticipantProvider).TypeHandle.Value, 2), e);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWIPVendInvWPApproverVendorParticipantProvider).TypeHandle.Value, 2), callStack);
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
