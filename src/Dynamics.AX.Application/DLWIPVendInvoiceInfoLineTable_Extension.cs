@@ -37,33 +37,33 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerHidden()]
-        public static Dynamics.AX.Application.DLWIPVendInvoiceInfoLineTable_Extension __GetExtensionFromHost__(Dynamics.AX.Application.VendInvoiceInfoLine e)
+        public static Dynamics.AX.Application.DLWIPVendInvoiceInfoLineTable_Extension __GetExtensionFromHost__(Dynamics.AX.Application.VendInvoiceInfoLine host)
         {
-            return __HostToExtensionMap__.GetOrCreateValue(e);
+            return __HostToExtensionMap__.GetOrCreateValue(host);
         }
 
-        public static XppPrePostDelegate vh;
-        public static XppPrePostDelegate vi;
+        public static XppPrePostDelegate DLWIPWorkflowIconPreHandler;
+        public static XppPrePostDelegate DLWIPWorkflowIconPostHandler;
 
         public static object[] DLWIPWorkflowIcon([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.VendInvoiceInfoLine _line)
         {
-            XppPrePostArgs xp3 = null;
-            bool xh3 = false;
+            XppPrePostArgs eventArgs = null;
+            bool scopeEntered = false;
             object[] ret;
 
             try
             {
                 #pragma warning disable 162
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/DLWInvoiceProcessing\AxClass_DLWIPVendInvoiceInfoLineTable_Extension.xpp", @"Dynamics.AX.Application.DLWIPVendInvoiceInfoLineTable_Extension::DLWIPWorkflowIcon", 18);
-                xh3 = ManagedSessionState.EnterPublisherScope(@"class:DLWIPVendInvoiceInfoLineTable_Extension.DLWIPWorkflowIcon", 1, @"ixsalio");
-                if (vh != null || vi != null)
+                scopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWIPVendInvoiceInfoLineTable_Extension.DLWIPWorkflowIcon", 1, @"ixsalio");
+                if (DLWIPWorkflowIconPreHandler != null || DLWIPWorkflowIconPostHandler != null)
                 {
-                    xp3 = new XppPrePostArgs(null);
-                    if (vh != null)
+                    eventArgs = new XppPrePostArgs(null);
+                    if (DLWIPWorkflowIconPreHandler != null)
                     {
-                        xp3.addArg(@"_line", _line);
-                        vh(xp3);
-                        _line = (Dynamics.AX.Application.VendInvoiceInfoLine)xp3.getArg(@"_line");
+                        eventArgs.addArg(@"_line", _line);
+                        DLWIPWorkflowIconPreHandler(eventArgs);
+                        _line = (Dynamics.AX.Application.VendInvoiceInfoLine)eventArgs.getArg(@"_line");
                     }
                 }
                 ImageReference imageReference;
@@ -78,13 +78,13 @@ namespace Dynamics.AX.Application
                 }
                 ret = imageReference.pack();
 
-                if (vi != null)
+                if (DLWIPWorkflowIconPostHandler != null)
                 {
-                    xp3.setArg(@"_line", _line);
-                    xp3.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    xp3.setReturnValue(ret);
-                    vi(xp3);
-                    ret = CastHelper.ObjectToContainer(xp3.getReturnValue());
+                    eventArgs.setArg(@"_line", _line);
+                    eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    eventArgs.setReturnValue(ret);
+                    DLWIPWorkflowIconPostHandler(eventArgs);
+                    ret = CastHelper.ObjectToContainer(eventArgs.getReturnValue());
                     return ret;
                 }
             }
@@ -92,80 +92,80 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/DLWInvoiceProcessing\AxClass_DLWIPVendInvoiceInfoLineTable_Extension.xpp", @"Dynamics.AX.Application.DLWIPVendInvoiceInfoLineTable_Extension::DLWIPWorkflowIcon", 18);
                 #pragma warning restore 162
-                if (xh3) ManagedSessionState.LeavePublisherScope(@"class:DLWIPVendInvoiceInfoLineTable_Extension.DLWIPWorkflowIcon", 1, @"ixsalio");
+                if (scopeEntered) ManagedSessionState.LeavePublisherScope(@"class:DLWIPVendInvoiceInfoLineTable_Extension.DLWIPWorkflowIcon", 1, @"ixsalio");
             }
             return ret;
         }
 
-        public static XppPrePostDelegate vj;
-        public static XppPrePostDelegate vk;
+        public static XppPrePostDelegate insertPreHandler;
+        public static XppPrePostDelegate insertPostHandler;
 
         public static void insert([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.VendInvoiceInfoLine @this, [System.Runtime.InteropServices.InAttribute()] bool _defaultRelatedTables)
         {
-            XppPrePostArgs xp3 = null;
-            bool xh3 = false;
+            XppPrePostArgs eventArgs = null;
+            bool scopeEntered = false;
 
             try
             {
                 #pragma warning disable 162
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/DLWInvoiceProcessing\AxClass_DLWIPVendInvoiceInfoLineTable_Extension.xpp", @"Dynamics.AX.Application.DLWIPVendInvoiceInfoLineTable_Extension::insert", 28);
-                xh3 = ManagedSessionState.EnterPublisherScope(@"class:DLWIPVendInvoiceInfoLineTable_Extension.insert", 1, @"ixsalio");
-                if (vj != null || vk != null)
+                scopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWIPVendInvoiceInfoLineTable_Extension.insert", 1, @"ixsalio");
+                if (insertPreHandler != null || insertPostHandler != null)
                 {
-                    xp3 = new XppPrePostArgs(@this);
-                    if (vj != null)
+                    eventArgs = new XppPrePostArgs(@this);
+                    if (insertPreHandler != null)
                     {
-                        xp3.addArg(@"_defaultRelatedTables", _defaultRelatedTables);
-                        vj(xp3);
-                        _defaultRelatedTables = CastHelper.ToBoolean(xp3.getArg(@"_defaultRelatedTables"));
+                        eventArgs.addArg(@"_defaultRelatedTables", _defaultRelatedTables);
+                        insertPreHandler(eventArgs);
+                        _defaultRelatedTables = CastHelper.ToBoolean(eventArgs.getArg(@"_defaultRelatedTables"));
                     }
                 }
 
                 VendInvoiceInfoLine.VendInvoiceInfoLineCoCHelper.__n46720a636037894659642cf8(@this, _defaultRelatedTables, false);
                 SourceDocumentProcessorFacade.submitSourceDocumentLineImplementation(CastHelper.CastCommon<SourceDocumentLineImplementation>(@this, CommonCastMode.Implicit, CommonCastContext.None), true, SourceDocumentLineAccountingStatus.NotWorkedOn);
-                if (vk != null)
+                if (insertPostHandler != null)
                 {
-                    xp3.setArg(@"_defaultRelatedTables", _defaultRelatedTables);
-                    xp3.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    vk(xp3);
+                    eventArgs.setArg(@"_defaultRelatedTables", _defaultRelatedTables);
+                    eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    insertPostHandler(eventArgs);
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/DLWInvoiceProcessing\AxClass_DLWIPVendInvoiceInfoLineTable_Extension.xpp", @"Dynamics.AX.Application.DLWIPVendInvoiceInfoLineTable_Extension::insert", 28);
                 #pragma warning restore 162
-                if (xh3) ManagedSessionState.LeavePublisherScope(@"class:DLWIPVendInvoiceInfoLineTable_Extension.insert", 1, @"ixsalio");
+                if (scopeEntered) ManagedSessionState.LeavePublisherScope(@"class:DLWIPVendInvoiceInfoLineTable_Extension.insert", 1, @"ixsalio");
             }
         }
 
-        public static XppPrePostDelegate vl;
-        public static XppPrePostDelegate vm;
+        public static XppPrePostDelegate insertFromVendInvoiceLineTemplatePreHandler;
+        public static XppPrePostDelegate insertFromVendInvoiceLineTemplatePostHandler;
 
         public static void insertFromVendInvoiceLineTemplate([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.VendInvoiceInfoLine @this, [System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.VendInvoiceLineTemplate _vendInvoiceLineTemplate, [System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.VendInvoiceInfoTable _vendInvoiceInfoTable, [System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.VendTable _vendTable, [System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.VendRecurrenceInvoiceDefaultType _vendRecurrenceInvoiceDefaultType)
         {
-            XppPrePostArgs xp3 = null;
+            XppPrePostArgs eventArgs = null;
             Dynamics.AX.Application.VendInvoiceStandardLineTemplate VendInvoiceStandardLineTemplate = null;
-            bool xh3 = false;
+            bool scopeEntered = false;
 
             try
             {
                 #pragma warning disable 162
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/DLWInvoiceProcessing\AxClass_DLWIPVendInvoiceInfoLineTable_Extension.xpp", @"Dynamics.AX.Application.DLWIPVendInvoiceInfoLineTable_Extension::insertFromVendInvoiceLineTemplate", 48);
-                xh3 = ManagedSessionState.EnterPublisherScope(@"class:DLWIPVendInvoiceInfoLineTable_Extension.insertFromVendInvoiceLineTemplate", 1, @"ixsalio");
-                if (vl != null || vm != null)
+                scopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWIPVendInvoiceInfoLineTable_Extension.insertFromVendInvoiceLineTemplate", 1, @"ixsalio");
+                if (insertFromVendInvoiceLineTemplatePreHandler != null || insertFromVendInvoiceLineTemplatePostHandler != null)
                 {
-                    xp3 = new XppPrePostArgs(@this);
-                    if (vl != null)
+                    eventArgs = new XppPrePostArgs(@this);
+                    if (insertFromVendInvoiceLineTemplatePreHandler != null)
                     {
-                        xp3.addArg(@"_vendInvoiceLineTemplate", _vendInvoiceLineTemplate);
-                        xp3.addArg(@"_vendInvoiceInfoTable", _vendInvoiceInfoTable);
-                        xp3.addArg(@"_vendTable", _vendTable);
-                        xp3.addArg(@"_vendRecurrenceInvoiceDefaultType", _vendRecurrenceInvoiceDefaultType);
-                        vl(xp3);
-                        _vendInvoiceLineTemplate = (Dynamics.AX.Application.VendInvoiceLineTemplate)xp3.getArg(@"_vendInvoiceLineTemplate");
-                        _vendInvoiceInfoTable = (Dynamics.AX.Application.VendInvoiceInfoTable)xp3.getArg(@"_vendInvoiceInfoTable");
-                        _vendTable = (Dynamics.AX.Application.VendTable)xp3.getArg(@"_vendTable");
-                        _vendRecurrenceInvoiceDefaultType = (Dynamics.AX.Application.VendRecurrenceInvoiceDefaultType)CastHelper.ObjectToInt(xp3.getArg(@"_vendRecurrenceInvoiceDefaultType"));
+                        eventArgs.addArg(@"_vendInvoiceLineTemplate", _vendInvoiceLineTemplate);
+                        eventArgs.addArg(@"_vendInvoiceInfoTable", _vendInvoiceInfoTable);
+                        eventArgs.addArg(@"_vendTable", _vendTable);
+                        eventArgs.addArg(@"_vendRecurrenceInvoiceDefaultType", _vendRecurrenceInvoiceDefaultType);
+                        insertFromVendInvoiceLineTemplatePreHandler(eventArgs);
+                        _vendInvoiceLineTemplate = (Dynamics.AX.Application.VendInvoiceLineTemplate)eventArgs.getArg(@"_vendInvoiceLineTemplate");
+                        _vendInvoiceInfoTable = (Dynamics.AX.Application.VendInvoiceInfoTable)eventArgs.getArg(@"_vendInvoiceInfoTable");
+                        _vendTable = (Dynamics.AX.Application.VendTable)eventArgs.getArg(@"_vendTable");
+                        _vendRecurrenceInvoiceDefaultType = (Dynamics.AX.Application.VendRecurrenceInvoiceDefaultType)CastHelper.ObjectToInt(eventArgs.getArg(@"_vendRecurrenceInvoiceDefaultType"));
                     }
                 }
 
@@ -182,21 +182,21 @@ namespace Dynamics.AX.Application
                         @this.InventDimId = EdtHelper.GetEdtStringTruncated(VendInvoiceStandardLineTemplate.InventDimId, "InventDimId");
                         @this.doUpdate();
                         PredefinedFunctions.ttscommit();
-                if (vm != null)
+                if (insertFromVendInvoiceLineTemplatePostHandler != null)
                 {
-                    xp3.setArg(@"_vendInvoiceLineTemplate", _vendInvoiceLineTemplate);
-                    xp3.setArg(@"_vendInvoiceInfoTable", _vendInvoiceInfoTable);
-                    xp3.setArg(@"_vendTable", _vendTable);
-                    xp3.setArg(@"_vendRecurrenceInvoiceDefaultType", _vendRecurrenceInvoiceDefaultType);
-                    xp3.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    vm(xp3);
+                    eventArgs.setArg(@"_vendInvoiceLineTemplate", _vendInvoiceLineTemplate);
+                    eventArgs.setArg(@"_vendInvoiceInfoTable", _vendInvoiceInfoTable);
+                    eventArgs.setArg(@"_vendTable", _vendTable);
+                    eventArgs.setArg(@"_vendRecurrenceInvoiceDefaultType", _vendRecurrenceInvoiceDefaultType);
+                    eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    insertFromVendInvoiceLineTemplatePostHandler(eventArgs);
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/DLWInvoiceProcessing\AxClass_DLWIPVendInvoiceInfoLineTable_Extension.xpp", @"Dynamics.AX.Application.DLWIPVendInvoiceInfoLineTable_Extension::insertFromVendInvoiceLineTemplate", 48);
                 #pragma warning restore 162
-                if (xh3) ManagedSessionState.LeavePublisherScope(@"class:DLWIPVendInvoiceInfoLineTable_Extension.insertFromVendInvoiceLineTemplate", 1, @"ixsalio");
+                if (scopeEntered) ManagedSessionState.LeavePublisherScope(@"class:DLWIPVendInvoiceInfoLineTable_Extension.insertFromVendInvoiceLineTemplate", 1, @"ixsalio");
                 VendInvoiceStandardLineTemplate?.dispose();
             }
         }
