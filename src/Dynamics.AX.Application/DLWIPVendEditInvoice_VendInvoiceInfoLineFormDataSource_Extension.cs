@@ -16,25 +16,25 @@ namespace Dynamics.AX.Application
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Runtime.CompilerServices.ConditionalWeakTable<FormDataSource, DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension> __HostToExtensionMap__;
-        public static XppPrePostDelegate rl;
+        public static XppPrePostDelegate writePreHandler;
         
-        public static XppPrePostDelegate rm;
+        public static XppPrePostDelegate writePostHandler;
         
-        public static XppPrePostDelegate rn;
+        public static XppPrePostDelegate initValuePreHandler;
         
-        public static XppPrePostDelegate ro;
+        public static XppPrePostDelegate initValuePostHandler;
         
-        public static XppPrePostDelegate rp;
+        public static XppPrePostDelegate createPreHandler;
         
-        public static XppPrePostDelegate rq;
+        public static XppPrePostDelegate createPostHandler;
         
-        public static XppPrePostDelegate rr;
+        public static XppPrePostDelegate activePreHandler;
         
-        public static XppPrePostDelegate rs;
+        public static XppPrePostDelegate activePostHandler;
         
-        public static XppPrePostDelegate rt;
+        public static XppPrePostDelegate modifiedFieldPreHandler;
         
-        public static XppPrePostDelegate ru;
+        public static XppPrePostDelegate modifiedFieldPostHandler;
         
         [System.Diagnostics.DebuggerHidden()]
         public DLWIPVendEditInvoice_VendInvoiceInfoLineFormDataSource_Extension()
