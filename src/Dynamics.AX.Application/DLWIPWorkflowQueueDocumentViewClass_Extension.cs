@@ -20,9 +20,9 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ConditionalWeakTable<Dynamics.AX.Application.WorkflowQueueDocumentView, Dynamics.AX.Application.DLWIPWorkflowQueueDocumentViewClass_Extension> __HostToExtensionMap__;
 
-        public static XppPrePostDelegate lw;
+        public static XppPrePostDelegate mainPreHandler;
 
-        public static XppPrePostDelegate lx;
+        public static XppPrePostDelegate mainPostHandler;
 
         [DebuggerHidden]
         public DLWIPWorkflowQueueDocumentViewClass_Extension()
@@ -65,13 +65,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxClass_DLWIPWorkflowQueueDocumentViewClass_Extension.xpp", "Dynamics.AX.Application.DLWIPWorkflowQueueDocumentViewClass_Extension::main", 47);
                 __publisherScopeEntered = ManagedSessionState.EnterPublisherScope((string)"class:DLWIPWorkflowQueueDocumentViewClass_Extension.main", 1, (string)"ixsalio");
-                if (DLWIPWorkflowQueueDocumentViewClass_Extension.lw != null || DLWIPWorkflowQueueDocumentViewClass_Extension.lx != null)
+                if (DLWIPWorkflowQueueDocumentViewClass_Extension.mainPreHandler != null || DLWIPWorkflowQueueDocumentViewClass_Extension.mainPostHandler != null)
                 {
                     __xppcpargs_0 = new XppPrePostArgs((object)null);
-                    if (DLWIPWorkflowQueueDocumentViewClass_Extension.lw != null)
+                    if (DLWIPWorkflowQueueDocumentViewClass_Extension.mainPreHandler != null)
                     {
                         __xppcpargs_0.addArg("_args", (object)_args);
-                        DLWIPWorkflowQueueDocumentViewClass_Extension.lw(__xppcpargs_0);
+                        DLWIPWorkflowQueueDocumentViewClass_Extension.mainPreHandler(__xppcpargs_0);
                         _args = (global::Dynamics.AX.Application.Args)__xppcpargs_0.getArg("_args");
                     }
                 }
@@ -97,7 +97,7 @@ namespace Dynamics.AX.Application
                          && workflowWorkItemTable.RefTableId == VendInvoiceInfoTable.__k_VendInvoiceInfoTableId
                          && EqualHelper.Equal(workflowWorkItemTable.MenuItemName, (object)"VendInvoiceAssignedToMeInternalExternal"))
                     {
-                        string EdtGetString = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.curext(), "CompanyId");
+                        string currentCompanyId = EdtHelper.GetEdtStringTruncated(PredefinedFunctions.curext(), "CompanyId");
                         disposer = PredefinedFunctions.changecompany(SysWorkflowHelper.getCompanyId(workflowWorkItemTable.CompanyId));
                         try
                         {
@@ -106,9 +106,9 @@ namespace Dynamics.AX.Application
                             global::Dynamics.AX.Application.Args args = (Args)new Dynamics.AX.Application.Args().VerifyKernelClass();
                             args.record(DLWIPInvoice.findInvoiceId((string)vendInvoiceInfoTable.getFieldValue((string)"DLWIPInvoiceId")));
                             Dynamics.AX.Application.FormRun formRun = (FormRun)menuFunction.create((xArgs)args);
-                            formRun.parmPrevCompanyId(EdtGetString);
+                            formRun.parmPrevCompanyId(currentCompanyId);
                             formRun.run();
-                            if (!EqualHelper.Equal(EdtGetString, (object)workflowWorkItemTable.CompanyId))
+                            if (!EqualHelper.Equal(currentCompanyId, (object)workflowWorkItemTable.CompanyId))
                             {
                                 object[] args1 = {
                                     workflowWorkItemTable.CompanyId
@@ -125,11 +125,11 @@ namespace Dynamics.AX.Application
                 }
                 WorkflowQueueDocumentView.WorkflowQueueDocumentViewCoCHelper.__n67a0e1e78ea82aebe6150d1f((WorkflowQueueDocumentView)null, _args);
                 workflowWorkItemTable.RefRecId = refRecId;
-                if (DLWIPWorkflowQueueDocumentViewClass_Extension.lx != null)
+                if (DLWIPWorkflowQueueDocumentViewClass_Extension.mainPostHandler != null)
                 {
                     __xppcpargs_0.setArg("_args", (object)_args);
                     __xppcpargs_0.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    DLWIPWorkflowQueueDocumentViewClass_Extension.lx(__xppcpargs_0);
+                    DLWIPWorkflowQueueDocumentViewClass_Extension.mainPostHandler(__xppcpargs_0);
                 }
             }
             finally
