@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
 
                     DLWIPWorkflowMultiApprovePaneControls.DLWIPWorkflowMultiApprovePaneControls_RecursionInvocationManager.Push(0);
 
-                    return DLWIPWorkflowMultiApprovePaneControlsCoCHelper.apk(null, 
+                    return DLWIPWorkflowMultiApprovePaneControlsCoCHelper.nextConstruct(null, 
                         _parentControl,
                         _workflowApproveManager,
                         _instanceIndex,
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
                     invocationManager = DLWIPWorkflowMultiApprovePaneControls_GetRecursionInvocationManager("updateFormControls");
 
                     invocationManager.Push(0);
-                    DLWIPWorkflowMultiApprovePaneControlsCoCHelper.apl(this);
+                    DLWIPWorkflowMultiApprovePaneControlsCoCHelper.nextUpdateFormControls(this);
                 }
                 finally
                 {
@@ -564,12 +564,12 @@ namespace Dynamics.AX.Application
             public static System.Collections.Generic.List<System.Type> updateFormControlsTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [System.Diagnostics.DebuggerHidden()]
-            static public DLWIPWorkflowMultiApprovePaneControls apk(
+            static public DLWIPWorkflowMultiApprovePaneControls nextConstruct(
                 DLWIPWorkflowMultiApprovePaneControls instance,
                 FormButtonGroupControl arg0,
                 DLWIPWorkflowApproveManager arg1,
                 System.Int32 arg2,
-                System.Boolean _instanceIndex)
+                System.Boolean xppDefaultUsed_instanceIndex)
             {
                 System.Collections.Generic.Stack<System.Int32> DLWIPWorkflowMultiApprovePaneControls_RecursionInvocation = DLWIPWorkflowMultiApprovePaneControls.DLWIPWorkflowMultiApprovePaneControls_RecursionInvocationManager;
 
@@ -598,11 +598,11 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return DLWIPWorkflowMultiApprovePaneControls.__k_construct(arg0, arg1, arg2, _instanceIndex);
+                return DLWIPWorkflowMultiApprovePaneControls.__k_construct(arg0, arg1, arg2, xppDefaultUsed_instanceIndex);
             }
 
             [System.Diagnostics.DebuggerHidden()]
-            static public void apl(
+            static public void nextUpdateFormControls(
                 DLWIPWorkflowMultiApprovePaneControls instance)
             {
                 System.Collections.Generic.Stack<System.Int32> DLWIPWorkflowMultiApprovePaneControls_RecursionInvocation = instance.DLWIPWorkflowMultiApprovePaneControls_GetRecursionInvocationManager("updateFormControls");
