@@ -32,8 +32,8 @@ namespace Dynamics.AX.Application
                 throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
             }
         }
-        public static XppPrePostDelegate mm;
-        public static XppPrePostDelegate mn;
+        public static XppPrePostDelegate getNextNodePreHandler;
+        public static XppPrePostDelegate getNextNodePostHandler;
         public override int handle()
         {
             return  __k_DLWIPWorkflowHierarchyProviderHelperClass_ExtensionId;
@@ -68,15 +68,15 @@ namespace Dynamics.AX.Application
                 (@"class:DLWIPWorkflowHierarchyProviderHelperClass_Extension.getNextNode"
                 , 1,
                 @"ixsalio");
-                if (null != mm || null != mn)
+                if (null != getNextNodePreHandler || null != getNextNodePostHandler)
                 {
                     xppPrePostArgs = new XppPrePostArgs(@this);
-                    if (null != mm)
+                    if (null != getNextNodePreHandler)
                     {
                         xppPrePostArgs.addArg(@"_nodeId", _nodeId);
                         xppPrePostArgs.addArg(@"_level", _level);
                         xppPrePostArgs.addArg(@"_workflowContext", _workflowContext);
-                        mm.Invoke(xppPrePostArgs);
+                        getNextNodePreHandler.Invoke(xppPrePostArgs);
                         _nodeId = xppPrePostArgs.getArg("_nodeId");
                         _level = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_level"));
                         _workflowContext = (WorkflowContext)xppPrePostArgs.getArg("_workflowContext");
@@ -88,14 +88,14 @@ namespace Dynamics.AX.Application
                     _nodeId = positionId;
                 }
                 nextNode = WorkflowHierarchyProviderHelper.WorkflowHierarchyProviderHelperCoCHelper.__n0d1c4d6e22a37b6f5c5c3f11(@this, _nodeId, _level, _workflowContext);
-                if (null != mn)
+                if (null != getNextNodePostHandler)
                 {
                     xppPrePostArgs.setArg(@"_nodeId", _nodeId);
                     xppPrePostArgs.setArg(@"_level", _level);
                     xppPrePostArgs.setArg(@"_workflowContext", _workflowContext);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(nextNode);
-                    mn.Invoke(xppPrePostArgs);
+                    getNextNodePostHandler.Invoke(xppPrePostArgs);
                     nextNode = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
