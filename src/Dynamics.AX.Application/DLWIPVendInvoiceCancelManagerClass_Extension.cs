@@ -32,8 +32,8 @@ namespace Dynamics.AX.Application
                 throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
             }
         }
-        public static XppPrePostDelegate mo;
-        public static XppPrePostDelegate mp;
+        public static XppPrePostDelegate updateDocumentWithinTransactionPreHandler;
+        public static XppPrePostDelegate updateDocumentWithinTransactionPostHandler;
         public override int handle()
         {
             return  __k_DLWIPVendInvoiceCancelManagerClass_ExtensionId;
@@ -67,13 +67,13 @@ namespace Dynamics.AX.Application
                 (@"class:DLWIPVendInvoiceCancelManagerClass_Extension.updateDocumentWithinTransaction"
                 , 1,
                 @"ixsalio");
-                if (null != mo || null != mp)
+                if (null != updateDocumentWithinTransactionPreHandler || null != updateDocumentWithinTransactionPostHandler)
                 {
                     xppPrePostArgs = new XppPrePostArgs(@this);
-                    if (null != mo)
+                    if (null != updateDocumentWithinTransactionPreHandler)
                     {
                         xppPrePostArgs.addArg(@"_args", _args);
-                        mo.Invoke(xppPrePostArgs);
+                        updateDocumentWithinTransactionPreHandler.Invoke(xppPrePostArgs);
                         _args = (Args)xppPrePostArgs.getArg("_args");
                     }
                 }
@@ -83,11 +83,11 @@ namespace Dynamics.AX.Application
                     throw new System.NullReferenceException();
                 }
                 DLWIPReleaseInvoicesInUse(@this, WorkflowCancelManager.getWorkflowsToCancel(_args.caller()));
-                if (null != mp)
+                if (null != updateDocumentWithinTransactionPostHandler)
                 {
                     xppPrePostArgs.setArg(@"_args", _args);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
-                    mp.Invoke(xppPrePostArgs);
+                    updateDocumentWithinTransactionPostHandler.Invoke(xppPrePostArgs);
                 }
             }
             finally
