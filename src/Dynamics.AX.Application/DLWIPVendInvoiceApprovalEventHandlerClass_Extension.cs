@@ -51,27 +51,27 @@ namespace Dynamics.AX.Application
             return __HostToExtensionMap__.GetOrCreateValue(e);
         }
 
-        public static XppPrePostDelegate vf;
-        public static XppPrePostDelegate vg;
+        public static XppPrePostDelegate completedPreHandler;
+        public static XppPrePostDelegate completedPostHandler;
 
         public static void completed([System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.VendInvoiceApprovalEventHandler @this, [System.Runtime.InteropServices.InAttribute()] Dynamics.AX.Application.WorkflowElementEventArgs _workflowElementEventArgs)
         {
-            XppPrePostArgs xp3 = null;
-            bool xh3 = false;
+            XppPrePostArgs xppPrePostArgs = null;
+            bool publisherScopeEntered = false;
 
             try
             {
                 #pragma warning disable 162
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/DLWInvoiceProcessing\AxClass_DLWIPVendInvoiceApprovalEventHandlerClass_Extension.xpp", @"Dynamics.AX.Application.DLWIPVendInvoiceApprovalEventHandlerClass_Extension::completed", 26);
-                xh3 = ManagedSessionState.EnterPublisherScope(@"class:DLWIPVendInvoiceApprovalEventHandlerClass_Extension.completed", 1, @"ixsalio");
-                if (vf != null || vg != null)
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWIPVendInvoiceApprovalEventHandlerClass_Extension.completed", 1, @"ixsalio");
+                if (completedPreHandler != null || completedPostHandler != null)
                 {
-                    xp3 = new XppPrePostArgs(@this);
-                    if (vf != null)
+                    xppPrePostArgs = new XppPrePostArgs(@this);
+                    if (completedPreHandler != null)
                     {
-                        xp3.addArg(@"_workflowElementEventArgs", _workflowElementEventArgs);
-                        vf(xp3);
-                        _workflowElementEventArgs = (Dynamics.AX.Application.WorkflowElementEventArgs)xp3.getArg(@"_workflowElementEventArgs");
+                        xppPrePostArgs.addArg(@"_workflowElementEventArgs", _workflowElementEventArgs);
+                        completedPreHandler(xppPrePostArgs);
+                        _workflowElementEventArgs = (Dynamics.AX.Application.WorkflowElementEventArgs)xppPrePostArgs.getArg(@"_workflowElementEventArgs");
                     }
                 }
 
@@ -97,18 +97,18 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                if (vg != null)
+                if (completedPostHandler != null)
                 {
-                    xp3.setArg(@"_workflowElementEventArgs", _workflowElementEventArgs);
-                    xp3.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    vg(xp3);
+                    xppPrePostArgs.setArg(@"_workflowElementEventArgs", _workflowElementEventArgs);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    completedPostHandler(xppPrePostArgs);
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/DLWInvoiceProcessing\AxClass_DLWIPVendInvoiceApprovalEventHandlerClass_Extension.xpp", @"Dynamics.AX.Application.DLWIPVendInvoiceApprovalEventHandlerClass_Extension::completed", 26);
                 #pragma warning restore 162
-                if (xh3) ManagedSessionState.LeavePublisherScope(@"class:DLWIPVendInvoiceApprovalEventHandlerClass_Extension.completed", 1, @"ixsalio");
+                if (publisherScopeEntered) ManagedSessionState.LeavePublisherScope(@"class:DLWIPVendInvoiceApprovalEventHandlerClass_Extension.completed", 1, @"ixsalio");
             }
         }
     }
