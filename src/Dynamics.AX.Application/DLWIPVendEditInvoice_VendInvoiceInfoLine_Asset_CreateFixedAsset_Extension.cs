@@ -41,19 +41,19 @@ namespace Dynamics.AX.Application
             return __HostToExtensionMap__.GetOrCreateValue(e);
         }
 
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate aku = null;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate akv = null;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate modifiedPreHandler = null;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate modifiedPostHandler = null;
 
         public static void modified([System.Runtime.InteropServices.In()] FormDataObject _this)
         {
-        bool _inscopTracing = false;
+        bool publisherScopeEntered = false;
 
         try 
         {
 #pragma warning disable 618
         Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPVendEditInvoice_VendInvoiceInfoLine_Asset_CreateFixedAsset_Extension.xpp", @"Dynamics.AX.Application.DLWIPVendEditInvoice_VendInvoiceInfoLine_Asset_CreateFixedAsset_Extension::modified", 24u);
 #pragma warning restore 618
-        _inscopTracing = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWIPVendEditInvoice_VendInvoiceInfoLine_Asset_CreateFixedAsset_Extension.modified", 1, @"ixsalio");
+        publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWIPVendEditInvoice_VendInvoiceInfoLine_Asset_CreateFixedAsset_Extension.modified", 1, @"ixsalio");
 
         object[] parms = new object[] {_this};
         Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCall(@"modified", parms);
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
 #pragma warning disable 618
             Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPVendEditInvoice_VendInvoiceInfoLine_Asset_CreateFixedAsset_Extension.xpp", @"Dynamics.AX.Application.DLWIPVendEditInvoice_VendInvoiceInfoLine_Asset_CreateFixedAsset_Extension::modified", 24u);
 #pragma warning restore 618
-            if (_inscopTracing)
+            if (publisherScopeEntered)
             {
                 Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DLWIPVendEditInvoice_VendInvoiceInfoLine_Asset_CreateFixedAsset_Extension.modified", 1, @"ixsalio");
             }
