@@ -32,8 +32,8 @@ namespace Dynamics.AX.Application
                 throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
             }
         }
-        public static XppPrePostDelegate mq;
-        public static XppPrePostDelegate mr;
+        public static XppPrePostDelegate DLWIPLegalEntitiesPreHandler;
+        public static XppPrePostDelegate DLWIPLegalEntitiesPostHandler;
         public override int handle()
         {
             return  __k_DLWIPFormRunConfigurationTable_ExtensionId;
@@ -59,12 +59,12 @@ namespace Dynamics.AX.Application
                 (@"class:DLWIPFormRunConfigurationTable_Extension.DLWIPLegalEntities"
                 , 1,
                 @"ixsalio");
-                if (null != mq || null != mr)
+                if (null != DLWIPLegalEntitiesPreHandler || null != DLWIPLegalEntitiesPostHandler)
                 {
                     xppPrePostArgs = new XppPrePostArgs(@this);
-                    if (null != mq)
+                    if (null != DLWIPLegalEntitiesPreHandler)
                     {
-                        mq.Invoke(xppPrePostArgs);
+                        DLWIPLegalEntitiesPreHandler.Invoke(xppPrePostArgs);
                     }
                 }
                 formRunConfigurationLegalEntity = new FormRunConfigurationLegalEntity();
@@ -83,11 +83,11 @@ namespace Dynamics.AX.Application
                 {
                     legalEntities = @"";
                 }
-                if (null != mr)
+                if (null != DLWIPLegalEntitiesPostHandler)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
                     xppPrePostArgs.setReturnValue(legalEntities);
-                    mr.Invoke(xppPrePostArgs);
+                    DLWIPLegalEntitiesPostHandler.Invoke(xppPrePostArgs);
                     legalEntities = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
