@@ -76,8 +76,8 @@ namespace Dynamics.AX.Application
         {
         }
         
-        public DLWIPApprovalHistoryTmpEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _c)
-            : base(_c)
+        public DLWIPApprovalHistoryTmpEntity(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor)
+            : base(_cursor)
         {
         }
         
@@ -769,7 +769,7 @@ namespace Dynamics.AX.Application
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethod]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] DLWIPApprovalHistoryTmpEntity _dLWIPApprovalHistoryTmpEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool iDLICCs_DLWIPApprovalHistoryTmpEntity__Persister___isAnyMappedDataSourceFieldSet_DS1)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1([In] DLWIPApprovalHistoryTmpEntity _dLWIPApprovalHistoryTmpEntity, [In] string disabledConfigKey, [In, DefaultParameterValue(true)] bool _useDefaultDisabledConfigKey)
             {
                 bool enteredScope = false;
                 try
@@ -778,7 +778,7 @@ namespace Dynamics.AX.Application
 
                     enteredScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, @"ixsalio");
 
-                    if (iDLICCs_DLWIPApprovalHistoryTmpEntity__Persister___isAnyMappedDataSourceFieldSet_DS1)
+                    if (_useDefaultDisabledConfigKey)
                     {
                         disabledConfigKey = null;
                     }
