@@ -102,8 +102,8 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Initializes a new instance of the <c><s>DLWIPApprovalHistoryTmpStaging</s></c> class.
         /// </summary>
-        public DLWIPApprovalHistoryTmpStaging(int _recId)
-            : base(_recId)
+        public DLWIPApprovalHistoryTmpStaging(int _tableId)
+            : base(_tableId)
         {
         }
 
@@ -313,11 +313,11 @@ namespace Dynamics.AX.Application
 
         public DLWIPApprovalHistoryTmpStaging orig()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common c = base.orig();
+            Microsoft.Dynamics.Ax.Xpp.Common common = base.orig();
             DLWIPApprovalHistoryTmpStaging rec;
-            if (c.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                rec = (DLWIPApprovalHistoryTmpStaging)c.GetMapTable();
+                rec = (DLWIPApprovalHistoryTmpStaging)common.GetMapTable();
             }
             else
             {
@@ -329,11 +329,11 @@ namespace Dynamics.AX.Application
 
         public DLWIPApprovalHistoryTmpStaging data()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common c = base.data();
+            Microsoft.Dynamics.Ax.Xpp.Common common = base.data();
             DLWIPApprovalHistoryTmpStaging rec;
-            if (c.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                rec = (DLWIPApprovalHistoryTmpStaging)c.GetMapTable();
+                rec = (DLWIPApprovalHistoryTmpStaging)common.GetMapTable();
             }
             else
             {
@@ -343,13 +343,13 @@ namespace Dynamics.AX.Application
             return rec;
         }
 
-        public DLWIPApprovalHistoryTmpStaging data(Microsoft.Dynamics.Ax.Xpp.Common _r)
+        public DLWIPApprovalHistoryTmpStaging data(Microsoft.Dynamics.Ax.Xpp.Common _buf)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common c = base.data(_r);
+            Microsoft.Dynamics.Ax.Xpp.Common common = base.data(_buf);
             DLWIPApprovalHistoryTmpStaging rec;
-            if (c.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            if (common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
             {
-                rec = (DLWIPApprovalHistoryTmpStaging)c.GetMapTable();
+                rec = (DLWIPApprovalHistoryTmpStaging)common.GetMapTable();
             }
             else
             {
