@@ -58,7 +58,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs args = default(XppPrePostArgs);
             CompanyInfo companyInfo = null;
             bool __xpptrace_hit__ = false;
-            object[] q;
+            object[] ret;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxClass_DLWIPCompanyInfoTable_Extension.xpp", "Dynamics.AX.Application.DLWIPCompanyInfoTable_Extension::DLWIPGetSelectedCompanies", 0x10);
@@ -93,14 +93,14 @@ namespace Dynamics.AX.Application
                 object[] obj6 = new object[2];
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(obj5), 1, obj6);
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(obj4), 0, obj6);
-                q = obj6;
+                ret = obj6;
                 if (DLWIPGetSelectedCompaniesPostHandler != null)
                 {
 
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue(q);
+                    args.setReturnValue(ret);
                     DLWIPGetSelectedCompaniesPostHandler(args);
-                    q = CastHelper.ObjectToContainer(args.getReturnValue());
+                    ret = CastHelper.ObjectToContainer(args.getReturnValue());
                 }
             }
             finally
@@ -117,7 +117,7 @@ namespace Dynamics.AX.Application
                     ((Common)companyInfo).dispose();
                 }
             }
-            return q;
+            return ret;
         }
 
         public static object[] DLWIPGetSelectedCompanies_HierarchySelection()
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs args = default(XppPrePostArgs);
             CompanyInfo companyInfo = null;
             bool __xpptrace_hit__ = false;
-            object[] q;
+            object[] ret;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxClass_DLWIPCompanyInfoTable_Extension.xpp", "Dynamics.AX.Application.DLWIPCompanyInfoTable_Extension::DLWIPGetSelectedCompanies_HierarchySelection", 0x1d);
@@ -151,14 +151,14 @@ namespace Dynamics.AX.Application
                 {
                     obj2 = PlusHelper.Plus(obj2, companyInfo.DataArea);
                 }
-                q = obj2;
+                ret = obj2;
                 if (DLWIPGetSelectedCompanies_HierarchySelectionPostHandler != null)
                 {
 
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue(q);
+                    args.setReturnValue(ret);
                     DLWIPGetSelectedCompanies_HierarchySelectionPostHandler(args);
-                    q = CastHelper.ObjectToContainer(args.getReturnValue());
+                    ret = CastHelper.ObjectToContainer(args.getReturnValue());
                 }
             }
             finally
@@ -175,7 +175,7 @@ namespace Dynamics.AX.Application
                     ((Common)companyInfo).dispose();
                 }
             }
-            return q;
+            return ret;
         }
 
         public static object[] DLWIPGetSelectedCompanyRecIdsFromDataArea([In] string _companies)
@@ -183,7 +183,7 @@ namespace Dynamics.AX.Application
             XppPrePostArgs args = default(XppPrePostArgs);
             CompanyInfo companyInfo = null;
             bool __xpptrace_hit__ = false;
-            object[] q;
+            object[] ret;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxClass_DLWIPCompanyInfoTable_Extension.xpp", "Dynamics.AX.Application.DLWIPCompanyInfoTable_Extension::DLWIPGetSelectedCompanyRecIdsFromDataArea", 0x30);
@@ -226,15 +226,15 @@ namespace Dynamics.AX.Application
                 object[] obj6 = new object[2];
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(obj5), 1, obj6);
                 PredefinedFunctions.AddToContainer(PredefinedFunctions.ContainerPack(obj4), 0, obj6);
-                q = obj6;
+                ret = obj6;
                 if (DLWIPGetSelectedCompanyRecIdsFromDataAreaPostHandler != null)
                 {
 
                     args.setArg("_companies", _companies);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue(q);
+                    args.setReturnValue(ret);
                     DLWIPGetSelectedCompanyRecIdsFromDataAreaPostHandler(args);
-                    q = CastHelper.ObjectToContainer(args.getReturnValue());
+                    ret = CastHelper.ObjectToContainer(args.getReturnValue());
                 }
             }
             finally
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
                     ((Common)companyInfo).dispose();
                 }
             }
-            return q;
+            return ret;
         }
     }
 }
