@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
             public static List<ConstructDelegate> constructList = new System.Collections.Generic.List<ConstructDelegate>(4);
 
             [DebuggerHidden]
-            public static Dynamics.AX.Application.DLWIPCustomViewManager construct(DLWIPCustomViewManager instance, FormRun arg0)
+            public static Dynamics.AX.Application.DLWIPCustomViewManager nextConstruct(DLWIPCustomViewManager instance, FormRun arg0)
             {
                 var executionCounter = DLWIPCustomViewManager.getStaticExecutionCounter();
                 if (executionCounter != null && constructList != null && executionCounter.Count != 0)
@@ -33,12 +33,12 @@ namespace Dynamics.AX.Application
                     int listIdx;
                     if ((listIdx = executionCounter.Peek()) < constructList.Count)
                     {
-                        var fp = constructList[listIdx];
+                        var wrapper = constructList[listIdx];
                         var tmp1 = arg0;
                         var tmp2 = executionCounter;
                         tmp2.Pop();
                         tmp2.Push(listIdx + 1);
-                        return fp.Invoke(tmp1);
+                        return wrapper.Invoke(tmp1);
                     }
                 }
                 return DLWIPCustomViewManager.constructImpl(arg0);
@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
             public static List<System.Type> changeViewTypeList = new System.Collections.Generic.List<Type>(4);
 
             [DebuggerHidden]
-            public static void changeView(DLWIPCustomViewManager instance, string arg0)
+            public static void nextChangeView(DLWIPCustomViewManager instance, string arg0)
             {
                 var executionCounter = instance.getExecutionCounter("changeView");
                 if (executionCounter != null && changeViewList != null && executionCounter.Count != 0)
@@ -67,13 +67,13 @@ namespace Dynamics.AX.Application
 
                         if (listIdx < changeViewList.Count)
                         {
-                            var fp = changeViewList[listIdx];
+                            var wrapper = changeViewList[listIdx];
                             var tmp1 = instance;
                             var tmp2 = arg0;
                             var tmp3 = executionCounter;
                             tmp3.Pop();
                             tmp3.Push(listIdx + 1);
-                            fp.Invoke(tmp1, tmp2);
+                            wrapper.Invoke(tmp1, tmp2);
                             return;
                         }
 
@@ -91,10 +91,10 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> executionCounters;
 
-        public static XppPrePostDelegate construct_AP_0;
-        public static XppPrePostDelegate construct_AP_1;
-        public static XppPrePostDelegate changeView_AP_0;
-        public static XppPrePostDelegate changeView_AP_1;
+        public static XppPrePostDelegate constructPreHandler;
+        public static XppPrePostDelegate constructPostHandler;
+        public static XppPrePostDelegate changeViewPreHandler;
+        public static XppPrePostDelegate changeViewPostHandler;
 
         [DebuggerHidden]
         public DLWIPCustomViewManager()
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                         setStaticExecutionCounter(new System.Collections.Generic.Stack<int>());
                     }
                     getStaticExecutionCounter().Push(0);
-                    return DLWIPCustomViewManager.DLWIPCustomViewManagerCoCHelper.construct(null, _managedFormRun);
+                    return DLWIPCustomViewManager.DLWIPCustomViewManagerCoCHelper.nextConstruct(null, _managedFormRun);
                 }
                 finally
                 {
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
                 executionCounter.Push(0);
                 try
                 {
-                    DLWIPCustomViewManager.DLWIPCustomViewManagerCoCHelper.changeView(this, _invoiceCategory);
+                    DLWIPCustomViewManager.DLWIPCustomViewManagerCoCHelper.nextChangeView(this, _invoiceCategory);
                 }
                 finally
                 {
@@ -193,20 +193,20 @@ namespace Dynamics.AX.Application
 
         public static DLWIPCustomViewManager constructImpl(FormRun _managedFormRun)
         {
-            XppPrePostArgs construct_P_0_Args = default;
-            bool construct_P_0_Called = false;
+            XppPrePostArgs prePostArgs = default;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPCustomViewManager.xpp", @"Dynamics.AX.Application.DLWIPCustomViewManager::construct", 21U);
-                construct_P_0_Called = ManagedSessionState.EnterPublisherScope(@"class:DLWIPCustomViewManager.construct", 1, @"ixsalio");
-                if (construct_AP_0 != null || construct_AP_1 != null)
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWIPCustomViewManager.construct", 1, @"ixsalio");
+                if (constructPreHandler != null || constructPostHandler != null)
                 {
-                    construct_P_0_Args = new XppPrePostArgs(null);
-                    if (construct_AP_0 != null)
+                    prePostArgs = new XppPrePostArgs(null);
+                    if (constructPreHandler != null)
                     {
-                        construct_P_0_Args.addArg(@"_managedFormRun", _managedFormRun);
-                        construct_AP_0.Invoke(construct_P_0_Args);
-                        _managedFormRun = (FormRun)construct_P_0_Args.getArg(@"_managedFormRun");
+                        prePostArgs.addArg(@"_managedFormRun", _managedFormRun);
+                        constructPreHandler.Invoke(prePostArgs);
+                        _managedFormRun = (FormRun)prePostArgs.getArg(@"_managedFormRun");
                     }
                 }
 
@@ -214,13 +214,13 @@ namespace Dynamics.AX.Application
                 returnValue__.managedFormRun = _managedFormRun;
                 returnValue__.isEnabled = CastHelper.ToBoolean((int)DLWIPParameters.find().FeatureCustomViewsEnabled);
 
-                if (construct_AP_1 != null)
+                if (constructPostHandler != null)
                 {
-                    construct_P_0_Args.setArg(@"_managedFormRun", _managedFormRun);
-                    construct_P_0_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
-                    construct_P_0_Args.setReturnValue(returnValue__);
-                    construct_AP_1.Invoke(construct_P_0_Args);
-                    returnValue__ = (DLWIPCustomViewManager)construct_P_0_Args.getReturnValue();
+                    prePostArgs.setArg(@"_managedFormRun", _managedFormRun);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    prePostArgs.setReturnValue(returnValue__);
+                    constructPostHandler.Invoke(prePostArgs);
+                    returnValue__ = (DLWIPCustomViewManager)prePostArgs.getReturnValue();
                 }
 
                 return returnValue__;
@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPCustomViewManager.xpp", @"Dynamics.AX.Application.DLWIPCustomViewManager::construct", 21U);
-                if (construct_P_0_Called)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:DLWIPCustomViewManager.construct", 1, @"ixsalio");
                 }
@@ -237,20 +237,20 @@ namespace Dynamics.AX.Application
 
         public void changeViewImpl(string _invoiceCategory)
         {
-            XppPrePostArgs changeView_P_0_Args = default;
-            bool changeView_P_0_Called = false;
+            XppPrePostArgs prePostArgs = default;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPCustomViewManager.xpp", @"Dynamics.AX.Application.DLWIPCustomViewManager::changeView", 39U);
-                changeView_P_0_Called = ManagedSessionState.EnterPublisherScope(@"class:DLWIPCustomViewManager.changeView", 1, @"ixsalio");
-                if (changeView_AP_0 != null || changeView_AP_1 != null)
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWIPCustomViewManager.changeView", 1, @"ixsalio");
+                if (changeViewPreHandler != null || changeViewPostHandler != null)
                 {
-                    changeView_P_0_Args = new XppPrePostArgs(this);
-                    if (changeView_AP_0 != null)
+                    prePostArgs = new XppPrePostArgs(this);
+                    if (changeViewPreHandler != null)
                     {
-                        changeView_P_0_Args.addArg(@"_invoiceCategory", EdtHelper.GetEdtStringTruncated(_invoiceCategory, @"DLWIPInvoiceCategoryId"));
-                        changeView_AP_0.Invoke(changeView_P_0_Args);
-                        _invoiceCategory = CastHelper.ObjectToString(changeView_P_0_Args.getArg(@"_invoiceCategory"));
+                        prePostArgs.addArg(@"_invoiceCategory", EdtHelper.GetEdtStringTruncated(_invoiceCategory, @"DLWIPInvoiceCategoryId"));
+                        changeViewPreHandler.Invoke(prePostArgs);
+                        _invoiceCategory = CastHelper.ObjectToString(prePostArgs.getArg(@"_invoiceCategory"));
                     }
                 }
 
@@ -272,17 +272,17 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (changeView_AP_1 != null)
+                if (changeViewPostHandler != null)
                 {
-                    changeView_P_0_Args.setArg(@"_invoiceCategory", _invoiceCategory);
-                    changeView_P_0_Args.setCalledWhen(XppEventHandlerCalledWhen.POST);
-                    changeView_AP_1.Invoke(changeView_P_0_Args);
+                    prePostArgs.setArg(@"_invoiceCategory", _invoiceCategory);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.POST);
+                    changeViewPostHandler.Invoke(prePostArgs);
                 }
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPCustomViewManager.xpp", @"Dynamics.AX.Application.DLWIPCustomViewManager::changeView", 39U);
-                if (changeView_P_0_Called)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:DLWIPCustomViewManager.changeView", 1, @"ixsalio");
                 }
