@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate viewerStartedPostDelegate;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> XppJumpRef;
+        private Dictionary<string, Stack<int>> cocStacks;
 
         [DebuggerHidden]
         public DLWIPDocu()
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DLWIPDocu instanceNext(DLWIPDocu instance)
             {
-                Stack<int> stack = DLWIPDocu.curInstructions;
+                Stack<int> stack = DLWIPDocu.instanceCocStack;
                 if (stack != null && instanceList != null && stack.Count > 0)
                 {
                     int index;
@@ -90,7 +90,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void setForm_viewerNext(DLWIPDocu instance, FormRun arg0)
             {
-                Stack<int> stack = instance.XppJumpRef_GetStack("setForm_viewer");
+                Stack<int> stack = instance.getCocStack("setForm_viewer");
                 if (stack != null && setForm_viewerList != null && stack.Count > 0)
                 {
                     int index;
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void setForm_vieweeNext(DLWIPDocu instance, FormRun arg0)
             {
-                Stack<int> stack = instance.XppJumpRef_GetStack("setForm_viewee");
+                Stack<int> stack = instance.getCocStack("setForm_viewee");
                 if (stack != null && setForm_vieweeList != null && stack.Count > 0)
                 {
                     int index;
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool hasViewerNext(DLWIPDocu instance)
             {
-                Stack<int> stack = instance.XppJumpRef_GetStack("hasViewer");
+                Stack<int> stack = instance.getCocStack("hasViewer");
                 if (stack != null && hasViewerList != null && stack.Count > 0)
                 {
                     int index;
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void disposeNext(DLWIPDocu instance)
             {
-                Stack<int> stack = instance.XppJumpRef_GetStack("dispose");
+                Stack<int> stack = instance.getCocStack("dispose");
                 if (stack != null && disposeList != null && stack.Count > 0)
                 {
                     int index;
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void notifyRecordChangeNext(DLWIPDocu instance, Common arg0)
             {
-                Stack<int> stack = instance.XppJumpRef_GetStack("notifyRecordChange");
+                Stack<int> stack = instance.getCocStack("notifyRecordChange");
                 if (stack != null && notifyRecordChangeList != null && stack.Count > 0)
                 {
                     int index;
@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void viewerStartedNext(DLWIPDocu instance)
             {
-                Stack<int> stack = instance.XppJumpRef_GetStack("viewerStarted");
+                Stack<int> stack = instance.getCocStack("viewerStarted");
                 if (stack != null && viewerStartedList != null && stack.Count > 0)
                 {
                     int index;
@@ -277,16 +277,16 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (curInstructions == null)
-                        curInstructions = new Stack<int>();
-                    curInstructions.Push(0);
+                    if (instanceCocStack == null)
+                        instanceCocStack = new Stack<int>();
+                    instanceCocStack.Push(0);
                     return DLWIPDocu.DLWIPDocuCoCHelper.instanceNext(null);
                 }
                 finally
                 {
-                    curInstructions.Pop();
-                    if (curInstructions.Count <= 0)
-                        curInstructions = null;
+                    instanceCocStack.Pop();
+                    if (instanceCocStack.Count <= 0)
+                        instanceCocStack = null;
                 }
             }
             else
@@ -339,7 +339,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = XppJumpRef_GetStack("setForm_viewer");
+                    stack = getCocStack("setForm_viewer");
                     stack.Push(0);
                     DLWIPDocu.DLWIPDocuCoCHelper.setForm_viewerNext(this, _formRun);
                 }
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
-                        XppJumpRef_Remove("setForm_viewer");
+                        removeCocStack("setForm_viewer");
                 }
             }
             else
@@ -400,7 +400,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = XppJumpRef_GetStack("setForm_viewee");
+                    stack = getCocStack("setForm_viewee");
                     stack.Push(0);
                     DLWIPDocu.DLWIPDocuCoCHelper.setForm_vieweeNext(this, _formRun);
                 }
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
-                        XppJumpRef_Remove("setForm_viewee");
+                        removeCocStack("setForm_viewee");
                 }
             }
             else
@@ -467,7 +467,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = XppJumpRef_GetStack("hasViewer");
+                    stack = getCocStack("hasViewer");
                     stack.Push(0);
                     return DLWIPDocu.DLWIPDocuCoCHelper.hasViewerNext(this);
                 }
@@ -475,7 +475,7 @@ namespace Dynamics.AX.Application
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
-                        XppJumpRef_Remove("hasViewer");
+                        removeCocStack("hasViewer");
                 }
             }
             else
@@ -526,7 +526,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = XppJumpRef_GetStack("dispose");
+                    stack = getCocStack("dispose");
                     stack.Push(0);
                     DLWIPDocu.DLWIPDocuCoCHelper.disposeNext(this);
                 }
@@ -534,7 +534,7 @@ namespace Dynamics.AX.Application
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
-                        XppJumpRef_Remove("dispose");
+                        removeCocStack("dispose");
                 }
             }
             else
@@ -582,7 +582,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = XppJumpRef_GetStack("notifyRecordChange");
+                    stack = getCocStack("notifyRecordChange");
                     stack.Push(0);
                     DLWIPDocu.DLWIPDocuCoCHelper.notifyRecordChangeNext(this, _common);
                 }
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
-                        XppJumpRef_Remove("notifyRecordChange");
+                        removeCocStack("notifyRecordChange");
                 }
             }
             else
@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
                 Stack<int> stack = default(Stack<int>);
                 try
                 {
-                    stack = XppJumpRef_GetStack("viewerStarted");
+                    stack = getCocStack("viewerStarted");
                     stack.Push(0);
                     DLWIPDocu.DLWIPDocuCoCHelper.viewerStartedNext(this);
                 }
@@ -658,7 +658,7 @@ namespace Dynamics.AX.Application
                 {
                     stack.Pop();
                     if (stack.Count <= 0)
-                        XppJumpRef_Remove("viewerStarted");
+                        removeCocStack("viewerStarted");
                 }
             }
             else
@@ -724,24 +724,24 @@ namespace Dynamics.AX.Application
         }
 
 
-        private Stack<int> XppJumpRef_GetStack(string method)
+        private Stack<int> getCocStack(string method)
         {
-            if (XppJumpRef == null)
-                XppJumpRef = new Dictionary<string, Stack<int>>();
+            if (cocStacks == null)
+                cocStacks = new Dictionary<string, Stack<int>>();
             Stack<int> stack;
-            if (XppJumpRef.TryGetValue(method, out stack))
+            if (cocStacks.TryGetValue(method, out stack))
                 return stack;
             else
             {
                 stack = new Stack<int>();
-                XppJumpRef.Add(method, stack);
+                cocStacks.Add(method, stack);
                 return stack;
             }
         }
 
-        private void XppJumpRef_Remove(string method)
+        private void removeCocStack(string method)
         {
-            XppJumpRef.Remove(method);
+            cocStacks.Remove(method);
         }
 
         private void __InitFields()
@@ -765,7 +765,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static Stack<int> curInstructions
+        public static Stack<int> instanceCocStack
         {
             get
             {
