@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.In] string _folderPath,
             [System.Runtime.InteropServices.In] System.IO.Stream _fileContent)
         {
-            XppPrePostArgs xppPrePostArgsStack = default(XppPrePostArgs);
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool publisherCallStarted = false;
             DLWIPERAzureBlobStorageFile ERRETVAL;
             try
@@ -272,20 +272,20 @@ namespace Dynamics.AX.Application
                 if (DLWIPERAzureBlobStorageFile.constructPreHandler != null ||
                     DLWIPERAzureBlobStorageFile.constructPostHandler != null)
                 {
-                    xppPrePostArgsStack = new XppPrePostArgs(null);
+                    xppPrePostArgs = new XppPrePostArgs(null);
                     if (DLWIPERAzureBlobStorageFile.constructPreHandler != null)
                     {
-                        xppPrePostArgsStack.addArg("_fileId", _fileId);
-                        xppPrePostArgsStack.addArg("_name", _name);
-                        xppPrePostArgsStack.addArg("_dateTime", _dateTime);
-                        xppPrePostArgsStack.addArg("_folderPath", _folderPath);
-                        xppPrePostArgsStack.addArg("_fileContent", _fileContent);
-                        DLWIPERAzureBlobStorageFile.constructPreHandler(xppPrePostArgsStack);
-                        _fileId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgsStack.getArg("_fileId"));
-                        _name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgsStack.getArg("_name"));
-                        _dateTime = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDateTime(xppPrePostArgsStack.getArg("_dateTime"));
-                        _folderPath = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgsStack.getArg("_folderPath"));
-                        _fileContent = (System.IO.Stream)xppPrePostArgsStack.getArg("_fileContent");
+                        xppPrePostArgs.addArg("_fileId", _fileId);
+                        xppPrePostArgs.addArg("_name", _name);
+                        xppPrePostArgs.addArg("_dateTime", _dateTime);
+                        xppPrePostArgs.addArg("_folderPath", _folderPath);
+                        xppPrePostArgs.addArg("_fileContent", _fileContent);
+                        DLWIPERAzureBlobStorageFile.constructPreHandler(xppPrePostArgs);
+                        _fileId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_fileId"));
+                        _name = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_name"));
+                        _dateTime = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToDateTime(xppPrePostArgs.getArg("_dateTime"));
+                        _folderPath = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_folderPath"));
+                        _fileContent = (System.IO.Stream)xppPrePostArgs.getArg("_fileContent");
                     }
                 }
 
@@ -293,15 +293,15 @@ namespace Dynamics.AX.Application
 
                 if (DLWIPERAzureBlobStorageFile.constructPostHandler != null)
                 {
-                    xppPrePostArgsStack.setArg("_fileId", _fileId);
-                    xppPrePostArgsStack.setArg("_name", _name);
-                    xppPrePostArgsStack.setArg("_dateTime", _dateTime);
-                    xppPrePostArgsStack.setArg("_folderPath", _folderPath);
-                    xppPrePostArgsStack.setArg("_fileContent", _fileContent);
-                    xppPrePostArgsStack.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgsStack.setReturnValue(ERRETVAL);
-                    DLWIPERAzureBlobStorageFile.constructPostHandler(xppPrePostArgsStack);
-                    ERRETVAL = (DLWIPERAzureBlobStorageFile)xppPrePostArgsStack.getReturnValue();
+                    xppPrePostArgs.setArg("_fileId", _fileId);
+                    xppPrePostArgs.setArg("_name", _name);
+                    xppPrePostArgs.setArg("_dateTime", _dateTime);
+                    xppPrePostArgs.setArg("_folderPath", _folderPath);
+                    xppPrePostArgs.setArg("_fileContent", _fileContent);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(ERRETVAL);
+                    DLWIPERAzureBlobStorageFile.constructPostHandler(xppPrePostArgs);
+                    ERRETVAL = (DLWIPERAzureBlobStorageFile)xppPrePostArgs.getReturnValue();
                 }
 
                 return ERRETVAL;
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
 
         public Microsoft.Dynamics365.LocalizationFramework.ERFileLoadResult loadBase()
         {
-            XppPrePostArgs xppPrePostArgsStack = default(XppPrePostArgs);
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool publisherCallStarted = false;
             Microsoft.Dynamics365.LocalizationFramework.ERFileLoadResult ERRETVAL;
             try
@@ -528,10 +528,10 @@ namespace Dynamics.AX.Application
                 if (DLWIPERAzureBlobStorageFile.loadPreHandler != null ||
                     DLWIPERAzureBlobStorageFile.loadPostHandler != null)
                 {
-                    xppPrePostArgsStack = new XppPrePostArgs(this);
+                    xppPrePostArgs = new XppPrePostArgs(this);
                     if (DLWIPERAzureBlobStorageFile.loadPreHandler != null)
                     {
-                        DLWIPERAzureBlobStorageFile.loadPreHandler(xppPrePostArgsStack);
+                        DLWIPERAzureBlobStorageFile.loadPreHandler(xppPrePostArgs);
                     }
                 }
 
@@ -539,10 +539,10 @@ namespace Dynamics.AX.Application
 
                 if (DLWIPERAzureBlobStorageFile.loadPostHandler != null)
                 {
-                    xppPrePostArgsStack.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgsStack.setReturnValue(ERRETVAL);
-                    DLWIPERAzureBlobStorageFile.loadPostHandler(xppPrePostArgsStack);
-                    ERRETVAL = (Microsoft.Dynamics365.LocalizationFramework.ERFileLoadResult)xppPrePostArgsStack.getReturnValue();
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(ERRETVAL);
+                    DLWIPERAzureBlobStorageFile.loadPostHandler(xppPrePostArgs);
+                    ERRETVAL = (Microsoft.Dynamics365.LocalizationFramework.ERFileLoadResult)xppPrePostArgs.getReturnValue();
                 }
 
                 return ERRETVAL;
@@ -588,7 +588,7 @@ namespace Dynamics.AX.Application
 
         public Microsoft.Dynamics365.LocalizationFramework.ERFileDeleteResult deleteBase()
         {
-            XppPrePostArgs xppPrePostArgsStack = default(XppPrePostArgs);
+            XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool publisherCallStarted = false;
             Microsoft.Dynamics365.LocalizationFramework.ERFileDeleteResult ERRETVAL;
             try
@@ -599,10 +599,10 @@ namespace Dynamics.AX.Application
                 if (DLWIPERAzureBlobStorageFile.deletePreHandler != null ||
                     DLWIPERAzureBlobStorageFile.deletePostHandler != null)
                 {
-                    xppPrePostArgsStack = new XppPrePostArgs(this);
+                    xppPrePostArgs = new XppPrePostArgs(this);
                     if (DLWIPERAzureBlobStorageFile.deletePreHandler != null)
                     {
-                        DLWIPERAzureBlobStorageFile.deletePreHandler(xppPrePostArgsStack);
+                        DLWIPERAzureBlobStorageFile.deletePreHandler(xppPrePostArgs);
                     }
                 }
 
@@ -618,10 +618,10 @@ namespace Dynamics.AX.Application
 
                 if (DLWIPERAzureBlobStorageFile.deletePostHandler != null)
                 {
-                    xppPrePostArgsStack.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    xppPrePostArgsStack.setReturnValue(ERRETVAL);
-                    DLWIPERAzureBlobStorageFile.deletePostHandler(xppPrePostArgsStack);
-                    ERRETVAL = (Microsoft.Dynamics365.LocalizationFramework.ERFileDeleteResult)xppPrePostArgsStack.getReturnValue();
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(ERRETVAL);
+                    DLWIPERAzureBlobStorageFile.deletePostHandler(xppPrePostArgs);
+                    ERRETVAL = (Microsoft.Dynamics365.LocalizationFramework.ERFileDeleteResult)xppPrePostArgs.getReturnValue();
                 }
 
                 return ERRETVAL;
