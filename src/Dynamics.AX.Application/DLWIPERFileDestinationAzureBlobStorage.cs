@@ -261,8 +261,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPERFileDestinationAzureBlobStorage.xpp", "Dynamics.AX.Application.DLWIPERFileDestinationAzureBlobStorage::saveFile", 0x19);
                 flag = ManagedSessionState.EnterPublisherScope("class:DLWIPERFileDestinationAzureBlobStorage.saveFile", 1, "ixsalio");
                 this.sendFileToBlob(_stream, _filePath);
-                Stream stream = _stream;
-                return stream;
+                return _stream;
             }
             finally
             {
