@@ -167,7 +167,7 @@ _azureBlobStorageImportPathNew);
                     setConstructChainStack(new System.Collections.Generic.Stack<int>());
                 }
                 getConstructChainStack().Push(0);
-                return DLWIPERFileSourceAzureBlobStorageCoCHelper.construct(null,
+                return DLWIPERFileSourceAzureBlobStorageCoCHelper.nextConstruct(null,
                     _azureBlobStorageConnectionString,
                     _azureBlobStorageImportPathNew
                     );
@@ -403,7 +403,7 @@ _azureBlobStorageImportPathNew);
             public static System.Collections.Generic.List<DLWIPERFileSourceAzureBlobStorage.ConstructDelegate> constructList =
                 new System.Collections.Generic.List<DLWIPERFileSourceAzureBlobStorage.ConstructDelegate>(4);
             [System.Diagnostics.DebuggerHidden]
-            public static  DLWIPERFileSourceAzureBlobStorage construct(DLWIPERFileSourceAzureBlobStorage instance,
+            public static  DLWIPERFileSourceAzureBlobStorage nextConstruct(DLWIPERFileSourceAzureBlobStorage instance,
                     string _azureBlobStorageConnectionString,
 		    string _azureBlobStorageImportPathNew)
             {
@@ -412,19 +412,19 @@ _azureBlobStorageImportPathNew);
                 var stack = chainStack;
                 if (chainStack != null && constructList != null && stack.Count != 0)
                 {
-                    int count;
-                    if ((count = stack.Peek()) < constructList.Count)
+                    int index;
+                    if ((index = stack.Peek()) < constructList.Count)
                     {
                     
-                        DLWIPERFileSourceAzureBlobStorage.ConstructDelegate d = constructList[count];
+                        DLWIPERFileSourceAzureBlobStorage.ConstructDelegate next = constructList[index];
                         string p0=(string)_azureBlobStorageConnectionString;
                         
                         string p1=(string)_azureBlobStorageImportPathNew;
                         
                         System.Collections.Generic.Stack<int> stack2 = stack;
                         stack2.Pop();
-                        stack2.Push(count + 1);
-                        return d(
+                        stack2.Push(index + 1);
+                        return next(
                             
                            p0
                            ,
