@@ -354,25 +354,25 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private System.Collections.Generic.Stack<int> getChainStack(string e)
+        private System.Collections.Generic.Stack<int> getChainStack(string methodName)
         {
             if (this.chainStacks == null)
             {
                 this.chainStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> stack;
-            if (this.chainStacks.TryGetValue(e, out stack))
+            if (this.chainStacks.TryGetValue(methodName, out stack))
             {
                 return stack;
             }
             stack = new System.Collections.Generic.Stack<int>();
-            this.chainStacks.Add(e, stack);
+            this.chainStacks.Add(methodName, stack);
             return stack;
         }
 
-        private void removeChainStack(string e)
+        private void removeChainStack(string methodName)
         {
-            this.chainStacks.Remove(e);
+            this.chainStacks.Remove(methodName);
         }
 
         [SpecialName]
@@ -382,9 +382,9 @@ namespace Dynamics.AX.Application
         }
 
         [SpecialName]
-        public static void setPostInitChainStack(System.Collections.Generic.Stack<int> e)
+        public static void setPostInitChainStack(System.Collections.Generic.Stack<int> stack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWIPERImportFormatSourceSettingsFormEvents).TypeHandle.Value, 1), (object) e);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWIPERImportFormatSourceSettingsFormEvents).TypeHandle.Value, 1), (object) stack);
         }
 
         [SpecialName]
@@ -394,9 +394,9 @@ namespace Dynamics.AX.Application
         }
 
         [SpecialName]
-        public static void setPreCloseOkChainStack(System.Collections.Generic.Stack<int> e)
+        public static void setPreCloseOkChainStack(System.Collections.Generic.Stack<int> stack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWIPERImportFormatSourceSettingsFormEvents).TypeHandle.Value, 2), (object) e);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWIPERImportFormatSourceSettingsFormEvents).TypeHandle.Value, 2), (object) stack);
         }
 
         [SpecialName]
@@ -406,9 +406,9 @@ namespace Dynamics.AX.Application
         }
 
         [SpecialName]
-        public static void setTestConnectionChainStack(System.Collections.Generic.Stack<int> e)
+        public static void setTestConnectionChainStack(System.Collections.Generic.Stack<int> stack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWIPERImportFormatSourceSettingsFormEvents).TypeHandle.Value, 3), (object) e);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWIPERImportFormatSourceSettingsFormEvents).TypeHandle.Value, 3), (object) stack);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
