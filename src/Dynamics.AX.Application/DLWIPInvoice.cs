@@ -1392,22 +1392,22 @@ namespace Dynamics.AX.Application {
         }
 
     
-        public delegate void ___DLWIPInvoice_base_delete(Dynamics.AX.Application.DLWIPInvoice _x);
+        public delegate void ___DLWIPInvoice_base_delete(Dynamics.AX.Application.DLWIPInvoice _instance);
 
         public delegate bool ___DLWIPInvoice_base_existsForInvoice(Dynamics.AX.Application.VendInvoiceInfoTable _vendInvoiceInfoTable);
 
         public delegate Dynamics.AX.Application.DLWIPInvoice ___DLWIPInvoice_base_findInvoiceId(string _invoiceId, bool _forUpdate);
 
-        public delegate void ___DLWIPInvoice_base_initFromVendInvoiceInfoTable(Dynamics.AX.Application.DLWIPInvoice _x, Dynamics.AX.Application.VendInvoiceInfoTable _vendInvoiceInfoTable);
+        public delegate void ___DLWIPInvoice_base_initFromVendInvoiceInfoTable(Dynamics.AX.Application.DLWIPInvoice _instance, Dynamics.AX.Application.VendInvoiceInfoTable _vendInvoiceInfoTable);
 
-        public delegate Dynamics.AX.Application.DLWIPInvoiceCategory ___DLWIPInvoice_base_invoiceCategory(Dynamics.AX.Application.DLWIPInvoice _x);
+        public delegate Dynamics.AX.Application.DLWIPInvoiceCategory ___DLWIPInvoice_base_invoiceCategory(Dynamics.AX.Application.DLWIPInvoice _instance);
 
-        public delegate void ___DLWIPInvoice_base_modifiedField(Dynamics.AX.Application.DLWIPInvoice _x, int _fieldId);
+        public delegate void ___DLWIPInvoice_base_modifiedField(Dynamics.AX.Application.DLWIPInvoice _instance, int _fieldId);
 
-        public delegate void ___DLWIPInvoice_base_update(Dynamics.AX.Application.DLWIPInvoice _x);
+        public delegate void ___DLWIPInvoice_base_update(Dynamics.AX.Application.DLWIPInvoice _instance);
 
-        public delegate bool ___DLWIPInvoice_base_validateDelete(Dynamics.AX.Application.DLWIPInvoice _x);
+        public delegate bool ___DLWIPInvoice_base_validateDelete(Dynamics.AX.Application.DLWIPInvoice _instance);
 
-        public delegate Dynamics.AX.Application.VendInvoiceInfoTable ___DLWIPInvoice_base_vendInvoiceInfoTable(Dynamics.AX.Application.DLWIPInvoice _x);
+        public delegate Dynamics.AX.Application.VendInvoiceInfoTable ___DLWIPInvoice_base_vendInvoiceInfoTable(Dynamics.AX.Application.DLWIPInvoice _instance);
     }
 }
