@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application
         public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate lookupFormRunConfigurationPostHandler;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> partitionStacks;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> cocStacks;
 
         public DLWIPInvoiceCategory() : 
                 base(DLWIPInvoiceCategory.__k_DLWIPInvoiceCategoryId)
@@ -76,14 +76,14 @@ namespace Dynamics.AX.Application
                 DLWIPInvoiceCategory.__k_EmployeeResponsibleMandatory_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(DLWIPInvoiceCategory.__k_DLWIPInvoiceCategoryId, "EmployeeResponsibleMandatory");
                 DLWIPInvoiceCategory.__k_InvoiceCategoryIdx_Idx_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Indexname2id(DLWIPInvoiceCategory.__k_DLWIPInvoiceCategoryId, "InvoiceCategoryIdx");
             }
-            catch (System.Exception reserved_0)
+            catch (System.Exception exception)
             {
-                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", reserved_0);
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
         
-        public DLWIPInvoiceCategory(int _partitionHandle) : 
-                base(_partitionHandle)
+        public DLWIPInvoiceCategory(int _tableId) : 
+                base(_tableId)
         {
         }
         
@@ -176,10 +176,10 @@ namespace Dynamics.AX.Application
         
         public DLWIPInvoiceCategory orig()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common o_ = base.orig();
-            if ((o_.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+            Microsoft.Dynamics.Ax.Xpp.Common common = base.orig();
+            if ((common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
-                return ((DLWIPInvoiceCategory)(o_.GetMapTable()));
+                return ((DLWIPInvoiceCategory)(common.GetMapTable()));
             }
             else
             {
@@ -191,10 +191,10 @@ namespace Dynamics.AX.Application
         
         public DLWIPInvoiceCategory data()
         {
-            Microsoft.Dynamics.Ax.Xpp.Common o_ = base.data();
-            if ((o_.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+            Microsoft.Dynamics.Ax.Xpp.Common common = base.data();
+            if ((common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
-                return ((DLWIPInvoiceCategory)(o_.GetMapTable()));
+                return ((DLWIPInvoiceCategory)(common.GetMapTable()));
             }
             else
             {
@@ -206,10 +206,10 @@ namespace Dynamics.AX.Application
         
         public DLWIPInvoiceCategory data(Microsoft.Dynamics.Ax.Xpp.Common _buffer)
         {
-            Microsoft.Dynamics.Ax.Xpp.Common o_ = base.data(_buffer);
-            if ((o_.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+            Microsoft.Dynamics.Ax.Xpp.Common common = base.data(_buffer);
+            if ((common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
             {
-                return ((DLWIPInvoiceCategory)(o_.GetMapTable()));
+                return ((DLWIPInvoiceCategory)(common.GetMapTable()));
             }
             else
             {
@@ -252,12 +252,12 @@ namespace Dynamics.AX.Application
                  string _invoiceCategoryId)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs e = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool q_ = false;
-            DLWIPInvoiceCategory r;
+            bool publisherScopeEntered = false;
+            DLWIPInvoiceCategory ret;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxTable_DLWIPInvoiceCategory.xpp", @"Dynamics.AX.Application.DLWIPInvoiceCategory::find", 11);
-                q_ = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceCategory.find", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceCategory.find", 1, "ixsalio");
                 if (((DLWIPInvoiceCategory.findPreHandler != null) 
                             || (DLWIPInvoiceCategory.findPostHandler != null)))
                 {
@@ -269,41 +269,41 @@ namespace Dynamics.AX.Application
                         _invoiceCategoryId = ((string)(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(e.getArg(@"_invoiceCategoryId"))));
                     }
                 }
-                DLWIPInvoiceCategory employee = new DLWIPInvoiceCategory();
+                DLWIPInvoiceCategory invoiceCategory = new DLWIPInvoiceCategory();
                 _invoiceCategoryId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_invoiceCategoryId, @"DLWIPInvoiceCategoryId");
-                /* Select */ employee.Find(employee.__tablehandle());
-                employee.FirstOnly();
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(employee, DLWIPInvoiceCategory.__k_Category_ID))), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_invoiceCategoryId))), 18))), employee);
-                employee.EndFind();
-                r = employee;
+                /* Select */ invoiceCategory.Find(invoiceCategory.__tablehandle());
+                invoiceCategory.FirstOnly();
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(invoiceCategory, DLWIPInvoiceCategory.__k_Category_ID))), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_invoiceCategoryId))), 18))), invoiceCategory);
+                invoiceCategory.EndFind();
+                ret = invoiceCategory;
                 if ((DLWIPInvoiceCategory.findPostHandler != null))
                 {
                     e.setArg("_invoiceCategoryId", _invoiceCategoryId);
                     e.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    e.setReturnValue(r);
+                    e.setReturnValue(ret);
                     DLWIPInvoiceCategory.findPostHandler.Invoke(e);
-                    Microsoft.Dynamics.Ax.Xpp.Common o_;
-                    if ((((o_ = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(e.getReturnValue())) != null) 
-                                && (o_.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))))
+                    Microsoft.Dynamics.Ax.Xpp.Common common;
+                    if ((((common = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(e.getReturnValue())) != null) 
+                                && (common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))))
                     {
-                        r = ((DLWIPInvoiceCategory)(o_.GetMapTable()));
+                        ret = ((DLWIPInvoiceCategory)(common.GetMapTable()));
                     }
                     else
                     {
-                        r = new DLWIPInvoiceCategory();
-                        r.SetNullCursor();
+                        ret = new DLWIPInvoiceCategory();
+                        ret.SetNullCursor();
                     }
                 }
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxTable_DLWIPInvoiceCategory.xpp", @"Dynamics.AX.Application.DLWIPInvoiceCategory::find", 11);
-                if (q_)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"table:DLWIPInvoiceCategory.find", 1, "ixsalio");
                 }
             }
-            return r;
+            return ret;
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -339,13 +339,13 @@ namespace Dynamics.AX.Application
                  string _invoiceCategoryId)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs e = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            DLWIPInvoiceCategory q = default(DLWIPInvoiceCategory);
-            bool q_ = false;
-            bool r;
+            DLWIPInvoiceCategory invoiceCategory = default(DLWIPInvoiceCategory);
+            bool publisherScopeEntered = false;
+            bool ret;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxTable_DLWIPInvoiceCategory.xpp", @"Dynamics.AX.Application.DLWIPInvoiceCategory::exist", 21);
-                q_ = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceCategory.exist", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceCategory.exist", 1, "ixsalio");
                 if (((DLWIPInvoiceCategory.existPreHandler != null) 
                             || (DLWIPInvoiceCategory.existPostHandler != null)))
                 {
@@ -357,36 +357,36 @@ namespace Dynamics.AX.Application
                         _invoiceCategoryId = ((string)(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(e.getArg(@"_invoiceCategoryId"))));
                     }
                 }
-                q = new DLWIPInvoiceCategory();
+                invoiceCategory = new DLWIPInvoiceCategory();
                 _invoiceCategoryId = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_invoiceCategoryId, @"DLWIPInvoiceCategoryId");
-                q.Find(q.__tablehandle());
-                Microsoft.Dynamics.Ax.Xpp.FieldList recId = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                System.Int32 aggrRecId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(q.__tablehandle(), @"RecId");
-                recId.Add(aggrRecId, 0);
-                q.AggregationList(recId);
-                q.FirstOnly();
-                /* Select */ Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(q, DLWIPInvoiceCategory.__k_Category_ID))), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_invoiceCategoryId))), 18))), q);
-                q.EndFind();
-                r = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(q.RecId);
+                invoiceCategory.Find(invoiceCategory.__tablehandle());
+                Microsoft.Dynamics.Ax.Xpp.FieldList fieldList = new Microsoft.Dynamics.Ax.Xpp.FieldList();
+                System.Int32 aggrRecId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(invoiceCategory.__tablehandle(), @"RecId");
+                fieldList.Add(aggrRecId, 0);
+                invoiceCategory.AggregationList(fieldList);
+                invoiceCategory.FirstOnly();
+                /* Select */ Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(((Microsoft.Dynamics.Ax.Xpp.exprNode)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(invoiceCategory, DLWIPInvoiceCategory.__k_Category_ID))), ((Microsoft.Dynamics.Ax.Xpp.exprNode)(new Microsoft.Dynamics.Ax.Xpp.valueNode(_invoiceCategoryId))), 18))), invoiceCategory);
+                invoiceCategory.EndFind();
+                ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(invoiceCategory.RecId);
                 if ((DLWIPInvoiceCategory.existPostHandler != null))
                 {
                     e.setArg("_invoiceCategoryId", _invoiceCategoryId);
                     e.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    e.setReturnValue(r);
+                    e.setReturnValue(ret);
                     DLWIPInvoiceCategory.existPostHandler.Invoke(e);
-                    r = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(e.getReturnValue());
+                    ret = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(e.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxTable_DLWIPInvoiceCategory.xpp", @"Dynamics.AX.Application.DLWIPInvoiceCategory::exist", 21);
-                if (q_)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"table:DLWIPInvoiceCategory.exist", 1, "ixsalio");
                 }
-                q?.dispose();
+                invoiceCategory?.dispose();
             }
-            return r;
+            return ret;
         }
 
         [System.Diagnostics.DebuggerHidden]
@@ -422,12 +422,12 @@ namespace Dynamics.AX.Application
                  [In]
                  FormControl _formControl)
         {
-            bool q_ = false;
+            bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs e = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxTable_DLWIPInvoiceCategory.xpp", @"Dynamics.AX.Application.DLWIPInvoiceCategory::lookupFormRunConfiguration", 65);
-                q_ = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceCategory.lookupFormRunConfiguration", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceCategory.lookupFormRunConfiguration", 1, "ixsalio");
                 if (((DLWIPInvoiceCategory.lookupFormRunConfigurationPreHandler != null) 
                             || (DLWIPInvoiceCategory.lookupFormRunConfigurationPostHandler != null)))
                 {
@@ -476,32 +476,32 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxTable_DLWIPInvoiceCategory.xpp", @"Dynamics.AX.Application.DLWIPInvoiceCategory::lookupFormRunConfiguration", 65);
-                if (q_)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"table:DLWIPInvoiceCategory.lookupFormRunConfiguration", 1, "ixsalio");
                 }
             }
         }
         
-        private System.Collections.Generic.Stack<int> getPartitionStack(string _partitionKey)
+        private System.Collections.Generic.Stack<int> getCocStack(string _methodName)
         {
-            if ((this.partitionStacks == null))
+            if ((this.cocStacks == null))
             {
-                this.partitionStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                this.cocStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
-            System.Collections.Generic.Stack<int> q_;
-            if (this.partitionStacks.TryGetValue(_partitionKey, out q_))
+            System.Collections.Generic.Stack<int> stack;
+            if (this.cocStacks.TryGetValue(_methodName, out stack))
             {
-                return q_;
+                return stack;
             }
-            q_ = new System.Collections.Generic.Stack<int>();
-            this.partitionStacks.Add(_partitionKey, q_);
-            return q_;
+            stack = new System.Collections.Generic.Stack<int>();
+            this.cocStacks.Add(_methodName, stack);
+            return stack;
         }
         
-        private void removePartitionStack(string _partitionKey)
+        private void removeCocStack(string _methodName)
         {
-            this.partitionStacks.Remove(_partitionKey);
+            this.cocStacks.Remove(_methodName);
         }
         
         [System.Runtime.CompilerServices.SpecialName]
@@ -511,9 +511,9 @@ namespace Dynamics.AX.Application
         }
         
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setFindChainStack(System.Collections.Generic.Stack<int> e)
+        public static void setFindChainStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(DLWIPInvoiceCategory).TypeHandle.Value)), 1), ((object)(e)));
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(DLWIPInvoiceCategory).TypeHandle.Value)), 1), ((object)(stack)));
         }
         
         [System.Runtime.CompilerServices.SpecialName]
@@ -523,9 +523,9 @@ namespace Dynamics.AX.Application
         }
         
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setExistChainStack(System.Collections.Generic.Stack<int> e)
+        public static void setExistChainStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(DLWIPInvoiceCategory).TypeHandle.Value)), 2), ((object)(e)));
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(DLWIPInvoiceCategory).TypeHandle.Value)), 2), ((object)(stack)));
         }
         
         [System.Runtime.CompilerServices.SpecialName]
@@ -535,9 +535,9 @@ namespace Dynamics.AX.Application
         }
         
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setLookupChainStack(System.Collections.Generic.Stack<int> e)
+        public static void setLookupChainStack(System.Collections.Generic.Stack<int> stack)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(DLWIPInvoiceCategory).TypeHandle.Value)), 3), ((object)(e)));
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey(((long)(typeof(DLWIPInvoiceCategory).TypeHandle.Value)), 3), ((object)(stack)));
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
@@ -562,21 +562,21 @@ namespace Dynamics.AX.Application
                  DLWIPInvoiceCategory instance,
                  string arg0)
             {
-                System.Collections.Generic.Stack<int> st = DLWIPInvoiceCategory.getFindChainStack();
-                System.Collections.Generic.Stack<int> sn = st;
-                if (((st != null) 
+                System.Collections.Generic.Stack<int> sessionStack = DLWIPInvoiceCategory.getFindChainStack();
+                System.Collections.Generic.Stack<int> chainStack = sessionStack;
+                if (((sessionStack != null) 
                             && ((findList != null) 
-                            && (sn.Count != 0))))
+                            && (chainStack.Count != 0))))
                 {
-                    int i = sn.Peek();
+                    int i = chainStack.Peek();
                     if ((i < findList.Count))
                     {
-                        DLWIPInvoiceCategory.FindDelegate d = findList[i];
+                        DLWIPInvoiceCategory.FindDelegate handler = findList[i];
                         string p0 = arg0;
-                        System.Collections.Generic.Stack<int> s = sn;
-                        s.Pop();
-                        s.Push((i + 1));
-                        return d(p0);
+                        System.Collections.Generic.Stack<int> stack = chainStack;
+                        stack.Pop();
+                        stack.Push((i + 1));
+                        return handler(p0);
                     }
                 }
                 return DLWIPInvoiceCategory.findCore(arg0);
@@ -587,21 +587,21 @@ namespace Dynamics.AX.Application
                  DLWIPInvoiceCategory instance,
                  string arg0)
             {
-                System.Collections.Generic.Stack<int> st = DLWIPInvoiceCategory.getExistChainStack();
-                System.Collections.Generic.Stack<int> sn = st;
-                if (((st != null) 
+                System.Collections.Generic.Stack<int> sessionStack = DLWIPInvoiceCategory.getExistChainStack();
+                System.Collections.Generic.Stack<int> chainStack = sessionStack;
+                if (((sessionStack != null) 
                             && ((existList != null) 
-                            && (sn.Count != 0))))
+                            && (chainStack.Count != 0))))
                 {
-                    int i = sn.Peek();
+                    int i = chainStack.Peek();
                     if ((i < existList.Count))
                     {
-                        DLWIPInvoiceCategory.ExistDelegate d = existList[i];
+                        DLWIPInvoiceCategory.ExistDelegate handler = existList[i];
                         string p0 = arg0;
-                        System.Collections.Generic.Stack<int> s = sn;
-                        s.Pop();
-                        s.Push((i + 1));
-                        return d(p0);
+                        System.Collections.Generic.Stack<int> stack = chainStack;
+                        stack.Pop();
+                        stack.Push((i + 1));
+                        return handler(p0);
                     }
                 }
                 return DLWIPInvoiceCategory.existCore(arg0);
@@ -612,21 +612,21 @@ namespace Dynamics.AX.Application
                     DLWIPInvoiceCategory instance,
                     FormControl arg0)
             {
-                System.Collections.Generic.Stack<int> st = DLWIPInvoiceCategory.getLookupChainStack();
-                System.Collections.Generic.Stack<int> sn = st;
-                if (((st != null) 
+                System.Collections.Generic.Stack<int> sessionStack = DLWIPInvoiceCategory.getLookupChainStack();
+                System.Collections.Generic.Stack<int> chainStack = sessionStack;
+                if (((sessionStack != null) 
                             && ((lookupFormRunConfigurationList != null) 
-                            && (sn.Count != 0))))
+                            && (chainStack.Count != 0))))
                 {
-                    int i = sn.Peek();
+                    int i = chainStack.Peek();
                     if ((i < lookupFormRunConfigurationList.Count))
                     {
-                        DLWIPInvoiceCategory.LookupFormRunConfigurationDelegate d = lookupFormRunConfigurationList[i];
+                        DLWIPInvoiceCategory.LookupFormRunConfigurationDelegate handler = lookupFormRunConfigurationList[i];
                         FormControl p0 = arg0;
-                        System.Collections.Generic.Stack<int> s = sn;
-                        s.Pop();
-                        s.Push((i + 1));
-                        d(p0);
+                        System.Collections.Generic.Stack<int> stack = chainStack;
+                        stack.Pop();
+                        stack.Push((i + 1));
+                        handler(p0);
                         return;
                     }
                 }
@@ -683,17 +683,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object o = this.debuggedObject.GetDebuggerDisplay("PostingType");
-                    System.Nullable<DLWIPPostingTypes> o_;
-                    if ((o != null))
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("PostingType");
+                    System.Nullable<DLWIPPostingTypes> nullableValue;
+                    if ((displayValue != null))
                     {
-                        o_ = new System.Nullable<DLWIPPostingTypes>(((DLWIPPostingTypes)((int)(o))));
+                        nullableValue = new System.Nullable<DLWIPPostingTypes>(((DLWIPPostingTypes)((int)(displayValue))));
                     }
                     else
                     {
-                        o_ = new System.Nullable<DLWIPPostingTypes>();
+                        nullableValue = new System.Nullable<DLWIPPostingTypes>();
                     }
-                    return o_;
+                    return nullableValue;
                 }
                 set
                 {
@@ -717,17 +717,17 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    object o = this.debuggedObject.GetDebuggerDisplay("EmployeeResponsibleMandatory");
-                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> o_;
-                    if ((o != null))
+                    object displayValue = this.debuggedObject.GetDebuggerDisplay("EmployeeResponsibleMandatory");
+                    System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> nullableValue;
+                    if ((displayValue != null))
                     {
-                        o_ = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)(o))));
+                        nullableValue = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>(((Microsoft.Dynamics.Ax.Xpp.NoYes)((int)(displayValue))));
                     }
                     else
                     {
-                        o_ = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>();
+                        nullableValue = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>();
                     }
-                    return o_;
+                    return nullableValue;
                 }
                 set
                 {
@@ -739,8 +739,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields sf_ = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
-                    return sf_;
+                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields fields = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject);
+                    return fields;
                 }
             }
             
@@ -748,8 +748,8 @@ namespace Dynamics.AX.Application
             {
                 get
                 {
-                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields tef_ = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
-                    return tef_;
+                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields fields = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject);
+                    return fields;
                 }
             }
         }
