@@ -143,12 +143,12 @@ namespace Dynamics.AX.Application
                 var localStack = DLWIPInvoiceCreate.getCoCStack();
                 if (localStack != null && DLWIPInvoiceCreate.DLWIPInvoiceCreateCoCHelper.constructList != null && localStack.Count != 0)
                 {
-                    int mthIdx = localStack.Peek();
-                    if (mthIdx < DLWIPInvoiceCreateCoCHelper.constructList.Count)
+                    int index = localStack.Peek();
+                    if (index < DLWIPInvoiceCreateCoCHelper.constructList.Count)
                     {
-                        var next = DLWIPInvoiceCreateCoCHelper.constructList[mthIdx];
+                        var next = DLWIPInvoiceCreateCoCHelper.constructList[index];
                         localStack.Pop();
-                        localStack.Push(mthIdx + 1);
+                        localStack.Push(index + 1);
                         return next(arg0);
                     }
                 }
@@ -162,26 +162,26 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void runNext(global::Dynamics.AX.Application.DLWIPInvoiceCreate instance)
             {
-                var localStack = instance.getCoCStack_l("run");
+                var localStack = instance.getInstanceCoCStack("run");
                 if (localStack != null && DLWIPInvoiceCreate.DLWIPInvoiceCreateCoCHelper.runList != null && localStack.Count != 0)
                 {
-                    int mthIdx = localStack.Peek();
-                    if (mthIdx < DLWIPInvoiceCreateCoCHelper.runList.Count)
+                    int index = localStack.Peek();
+                    if (index < DLWIPInvoiceCreateCoCHelper.runList.Count)
                     {
-                        while (mthIdx < DLWIPInvoiceCreateCoCHelper.runTypeList.Count && !(instance.GetType().Equals(DLWIPInvoiceCreateCoCHelper.runTypeList[mthIdx]) || instance.GetType().IsSubclassOf(DLWIPInvoiceCreateCoCHelper.runTypeList[mthIdx]))) 
+                        while (index < DLWIPInvoiceCreateCoCHelper.runTypeList.Count && !(instance.GetType().Equals(DLWIPInvoiceCreateCoCHelper.runTypeList[index]) || instance.GetType().IsSubclassOf(DLWIPInvoiceCreateCoCHelper.runTypeList[index]))) 
                         {
-                            mthIdx++;
+                            index++;
                         }
-                        if (mthIdx >= DLWIPInvoiceCreateCoCHelper.runList.Count)
+                        if (index >= DLWIPInvoiceCreateCoCHelper.runList.Count)
                         {
                             localStack.Pop();
-                            localStack.Push(mthIdx);
+                            localStack.Push(index);
                         }
                         else
                         {
-                            var next = DLWIPInvoiceCreateCoCHelper.runList[mthIdx];
+                            var next = DLWIPInvoiceCreateCoCHelper.runList[index];
                             localStack.Pop();
-                            localStack.Push(mthIdx + 1);
+                            localStack.Push(index + 1);
                             next(instance);
                             return;
                         }
@@ -199,17 +199,17 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    var coCStack = getCoCStack_l(@"run");
+                    var coCStack = getInstanceCoCStack(@"run");
                     coCStack.Push(0);
                     DLWIPInvoiceCreate.DLWIPInvoiceCreateCoCHelper.runNext(this);
                     return;
                 }
                 finally
                 {
-                    getCoCStack_l(@"run").Pop();
-                    if (getCoCStack_l(@"run").Count <= 0)
+                    getInstanceCoCStack(@"run").Pop();
+                    if (getInstanceCoCStack(@"run").Count <= 0)
                     {
-                        removeCoCStack_l(@"run");
+                        removeInstanceCoCStack(@"run");
                     }
                 }
             }
@@ -312,25 +312,25 @@ namespace Dynamics.AX.Application
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> m_CoCStacks; 
-        private System.Collections.Generic.Stack<int> getCoCStack_l(string anchorId)
+        private System.Collections.Generic.Stack<int> getInstanceCoCStack(string methodName)
         {
             if (m_CoCStacks == null)
             {
                 m_CoCStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
-            System.Collections.Generic.Stack<int> stk;
-            if (m_CoCStacks.TryGetValue(anchorId, out stk))
+            System.Collections.Generic.Stack<int> stack;
+            if (m_CoCStacks.TryGetValue(methodName, out stack))
             {
-                return stk;
+                return stack;
             }
-            stk = new System.Collections.Generic.Stack<int>();
-            m_CoCStacks.Add(anchorId, stk);
-            return stk;
+            stack = new System.Collections.Generic.Stack<int>();
+            m_CoCStacks.Add(methodName, stack);
+            return stack;
         }
 
-        private void removeCoCStack_l(string anchorId)
+        private void removeInstanceCoCStack(string methodName)
         {
-            m_CoCStacks.Remove(anchorId);
+            m_CoCStacks.Remove(methodName);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -340,9 +340,9 @@ namespace Dynamics.AX.Application
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public static void setCoCStack(System.Collections.Generic.Stack<int> var)
+        public static void setCoCStack(System.Collections.Generic.Stack<int> stack)
         {
-            global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof (Dynamics.AX.Application.DLWIPInvoiceCreate).TypeHandle.Value, 1), var);
+            global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(global::Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof (Dynamics.AX.Application.DLWIPInvoiceCreate).TypeHandle.Value, 1), stack);
         }
 
     }
