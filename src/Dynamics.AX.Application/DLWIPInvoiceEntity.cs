@@ -157,21 +157,21 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		public override void __doInsert()
 		{
-			bool signalPublisherOfTransformedTableInserting = false;
+			bool enteredScope = false;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(XppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity::__doInsert", 13);
-				signalPublisherOfTransformedTableInserting = ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceEntity.__doInsert", 1, PublisherName);
+				enteredScope = ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceEntity.__doInsert", 1, PublisherName);
 				this.trackFieldExternallySet(false);
-				DataEntityRuntimeContext this_entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, (DataEntityPersister)new __Persister__().VerifyKernelClass()).VerifyKernelClass();
-				this_entityCtx.setCustomProperty(@"__HasDimensionDataSources__", false);
-				this_entityCtx.setCustomProperty(@"__NeedsCountryRegionCode__", true);
-				this.persistEntity(this_entityCtx);
+				DataEntityRuntimeContext entityRuntimeCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Insert, this, (DataEntityPersister)new __Persister__().VerifyKernelClass()).VerifyKernelClass();
+				entityRuntimeCtx.setCustomProperty(@"__HasDimensionDataSources__", false);
+				entityRuntimeCtx.setCustomProperty(@"__NeedsCountryRegionCode__", true);
+				this.persistEntity(entityRuntimeCtx);
 			}
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(XppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity::__doInsert", 13);
-				if (signalPublisherOfTransformedTableInserting)
+				if (enteredScope)
 				{
 					ManagedSessionState.LeavePublisherScope(@"table:DLWIPInvoiceEntity.__doInsert", 1, PublisherName);
 				}
@@ -180,21 +180,21 @@ namespace Dynamics.AX.Application
 
 		public override void __doUpdate()
 		{
-			bool signalPublisherOfTransformedTableUpdating = false;
+			bool enteredScope = false;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(XppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity::__doUpdate", 26);
-				signalPublisherOfTransformedTableUpdating = ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceEntity.__doUpdate", 1, PublisherName);
+				enteredScope = ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceEntity.__doUpdate", 1, PublisherName);
 				this.trackFieldExternallySet(false);
-				DataEntityRuntimeContext this_entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (DataEntityPersister)new __Persister__().VerifyKernelClass()).VerifyKernelClass();
-				this_entityCtx.setCustomProperty(@"__HasDimensionDataSources__", false);
-				this_entityCtx.setCustomProperty(@"__NeedsCountryRegionCode__", true);
-				this.persistEntity(this_entityCtx);
+				DataEntityRuntimeContext entityRuntimeCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Update, this, (DataEntityPersister)new __Persister__().VerifyKernelClass()).VerifyKernelClass();
+				entityRuntimeCtx.setCustomProperty(@"__HasDimensionDataSources__", false);
+				entityRuntimeCtx.setCustomProperty(@"__NeedsCountryRegionCode__", true);
+				this.persistEntity(entityRuntimeCtx);
 			}
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(XppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity::__doUpdate", 26);
-				if (signalPublisherOfTransformedTableUpdating)
+				if (enteredScope)
 				{
 					ManagedSessionState.LeavePublisherScope(@"table:DLWIPInvoiceEntity.__doUpdate", 1, PublisherName);
 				}
@@ -206,20 +206,20 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		public override void __doDelete()
 		{
-			bool signalPublisherOfTransformedTableDeleting = false;
+			bool enteredScope = false;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(XppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity::__doDelete", 36);
-				signalPublisherOfTransformedTableDeleting = ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceEntity.__doDelete", 1, PublisherName);
-				DataEntityRuntimeContext this_entityCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (DataEntityPersister)new __Persister__().VerifyKernelClass()).VerifyKernelClass();
-				this_entityCtx.setCustomProperty(@"__HasDimensionDataSources__", false);
-				this_entityCtx.setCustomProperty(@"__NeedsCountryRegionCode__", true);
-				this.persistEntity(this_entityCtx);
+				enteredScope = ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceEntity.__doDelete", 1, PublisherName);
+				DataEntityRuntimeContext entityRuntimeCtx = (DataEntityRuntimeContext)new DataEntityRuntimeContext(DataEntityDatabaseOperation.Delete, this, (DataEntityPersister)new __Persister__().VerifyKernelClass()).VerifyKernelClass();
+				entityRuntimeCtx.setCustomProperty(@"__HasDimensionDataSources__", false);
+				entityRuntimeCtx.setCustomProperty(@"__NeedsCountryRegionCode__", true);
+				this.persistEntity(entityRuntimeCtx);
 			}
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(XppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity::__doDelete", 36);
-				if (signalPublisherOfTransformedTableDeleting)
+				if (enteredScope)
 				{
 					ManagedSessionState.LeavePublisherScope(@"table:DLWIPInvoiceEntity.__doDelete", 1, PublisherName);
 				}
@@ -228,17 +228,17 @@ namespace Dynamics.AX.Application
 
 		protected override string getDataEntityWritableDataSourceIds()
 		{
-			bool signalPublisherOfTransformedGetDataEntityWritableDataSourceIds = false;
+			bool enteredScope = false;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(XppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity::getDataEntityWritableDataSourceIds", 41);
-				signalPublisherOfTransformedGetDataEntityWritableDataSourceIds = ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceEntity.getDataEntityWritableDataSourceIds", 1, PublisherName);
+				enteredScope = ManagedSessionState.EnterPublisherScope(@"table:DLWIPInvoiceEntity.getDataEntityWritableDataSourceIds", 1, PublisherName);
 				return @"1";
 			}
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(XppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity::getDataEntityWritableDataSourceIds", 41);
-				if (signalPublisherOfTransformedGetDataEntityWritableDataSourceIds)
+				if (enteredScope)
 				{
 					ManagedSessionState.LeavePublisherScope(@"table:DLWIPInvoiceEntity.getDataEntityWritableDataSourceIds", 1, PublisherName);
 				}
@@ -278,11 +278,11 @@ namespace Dynamics.AX.Application
 
 			protected override void mapEntityToDataSources(DataEntityRuntimeContext _entityCtx)
 			{
-				bool signalPublisherOfTransformedMapEntityToDataSources = false;
+				bool enteredScope = false;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::mapEntityToDataSources", 19);
-					signalPublisherOfTransformedMapEntityToDataSources = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapEntityToDataSources", 1, PublisherName);
+					enteredScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapEntityToDataSources", 1, PublisherName);
 					validateFieldFailed = false;
 					this.mapEntityToDataSource(_entityCtx, _entityCtx.getRuntimeContextByName(@"DLWIPInvoice"));
 					mapEntityToDataSourcesExtensions(_entityCtx);
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::mapEntityToDataSources", 19);
-					if (signalPublisherOfTransformedMapEntityToDataSources)
+					if (enteredScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapEntityToDataSources", 1, PublisherName);
 					}
@@ -303,13 +303,13 @@ namespace Dynamics.AX.Application
 
 			protected override bool saveDataSources(DataEntityRuntimeContext _entityCtx)
 			{
-				bool signalPublisherOfTransformedSaveDataSources = false;
+				bool enteredScope = false;
 				DataEntityDataSourceRuntimeContext ctx;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::saveDataSources", 45);
-					signalPublisherOfTransformedSaveDataSources = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.saveDataSources", 1, PublisherName);
-					bool b = true;
+					enteredScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.saveDataSources", 1, PublisherName);
+					bool retVal = true;
 
 					if (!preSaveDataSource(_entityCtx, @"DLWIPInvoice"))
 						return false;
@@ -319,12 +319,12 @@ namespace Dynamics.AX.Application
 						return false;
 					postSaveDataSource();
 					preSaveDataSource(_entityCtx, @"");
-					return b;
+					return retVal;
 				}
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::saveDataSources", 45);
-					if (signalPublisherOfTransformedSaveDataSources)
+					if (enteredScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.saveDataSources", 1, PublisherName);
 					}
@@ -333,13 +333,13 @@ namespace Dynamics.AX.Application
 
 			protected override bool deleteDataSources(DataEntityRuntimeContext _entityCtx)
 			{
-				bool signalPublisherOfTransformedDeleteDataSources = false;
+				bool enteredScope = false;
 				DataEntityDataSourceRuntimeContext ctx;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::deleteDataSources", 69);
-					signalPublisherOfTransformedDeleteDataSources = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.deleteDataSources", 1, PublisherName);
-					bool b = true;
+					enteredScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.deleteDataSources", 1, PublisherName);
+					bool retVal = true;
 
 					if (!preSaveDataSource(_entityCtx, @"DLWIPInvoice"))
 						return false;
@@ -348,12 +348,12 @@ namespace Dynamics.AX.Application
 						return false;
 					postSaveDataSource();
 					preSaveDataSource(_entityCtx, @"");
-					return b;
+					return retVal;
 				}
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::deleteDataSources", 69);
-					if (signalPublisherOfTransformedDeleteDataSources)
+					if (enteredScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.deleteDataSources", 1, PublisherName);
 					}
@@ -384,11 +384,11 @@ namespace Dynamics.AX.Application
 
 			protected override void doMapEntityToDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
-				bool signalPublisherOfTransformedDoMapEntityToDataSource = false;
+				bool enteredScope = false;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::doMapEntityToDataSource", 91);
-					signalPublisherOfTransformedDoMapEntityToDataSource = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapEntityToDataSource", 1, PublisherName);
+					enteredScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapEntityToDataSource", 1, PublisherName);
 					int id = _dataSourceCtx.id();
 
 					switch (id)
@@ -405,7 +405,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::doMapEntityToDataSource", 91);
-					if (signalPublisherOfTransformedDoMapEntityToDataSource)
+					if (enteredScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.doMapEntityToDataSource", 1, PublisherName);
 					}
@@ -436,11 +436,11 @@ namespace Dynamics.AX.Application
 
 			protected override void doMapDataSourceToEntity(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
-				bool signalPublisherOfTransformedDoMapDataSourceToEntity = false;
+				bool enteredScope = false;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::doMapDataSourceToEntity", 113);
-					signalPublisherOfTransformedDoMapDataSourceToEntity = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapDataSourceToEntity", 1, PublisherName);
+					enteredScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doMapDataSourceToEntity", 1, PublisherName);
 					int id = _dataSourceCtx.id();
 
 					switch (id)
@@ -457,7 +457,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::doMapDataSourceToEntity", 113);
-					if (signalPublisherOfTransformedDoMapDataSourceToEntity)
+					if (enteredScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.doMapDataSourceToEntity", 1, PublisherName);
 					}
@@ -466,12 +466,12 @@ namespace Dynamics.AX.Application
 
 			protected override Common doFindDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
-				bool signalPublisherOfTransformedDoFindDataSource = false;
+				bool enteredScope = false;
 				Common matchingCommon;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::doFindDataSource", 127);
-					signalPublisherOfTransformedDoFindDataSource = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doFindDataSource", 1, PublisherName);
+					enteredScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.doFindDataSource", 1, PublisherName);
 					matchingCommon = new Common();
 					matchingCommon.SetNullCursor();
 					int id = _dataSourceCtx.id();
@@ -492,7 +492,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::doFindDataSource", 127);
-					if (signalPublisherOfTransformedDoFindDataSource)
+					if (enteredScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.doFindDataSource", 1, PublisherName);
 					}
@@ -503,11 +503,11 @@ namespace Dynamics.AX.Application
 			[OptionalParameterGeneratedMethodAttribute]
 			protected virtual bool isAnyMappedDataSourceFieldSet_DS1(DLWIPInvoiceEntity _dLWIPInvoiceEntity, string disabledConfigKey = null, bool _useDefaultDisabledConfigKey = true)
 			{
-				bool signalPublisherOfTransformedIsAnyMappedDataSourceFieldSet_DS1 = false;
+				bool enteredScope = false;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 149);
-					signalPublisherOfTransformedIsAnyMappedDataSourceFieldSet_DS1 = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, PublisherName);
+					enteredScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, PublisherName);
 					if (_useDefaultDisabledConfigKey)
 					{
 						disabledConfigKey = null;
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::isAnyMappedDataSourceFieldSet_DS1", 149);
-					if (signalPublisherOfTransformedIsAnyMappedDataSourceFieldSet_DS1)
+					if (enteredScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet_DS1", 1, PublisherName);
 					}
@@ -540,11 +540,11 @@ namespace Dynamics.AX.Application
 
 			protected override bool isAnyMappedDataSourceFieldSet(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
-				bool signalPublisherOfTransformedIsAnyMappedDataSourceFieldSet = false;
+				bool enteredScope = false;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::isAnyMappedDataSourceFieldSet", 163);
-					signalPublisherOfTransformedIsAnyMappedDataSourceFieldSet = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet", 1, PublisherName);
+					enteredScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet", 1, PublisherName);
 					int id = _dataSourceCtx.id();
 
 					switch (id)
@@ -557,7 +557,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::isAnyMappedDataSourceFieldSet", 163);
-					if (signalPublisherOfTransformedIsAnyMappedDataSourceFieldSet)
+					if (enteredScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.isAnyMappedDataSourceFieldSet", 1, PublisherName);
 					}
@@ -569,24 +569,24 @@ namespace Dynamics.AX.Application
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::validateDataSource_DS1", 173);
-					bool b = true;
+					bool retVal = true;
 
-					b = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", new Object[]{}, _dLWIPInvoiceEntity, DLWIPInvoiceEntity.__k_InvoiceId_ID, @"DLWIPInvoiceEntity.InvoiceId", _dLWIPInvoice, DLWIPInvoice.__k_InvoiceId_ID, true, true, true, DataEntityLocale.RequiredCurrentLocale)
-								? false : b;
+					retVal = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", new Object[]{}, _dLWIPInvoiceEntity, DLWIPInvoiceEntity.__k_InvoiceId_ID, @"DLWIPInvoiceEntity.InvoiceId", _dLWIPInvoice, DLWIPInvoice.__k_InvoiceId_ID, true, true, true, DataEntityLocale.RequiredCurrentLocale)
+								? false : retVal;
 
-					b = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", new Object[]{}, _dLWIPInvoiceEntity, DLWIPInvoiceEntity.__k_DataArea_ID, @"DLWIPInvoiceEntity.DataArea", _dLWIPInvoice, DLWIPInvoice.__k_DataArea_ID, true, true, true, DataEntityLocale.RequiredCurrentLocale)
-								? false : b;
+					retVal = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", new Object[]{}, _dLWIPInvoiceEntity, DLWIPInvoiceEntity.__k_DataArea_ID, @"DLWIPInvoiceEntity.DataArea", _dLWIPInvoice, DLWIPInvoice.__k_DataArea_ID, true, true, true, DataEntityLocale.RequiredCurrentLocale)
+								? false : retVal;
 
-					b = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", new Object[]{}, _dLWIPInvoiceEntity, DLWIPInvoiceEntity.__k_Category_ID, @"DLWIPInvoiceEntity.Category", _dLWIPInvoice, DLWIPInvoice.__k_Category_ID, true, false, true, DataEntityLocale.RequiredCurrentLocale)
-								? false : b;
+					retVal = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", new Object[]{}, _dLWIPInvoiceEntity, DLWIPInvoiceEntity.__k_Category_ID, @"DLWIPInvoiceEntity.Category", _dLWIPInvoice, DLWIPInvoice.__k_Category_ID, true, false, true, DataEntityLocale.RequiredCurrentLocale)
+								? false : retVal;
 
-					b = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", new Object[]{}, _dLWIPInvoiceEntity, DLWIPInvoiceEntity.__k_CategoryDataArea_ID, @"DLWIPInvoiceEntity.CategoryDataArea", _dLWIPInvoice, DLWIPInvoice.__k_CategoryDataArea_ID, true, true, true, DataEntityLocale.RequiredCurrentLocale)
-								? false : b;
+					retVal = !validateMappedDataSourceField(_entityCtx, _dataSourceCtx, _dataSourceCtx.getCompany(), "", new Object[]{}, _dLWIPInvoiceEntity, DLWIPInvoiceEntity.__k_CategoryDataArea_ID, @"DLWIPInvoiceEntity.CategoryDataArea", _dLWIPInvoice, DLWIPInvoice.__k_CategoryDataArea_ID, true, true, true, DataEntityLocale.RequiredCurrentLocale)
+								? false : retVal;
 
-					b = !validateDataSourceExtensions(_entityCtx, _dLWIPInvoiceEntity, _dataSourceCtx, _dLWIPInvoice)
-								? false : b;
+					retVal = !validateDataSourceExtensions(_entityCtx, _dLWIPInvoiceEntity, _dataSourceCtx, _dLWIPInvoice)
+								? false : retVal;
 
-					return b;
+					return retVal;
 				}
 				finally
 				{
@@ -596,11 +596,11 @@ namespace Dynamics.AX.Application
 
 			protected override bool validateDataSource(DataEntityRuntimeContext _entityCtx, DataEntityDataSourceRuntimeContext _dataSourceCtx)
 			{
-				bool signalPublisherOfTransformedValidateDataSource = false;
+				bool enteredScope = false;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::validateDataSource", 187);
-					signalPublisherOfTransformedValidateDataSource = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateDataSource", 1, PublisherName);
+					enteredScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateDataSource", 1, PublisherName);
 					int id = _dataSourceCtx.id();
 
 					switch (id)
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::validateDataSource", 187);
-					if (signalPublisherOfTransformedValidateDataSource)
+					if (enteredScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateDataSource", 1, PublisherName);
 					}
@@ -643,11 +643,11 @@ namespace Dynamics.AX.Application
 
 			protected override void mapDataSourceToMatchingRecord(DataEntityDataSourceRuntimeContext _dataSourceCtx, Common _matchingRecord)
 			{
-				bool signalPublisherOfTransformedMapDataSourceToMatchingRecord = false;
+				bool enteredScope = false;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::mapDataSourceToMatchingRecord", 208);
-					signalPublisherOfTransformedMapDataSourceToMatchingRecord = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 1, PublisherName);
+					enteredScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 1, PublisherName);
 					int id = _dataSourceCtx.id();
 
 					switch (id)
@@ -664,7 +664,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::mapDataSourceToMatchingRecord", 208);
-					if (signalPublisherOfTransformedMapDataSourceToMatchingRecord)
+					if (enteredScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.mapDataSourceToMatchingRecord", 1, PublisherName);
 					}
@@ -673,11 +673,11 @@ namespace Dynamics.AX.Application
 
 			protected override void validateConfigurationKeys(DataEntityRuntimeContext _entityCtx)
 			{
-				bool signalPublisherOfTransformedValidateConfigurationKeys = false;
+				bool enteredScope = false;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::validateConfigurationKeys", 217);
-					signalPublisherOfTransformedValidateConfigurationKeys = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", 1, PublisherName);
+					enteredScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.validateConfigurationKeys", 1, PublisherName);
 
 					if (!Global.isConfigurationkeyEnabled(Global.configurationKeyName2Id(@"DLWIP")))
 						throw XppExceptions.Throw((int)Global.error(PredefinedFunctions.strfmt(LabelHelper.GetLabel("ApplicationPlatform", "DataEntityConfigKeyDisabled"), new object[] { @"DLWIP" })));
@@ -685,7 +685,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::validateConfigurationKeys", 217);
-					if (signalPublisherOfTransformedValidateConfigurationKeys)
+					if (enteredScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.validateConfigurationKeys", 1, PublisherName);
 					}
@@ -694,11 +694,11 @@ namespace Dynamics.AX.Application
 
 			protected override void initializeDataSources(DataEntityRuntimeContext _entityCtx)
 			{
-				bool signalPublisherOfTransformedInitializeDataSources = false;
+				bool enteredScope = false;
 				try
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::initializeDataSources", 222);
-					signalPublisherOfTransformedInitializeDataSources = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", 1, PublisherName);
+					enteredScope = ManagedSessionState.EnterPublisherScope(@"class:__Persister__.initializeDataSources", 1, PublisherName);
 					this.initializeDataSource(_entityCtx, @"DLWIPInvoice", m_DLWIPInvoice, this.getDataSourceId(@"DLWIPInvoice"), this.getDataSourceRuntimeId(@"DLWIPInvoice"), false, false, false, false, false);
 
 					initializeDataSourcesExtensions(_entityCtx);
@@ -706,7 +706,7 @@ namespace Dynamics.AX.Application
 				finally
 				{
 					Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(PersisterXppSourceUri, @"Dynamics.AX.Application.DLWIPInvoiceEntity+__Persister__::initializeDataSources", 222);
-					if (signalPublisherOfTransformedInitializeDataSources)
+					if (enteredScope)
 					{
 						ManagedSessionState.LeavePublisherScope(@"class:__Persister__.initializeDataSources", 1, PublisherName);
 					}
