@@ -61,14 +61,14 @@ namespace Dynamics.AX
                     __k_CategoryDataArea_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(__k_DLWIPInvoiceStagingId, "CategoryDataArea");
                     __k_StagingIdx_Idx_ID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Indexname2id(__k_DLWIPInvoiceStagingId, "StagingIdx");
                 }
-                catch (System.Exception __loc_e)
+                catch (System.Exception exception)
                 {
-                    throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", __loc_e);
+                    throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
                 }
             }
             
-            public DLWIPInvoiceStaging(System.Int32 _id) : 
-                    base(_id)
+            public DLWIPInvoiceStaging(System.Int32 _tableId) : 
+                    base(_tableId)
             {
             }
             
@@ -201,56 +201,56 @@ namespace Dynamics.AX
             
             public DLWIPInvoiceStaging orig()
             {
-                Microsoft.Dynamics.Ax.Xpp.Common __localcmn;
-                __localcmn = base.orig();
+                Microsoft.Dynamics.Ax.Xpp.Common common;
+                common = base.orig();
 
-                DLWIPInvoiceStaging __loc_retVal;
-                if(__localcmn.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                DLWIPInvoiceStaging retVal;
+                if(common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
-                    __loc_retVal = (DLWIPInvoiceStaging)__localcmn.GetMapTable();
+                    retVal = (DLWIPInvoiceStaging)common.GetMapTable();
                 }
                 else
                 {
-                    __loc_retVal = new DLWIPInvoiceStaging();
-                    __loc_retVal.SetNullCursor();
+                    retVal = new DLWIPInvoiceStaging();
+                    retVal.SetNullCursor();
                 }
-                return __loc_retVal;
+                return retVal;
             }
             
             public DLWIPInvoiceStaging data()
             {
-                Microsoft.Dynamics.Ax.Xpp.Common __localcmn;
-                __localcmn = base.data();
+                Microsoft.Dynamics.Ax.Xpp.Common common;
+                common = base.data();
 
-                DLWIPInvoiceStaging __loc_retVal;
-                if(__localcmn.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                DLWIPInvoiceStaging retVal;
+                if(common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
-                    __loc_retVal = (DLWIPInvoiceStaging)__localcmn.GetMapTable();
+                    retVal = (DLWIPInvoiceStaging)common.GetMapTable();
                 }
                 else
                 {
-                    __loc_retVal = new DLWIPInvoiceStaging();
-                    __loc_retVal.SetNullCursor();
+                    retVal = new DLWIPInvoiceStaging();
+                    retVal.SetNullCursor();
                 }
-                return __loc_retVal;
+                return retVal;
             }
             
-            public DLWIPInvoiceStaging data(Microsoft.Dynamics.Ax.Xpp.Common _x)
+            public DLWIPInvoiceStaging data(Microsoft.Dynamics.Ax.Xpp.Common _buf)
             {
-                Microsoft.Dynamics.Ax.Xpp.Common __localcmn;
-                __localcmn = base.data(_x);
+                Microsoft.Dynamics.Ax.Xpp.Common common;
+                common = base.data(_buf);
 
-                DLWIPInvoiceStaging __loc_retVal;
-                if(__localcmn.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                DLWIPInvoiceStaging retVal;
+                if(common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                 {
-                    __loc_retVal = (DLWIPInvoiceStaging)__localcmn.GetMapTable();
+                    retVal = (DLWIPInvoiceStaging)common.GetMapTable();
                 }
                 else
                 {
-                    __loc_retVal = new DLWIPInvoiceStaging();
-                    __loc_retVal.SetNullCursor();
+                    retVal = new DLWIPInvoiceStaging();
+                    retVal.SetNullCursor();
                 }
-                return __loc_retVal;
+                return retVal;
             }
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
@@ -304,20 +304,20 @@ namespace Dynamics.AX
                     
                     get
                     {
-                        object __loc_value;
-                        __loc_value = debuggedObject.GetDebuggerDisplay("IsSelected");
-                        System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> __loc_tmpRetVal;
-                        if (__loc_value != null)
+                        object displayValue;
+                        displayValue = debuggedObject.GetDebuggerDisplay("IsSelected");
+                        System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> nullableValue;
+                        if (displayValue != null)
                         {
-                            __loc_tmpRetVal = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)__loc_value);
+                            nullableValue = new System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>((Microsoft.Dynamics.Ax.Xpp.NoYes)(int)displayValue);
                         }
                         else
                         {
-                            System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> __loc_retVal;
-                            __loc_retVal = default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
-                            __loc_tmpRetVal = __loc_retVal;
+                            System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes> nullValue;
+                            nullValue = default(System.Nullable<Microsoft.Dynamics.Ax.Xpp.NoYes>);
+                            nullableValue = nullValue;
                         }
-                        return __loc_tmpRetVal;
+                        return nullableValue;
                     }
                     
                     set
@@ -331,20 +331,20 @@ namespace Dynamics.AX
                     
                     get
                     {
-                        object __loc_value;
-                        __loc_value = debuggedObject.GetDebuggerDisplay("TransferStatus");
-                        System.Nullable<DMFTransferStatus> __loc_tmpRetVal;
-                        if (__loc_value != null)
+                        object displayValue;
+                        displayValue = debuggedObject.GetDebuggerDisplay("TransferStatus");
+                        System.Nullable<DMFTransferStatus> nullableValue;
+                        if (displayValue != null)
                         {
-                            __loc_tmpRetVal = new System.Nullable<Dynamics.AX.Application.DMFTransferStatus>((DMFTransferStatus)(int)__loc_value);
+                            nullableValue = new System.Nullable<Dynamics.AX.Application.DMFTransferStatus>((DMFTransferStatus)(int)displayValue);
                         }
                         else
                         {
-                            System.Nullable<DMFTransferStatus> __loc_retVal;
-                            __loc_retVal = default(System.Nullable<Dynamics.AX.Application.DMFTransferStatus>);
-                            __loc_tmpRetVal = __loc_retVal;
+                            System.Nullable<DMFTransferStatus> nullValue;
+                            nullValue = default(System.Nullable<Dynamics.AX.Application.DMFTransferStatus>);
+                            nullableValue = nullValue;
                         }
-                        return __loc_tmpRetVal;
+                        return nullableValue;
                     }
                     
                     set
@@ -414,9 +414,9 @@ namespace Dynamics.AX
                     
                     get
                     {
-                        Microsoft.Dynamics.Ax.Xpp.TableSystemFields __loc_xppVirtualTable;
-                        __loc_xppVirtualTable = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
-                        return __loc_xppVirtualTable;
+                        Microsoft.Dynamics.Ax.Xpp.TableSystemFields fields;
+                        fields = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
+                        return fields;
                     }
                     
                 }
@@ -426,9 +426,9 @@ namespace Dynamics.AX
                     
                     get
                     {
-                        Microsoft.Dynamics.Ax.Xpp.TableExtensionFields __loc_xppVirtualTable;
-                        __loc_xppVirtualTable = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
-                        return __loc_xppVirtualTable;
+                        Microsoft.Dynamics.Ax.Xpp.TableExtensionFields fields;
+                        fields = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
+                        return fields;
                     }
                     
                 }
@@ -466,9 +466,9 @@ namespace Dynamics.AX
                     Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("DLWIPNumberSeqGlobalClassEvents");
                     __k_DLWIPNumberSeqGlobalClassEventsId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("DLWIPNumberSeqGlobalClassEvents");
                 }
-                catch (System.Exception __loc_e)
+                catch (System.Exception exception)
                 {
-                    throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", __loc_e);
+                    throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
                 }
             }
 
@@ -477,9 +477,9 @@ namespace Dynamics.AX
                 return __k_DLWIPNumberSeqGlobalClassEventsId;
             }
             
-            public static XppPrePostDelegate buildModulesMap_Pre;
+            public static XppPrePostDelegate buildModulesMapSubsciberPreHandler;
             
-            public static XppPrePostDelegate buildModulesMap_Post;
+            public static XppPrePostDelegate buildModulesMapSubsciberPostHandler;
 
             [System.Diagnostics.DebuggerHidden]
             [SubscribesTo("NumberSeqGlobal", "buildModulesMapDelegate")]
@@ -487,22 +487,22 @@ namespace Dynamics.AX
             {
                 if (DLWIPNumberSeqGlobalClassEventsCoCHelper.buildModulesMapSubsciberList.Count > 0)
                 {
-                    Stack<Int32> __loc_previousHanlderIdMapStack;
-                    __loc_previousHanlderIdMapStack = XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWIPNumberSeqGlobalClassEvents).TypeHandle.Value, 1)) as System.Collections.Generic.Stack<Int32>;
+                    Stack<Int32> cocStack;
+                    cocStack = XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWIPNumberSeqGlobalClassEvents).TypeHandle.Value, 1)) as System.Collections.Generic.Stack<Int32>;
                     try
                     {
-                        if (__loc_previousHanlderIdMapStack == null)
+                        if (cocStack == null)
                         {
-                            __loc_previousHanlderIdMapStack = new System.Collections.Generic.Stack<Int32>();
-                            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWIPNumberSeqGlobalClassEvents).TypeHandle.Value, 1), __loc_previousHanlderIdMapStack);
+                            cocStack = new System.Collections.Generic.Stack<Int32>();
+                            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWIPNumberSeqGlobalClassEvents).TypeHandle.Value, 1), cocStack);
                         }
-                        __loc_previousHanlderIdMapStack.Push(0);
-                        DLWIPNumberSeqGlobalClassEventsCoCHelper.Call_buildModulesMapSubsciber(null, numberSeqModuleNamesMap);
+                        cocStack.Push(0);
+                        DLWIPNumberSeqGlobalClassEventsCoCHelper.nextBuildModulesMapSubsciber(null, numberSeqModuleNamesMap);
                     }
                     finally
                     {
-                        __loc_previousHanlderIdMapStack.Pop();
-                        if (__loc_previousHanlderIdMapStack.Count <= 0)
+                        cocStack.Pop();
+                        if (cocStack.Count <= 0)
                         {
                             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWIPNumberSeqGlobalClassEvents).TypeHandle.Value, 1), null);
                         }
@@ -510,40 +510,40 @@ namespace Dynamics.AX
                 }
                 else
                 {
-                    DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciberNoCoc(numberSeqModuleNamesMap);
+                    DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciberCore(numberSeqModuleNamesMap);
                 }
             }
             
-            public static void buildModulesMapSubsciberNoCoc([System.Runtime.InteropServices.In] Map numberSeqModuleNamesMap)
+            public static void buildModulesMapSubsciberCore([System.Runtime.InteropServices.In] Map numberSeqModuleNamesMap)
             {
-                System.Boolean __loc_profilerInitialized = false;
-                XppPrePostArgs __loc_callHandlerArgs = null;
+                System.Boolean publisherScopeEntered = false;
+                XppPrePostArgs prePostArgs = null;
                 try
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPNumberSeqGlobalClassEvents.xpp", "Dynamics.AX.Application.DLWIPNumberSeqGlobalClassEvents::buildModulesMapSubsciber", 7);
-                    __loc_profilerInitialized = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciber", 1, "ixsalio");
-                    if ((DLWIPNumberSeqGlobalClassEvents.buildModulesMap_Pre != null || DLWIPNumberSeqGlobalClassEvents.buildModulesMap_Post != null))
+                    publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciber", 1, "ixsalio");
+                    if ((DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciberPreHandler != null || DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciberPostHandler != null))
                     {
-                        __loc_callHandlerArgs = new XppPrePostArgs(null);
-                        if (DLWIPNumberSeqGlobalClassEvents.buildModulesMap_Pre != null)
+                        prePostArgs = new XppPrePostArgs(null);
+                        if (DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciberPreHandler != null)
                         {
-                            __loc_callHandlerArgs.addArg("numberSeqModuleNamesMap", numberSeqModuleNamesMap);
-                            DLWIPNumberSeqGlobalClassEvents.buildModulesMap_Pre(__loc_callHandlerArgs);
-                            numberSeqModuleNamesMap = (Microsoft.Dynamics.Ax.Xpp.Map) __loc_callHandlerArgs.getArg("numberSeqModuleNamesMap");
+                            prePostArgs.addArg("numberSeqModuleNamesMap", numberSeqModuleNamesMap);
+                            DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciberPreHandler(prePostArgs);
+                            numberSeqModuleNamesMap = (Microsoft.Dynamics.Ax.Xpp.Map) prePostArgs.getArg("numberSeqModuleNamesMap");
                         }
                     }
                     NumberSeqGlobal.addModuleToMap(Dynamics.AX.Application.DLWIPNumberSeqModuleDLWIPInvoiceProcessing.__k_DLWIPNumberSeqModuleDLWIPInvoiceProcessingId, numberSeqModuleNamesMap);
-                    if (DLWIPNumberSeqGlobalClassEvents.buildModulesMap_Post != null)
+                    if (DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciberPostHandler != null)
                     {
-                        __loc_callHandlerArgs.setArg("numberSeqModuleNamesMap", numberSeqModuleNamesMap);
-                        __loc_callHandlerArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                        DLWIPNumberSeqGlobalClassEvents.buildModulesMap_Post(__loc_callHandlerArgs);
+                        prePostArgs.setArg("numberSeqModuleNamesMap", numberSeqModuleNamesMap);
+                        prePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                        DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciberPostHandler(prePostArgs);
                     }
                 }
                 finally
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPNumberSeqGlobalClassEvents.xpp", "Dynamics.AX.Application.DLWIPNumberSeqGlobalClassEvents::buildModulesMapSubsciber", 7);
-                    if (__loc_profilerInitialized)
+                    if (publisherScopeEntered)
                     {
                         Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciber", 1, "ixsalio");
                     }
@@ -559,14 +559,14 @@ namespace Dynamics.AX
                 {
                     this.__handlerIdMaps = new Dictionary<string, Stack<int>>();
                 }
-                System.Collections.Generic.Stack<Int32> __loc_handlerIdMap;
-                if (this.__handlerIdMaps.TryGetValue(_eventName, out __loc_handlerIdMap))
+                System.Collections.Generic.Stack<Int32> stack;
+                if (this.__handlerIdMaps.TryGetValue(_eventName, out stack))
                 {
-                    return __loc_handlerIdMap;
+                    return stack;
                 }
-                __loc_handlerIdMap = new Stack<Int32>();
-                this.__handlerIdMaps.Add(_eventName, __loc_handlerIdMap);
-                return __loc_handlerIdMap;
+                stack = new Stack<Int32>();
+                this.__handlerIdMaps.Add(_eventName, stack);
+                return stack;
             }
 
             private void DeleteHandlerIdMap(string _eventName)
@@ -597,37 +597,37 @@ namespace Dynamics.AX
             
             public class DLWIPNumberSeqGlobalClassEventsCoCHelper
             {
-                public static System.Collections.Generic.List<buildModulesMap> buildModulesMapSubsciberList = new System.Collections.Generic.List<DLWIPNumberSeqGlobalClassEvents.buildModulesMap>(4);
+                public static System.Collections.Generic.List<BuildModulesMapSubsciberDelegate> buildModulesMapSubsciberList = new System.Collections.Generic.List<DLWIPNumberSeqGlobalClassEvents.BuildModulesMapSubsciberDelegate>(4);
                 
                 [System.Diagnostics.DebuggerHidden]
-                public static void Call_buildModulesMapSubsciber(DLWIPNumberSeqGlobalClassEvents instance, Microsoft.Dynamics.Ax.Xpp.Map _numberSeqModuleNamesMap)
+                public static void nextBuildModulesMapSubsciber(DLWIPNumberSeqGlobalClassEvents instance, Microsoft.Dynamics.Ax.Xpp.Map _numberSeqModuleNamesMap)
                 {
-                    System.Collections.Generic.Stack<Int32> __loc_previousHandlerIdMapStack = DLWIPNumberSeqGlobalClassEvents.GetCurrentCoCHandlerIdMap_buildModulesMap();
-                    if (__loc_previousHandlerIdMapStack != null && DLWIPNumberSeqGlobalClassEvents.DLWIPNumberSeqGlobalClassEventsCoCHelper.buildModulesMapSubsciberList != null && __loc_previousHandlerIdMapStack.Count != 0)
+                    System.Collections.Generic.Stack<Int32> cocStack = DLWIPNumberSeqGlobalClassEvents.GetCurrentCoCHandlerIdMap_buildModulesMap();
+                    if (cocStack != null && DLWIPNumberSeqGlobalClassEvents.DLWIPNumberSeqGlobalClassEventsCoCHelper.buildModulesMapSubsciberList != null && cocStack.Count != 0)
                     {
-                        int __loc_currentHandlerId = __loc_previousHandlerIdMapStack.Peek();
-                        if (__loc_currentHandlerId < DLWIPNumberSeqGlobalClassEvents.DLWIPNumberSeqGlobalClassEventsCoCHelper.buildModulesMapSubsciberList.Count)
+                        int index = cocStack.Peek();
+                        if (index < DLWIPNumberSeqGlobalClassEvents.DLWIPNumberSeqGlobalClassEventsCoCHelper.buildModulesMapSubsciberList.Count)
                         {
-                            DLWIPNumberSeqGlobalClassEvents.buildModulesMap __loc_handler = DLWIPNumberSeqGlobalClassEvents.DLWIPNumberSeqGlobalClassEventsCoCHelper.buildModulesMapSubsciberList[__loc_currentHandlerId];
-                            Microsoft.Dynamics.Ax.Xpp.Map __loc_TeeOfArg0 = _numberSeqModuleNamesMap;
-                            System.Collections.Generic.Stack<Int32> __loc_handlerTrack = __loc_previousHandlerIdMapStack;
-                            __loc_handlerTrack.Pop();
-                            __loc_handlerTrack.Push(__loc_currentHandlerId + 1);
-                            __loc_handler(__loc_TeeOfArg0);
+                            DLWIPNumberSeqGlobalClassEvents.BuildModulesMapSubsciberDelegate handler = DLWIPNumberSeqGlobalClassEvents.DLWIPNumberSeqGlobalClassEventsCoCHelper.buildModulesMapSubsciberList[index];
+                            Microsoft.Dynamics.Ax.Xpp.Map numberSeqModuleNamesMap = _numberSeqModuleNamesMap;
+                            System.Collections.Generic.Stack<Int32> stack = cocStack;
+                            stack.Pop();
+                            stack.Push(index + 1);
+                            handler(numberSeqModuleNamesMap);
                         }
                         else
                         {
-                            DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciberNoCoc(_numberSeqModuleNamesMap);
+                            DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciberCore(_numberSeqModuleNamesMap);
                         }
                     }
                     else
                     {
-                        DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciberNoCoc(_numberSeqModuleNamesMap);
+                        DLWIPNumberSeqGlobalClassEvents.buildModulesMapSubsciberCore(_numberSeqModuleNamesMap);
                     }
                 }
             }
 
-            public delegate void buildModulesMap(Map numberSeqModuleNamesMap);
+            public delegate void BuildModulesMapSubsciberDelegate(Map numberSeqModuleNamesMap);
         }
     }
 }
