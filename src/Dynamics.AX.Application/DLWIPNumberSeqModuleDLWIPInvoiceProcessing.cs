@@ -85,12 +85,12 @@ namespace Dynamics.AX.Application
 
         public static void mainCore([System.Runtime.InteropServices.In()] Args _args)
         {
-            bool __esd4_publisherScopeEntered = false;
+            bool publisherScopeEntered = false;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPNumberSeqModuleDLWIPInvoiceProcessing.xpp", "Dynamics.AX.Application.DLWIPNumberSeqModuleDLWIPInvoiceProcessing::main", 7);
-                __esd4_publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPNumberSeqModuleDLWIPInvoiceProcessing.main", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPNumberSeqModuleDLWIPInvoiceProcessing.main", 1, "ixsalio");
                 Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
                 if (DLWIPNumberSeqModuleDLWIPInvoiceProcessing.mainPreHandler != null || DLWIPNumberSeqModuleDLWIPInvoiceProcessing.mainPostHandler != null)
                 {
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPNumberSeqModuleDLWIPInvoiceProcessing.xpp", "Dynamics.AX.Application.DLWIPNumberSeqModuleDLWIPInvoiceProcessing::main", 7);
-                if (__esd4_publisherScopeEntered)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPNumberSeqModuleDLWIPInvoiceProcessing.main", 1, "ixsalio");
                 }
@@ -159,12 +159,12 @@ namespace Dynamics.AX.Application
 
         public void initializeModuleCore()
         {
-            bool __esd4_publisherScopeEntered = false;
+            bool publisherScopeEntered = false;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPNumberSeqModuleDLWIPInvoiceProcessing.xpp", "Dynamics.AX.Application.DLWIPNumberSeqModuleDLWIPInvoiceProcessing::initializeModule", 12);
-                __esd4_publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPNumberSeqModuleDLWIPInvoiceProcessing.initializeModule", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPNumberSeqModuleDLWIPInvoiceProcessing.initializeModule", 1, "ixsalio");
                 Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
                 if (DLWIPNumberSeqModuleDLWIPInvoiceProcessing.initializeModulePreHandler != null || DLWIPNumberSeqModuleDLWIPInvoiceProcessing.initializeModulePostHandler != null)
                 {
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPNumberSeqModuleDLWIPInvoiceProcessing.xpp", "Dynamics.AX.Application.DLWIPNumberSeqModuleDLWIPInvoiceProcessing::initializeModule", 12);
-                if (__esd4_publisherScopeEntered)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPNumberSeqModuleDLWIPInvoiceProcessing.initializeModule", 1, "ixsalio");
                 }
@@ -229,13 +229,13 @@ namespace Dynamics.AX.Application
         public NumberSeqModule numberSeqModuleCore()
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs prePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool __esd4_publisherScopeEntered = false;
+            bool publisherScopeEntered = false;
             NumberSeqModule ret;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPNumberSeqModuleDLWIPInvoiceProcessing.xpp", "Dynamics.AX.Application.DLWIPNumberSeqModuleDLWIPInvoiceProcessing::numberSeqModule", 17);
-                __esd4_publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPNumberSeqModuleDLWIPInvoiceProcessing.numberSeqModule", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPNumberSeqModuleDLWIPInvoiceProcessing.numberSeqModule", 1, "ixsalio");
                 if (DLWIPNumberSeqModuleDLWIPInvoiceProcessing.numberSeqModulePreHandler != null || DLWIPNumberSeqModuleDLWIPInvoiceProcessing.numberSeqModulePostHandler != null)
                 {
                     prePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPNumberSeqModuleDLWIPInvoiceProcessing.xpp", "Dynamics.AX.Application.DLWIPNumberSeqModuleDLWIPInvoiceProcessing::numberSeqModule", 17);
-                if (__esd4_publisherScopeEntered)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPNumberSeqModuleDLWIPInvoiceProcessing.numberSeqModule", 1, "ixsalio");
                 }
@@ -302,11 +302,11 @@ namespace Dynamics.AX.Application
 
         protected void loadModuleCore()
         {
-            bool __esd4_publisherScopeEntered = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPNumberSeqModuleDLWIPInvoiceProcessing.xpp", "Dynamics.AX.Application.DLWIPNumberSeqModuleDLWIPInvoiceProcessing::loadModule", 36);
-                __esd4_publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPNumberSeqModuleDLWIPInvoiceProcessing.loadModule", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPNumberSeqModuleDLWIPInvoiceProcessing.loadModule", 1, "ixsalio");
                 NumberSeqDatatype numberSequence = NumberSeqDatatype.construct();
                 numberSequence.parmDatatypeId(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("DLWIPInvoiceId"));
                 numberSequence.parmReferenceHelp(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("DLWIP", "DLWIP040"));
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPNumberSeqModuleDLWIPInvoiceProcessing.xpp", "Dynamics.AX.Application.DLWIPNumberSeqModuleDLWIPInvoiceProcessing::loadModule", 36);
-                if (__esd4_publisherScopeEntered)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPNumberSeqModuleDLWIPInvoiceProcessing.loadModule", 1, "ixsalio");
                 }
