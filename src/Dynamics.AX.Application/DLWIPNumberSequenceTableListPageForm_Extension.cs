@@ -65,13 +65,13 @@ namespace Dynamics.AX.Application
 
         public static void init([In]NumberSequenceTableListPage @this)
         {
-            bool subscribeToTargetClassTemp = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs xppEventArgs = default(XppPrePostArgs);
 
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPNumberSequenceTableListPageForm_Extension.xpp", "Dynamics.AX.Application.DLWIPNumberSequenceTableListPageForm_Extension::init", 10U);
-                subscribeToTargetClassTemp = ManagedSessionState.EnterPublisherScope("class:DLWIPNumberSequenceTableListPageForm_Extension.init", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPNumberSequenceTableListPageForm_Extension.init", 1, "ixsalio");
                 if (initPreHandler != null || initPostHandler != null)
                 {
                     xppEventArgs = new XppPrePostArgs(@this);
@@ -92,7 +92,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPNumberSequenceTableListPageForm_Extension.xpp", "Dynamics.AX.Application.DLWIPNumberSequenceTableListPageForm_Extension::init", 10U);
-                if (subscribeToTargetClassTemp) { ManagedSessionState.LeavePublisherScope("class:DLWIPNumberSequenceTableListPageForm_Extension.init", 1, "ixsalio"); }
+                if (publisherScopeEntered) { ManagedSessionState.LeavePublisherScope("class:DLWIPNumberSequenceTableListPageForm_Extension.init", 1, "ixsalio"); }
             }
         }
     }
