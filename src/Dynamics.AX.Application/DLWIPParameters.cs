@@ -392,9 +392,9 @@ namespace Dynamics.AX.Application
         }
 
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden]
-        public static DLWIPParameters find([In] bool _forUpdate, [DefaultParameterValue(true), In] bool _invalPackedCache)
+        public static DLWIPParameters find([In] bool _forUpdate, [DefaultParameterValue(true), In] bool _forUpdateOmitted)
         {
-            if (_invalPackedCache)
+            if (_forUpdateOmitted)
             {
                 _forUpdate = false;
             }
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
                         DLWIPParameters.xpp_s__cocStack_DLWIPParameters_find = new Stack<int>();
                     }
                     DLWIPParameters.xpp_s__cocStack_DLWIPParameters_find.Push(0);
-                    return DLWIPParametersCoCHelper.SafeInvokeCoC_find(null, _forUpdate, _invalPackedCache);
+                    return DLWIPParametersCoCHelper.SafeInvokeCoC_find(null, _forUpdate, _forUpdateOmitted);
                 }
                 finally
                 {
@@ -418,10 +418,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return DLWIPParameters.xpp_s__orig_Static_find(_forUpdate, _invalPackedCache);
+            return DLWIPParameters.xpp_s__orig_Static_find(_forUpdate, _forUpdateOmitted);
         }
 
-        public static DLWIPParameters xpp_s__orig_Static_find([In] bool _forUpdate, [DefaultParameterValue(true), In] bool _invalPackedCache)
+        public static DLWIPParameters xpp_s__orig_Static_find([In] bool _forUpdate, [DefaultParameterValue(true), In] bool _forUpdateOmitted)
         {
             XppPrePostArgs _args = null;
             bool inPublisherScope = false;
@@ -825,7 +825,7 @@ namespace Dynamics.AX.Application
             public static List<NumRefInvoiceIdDelegate> numRefInvoiceIdList = new List<NumRefInvoiceIdDelegate>(4);
 
             [DebuggerHidden]
-            public static DLWIPParameters SafeInvokeCoC_find(DLWIPParameters instance, bool _forUpdate, bool _invalPackedCache)
+            public static DLWIPParameters SafeInvokeCoC_find(DLWIPParameters instance, bool _forUpdate, bool _forUpdateOmitted)
             {
                 Stack<int> sessionStack = DLWIPParameters.xpp_s__cocStack_DLWIPParameters_find;
                 Stack<int> stack = sessionStack;
@@ -842,7 +842,7 @@ namespace Dynamics.AX.Application
                         return next(forUpdate);
                     }
                 }
-                return DLWIPParameters.xpp_s__orig_Static_find(_forUpdate, _invalPackedCache);
+                return DLWIPParameters.xpp_s__orig_Static_find(_forUpdate, _forUpdateOmitted);
             }
 
             [DebuggerHidden]
