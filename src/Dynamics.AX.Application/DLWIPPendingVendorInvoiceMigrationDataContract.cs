@@ -50,9 +50,9 @@ namespace Dynamics.AX.Application
         [OptionalParameterGeneratedMethodAttribute()]
         [Dynamics.AX.Application.Attributes.DataMemberAttribute()]
         [Dynamics.AX.Application.Attributes.AifQueryTypeAttribute("_packedQuery", "DLWIPVendInvoiceInfoTable")]
-        public string parmQuery([System.Runtime.InteropServices.In] string _packedQuery, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool s_qim_firstParam)
+        public string parmQuery([System.Runtime.InteropServices.In] string _packedQuery, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _packedQueryOmitted)
         {
-            if (s_qim_firstParam)
+            if (_packedQueryOmitted)
             {
                 _packedQuery = this.packedQuery;
             }
@@ -65,20 +65,20 @@ namespace Dynamics.AX.Application
         {
             __indexStack = getIndexStack("parmQuery");
             __indexStack.Push(0);
-            return DLWIPPendingVendorInvoiceMigrationDataContractCoCHelper.callParmQuery(this, _packedQuery, s_qim_firstParam);
+            return DLWIPPendingVendorInvoiceMigrationDataContractCoCHelper.callParmQuery(this, _packedQuery, _packedQueryOmitted);
         }
         finally
         {
        __indexStack.Pop();
             if (__indexStack.Count <= 0)
             {
-                removeIndexList("parmQuery");
+                removeIndexStack("parmQuery");
             }
         }
             }
             else
             {
-                return this.parmQueryImpl(_packedQuery, s_qim_firstParam);
+                return this.parmQueryImpl(_packedQuery, _packedQueryOmitted);
             }
         }
 
@@ -102,17 +102,17 @@ namespace Dynamics.AX.Application
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute()]
-        public string parmQueryImpl([System.Runtime.InteropServices.In] string _packedQuery, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _bProcessParm)
+        public string parmQueryImpl([System.Runtime.InteropServices.In] string _packedQuery, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.DefaultParameterValueAttribute(true)] bool _packedQueryOmitted)
         {
          string                   __result    = null;
             XppPrePostArgs           __xpp_args  = null;
-            bool                     __callStack = false;
+            bool                     publisherScopeEntered = false;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPPendingVendorInvoiceMigrationDataContract.xpp", "Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract::parmQuery", 11u);
 
-                __callStack = ManagedSessionState.EnterPublisherScope("class:DLWIPPendingVendorInvoiceMigrationDataContract.parmQuery", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPPendingVendorInvoiceMigrationDataContract.parmQuery", 1, "ixsalio");
 
          if(__pre_parmQuery != null || __post_parmQuery != null )
                 {
@@ -143,7 +143,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPPendingVendorInvoiceMigrationDataContract.xpp", "Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract::parmQuery", 11u);
 
-                if (__callStack)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWIPPendingVendorInvoiceMigrationDataContract.parmQuery", 1, "ixsalio");
                 }
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
        __indexStack.Pop();
             if (__indexStack.Count <= 0)
             {
-                removeIndexList("getQuery");
+                removeIndexStack("getQuery");
             }
         }
             }
@@ -184,13 +184,13 @@ namespace Dynamics.AX.Application
         {
          Query                    __result    = null;
             XppPrePostArgs           __xpp_args  = null;
-            bool                     __callStack = false;
+            bool                     publisherScopeEntered = false;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPPendingVendorInvoiceMigrationDataContract.xpp", "Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract::getQuery", 16u);
 
-                __callStack = ManagedSessionState.EnterPublisherScope("class:DLWIPPendingVendorInvoiceMigrationDataContract.getQuery", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPPendingVendorInvoiceMigrationDataContract.getQuery", 1, "ixsalio");
 
          if(__pre_getQuery != null || __post_getQuery != null )
                 {
@@ -216,7 +216,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPPendingVendorInvoiceMigrationDataContract.xpp", "Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract::getQuery", 16u);
 
-                if (__callStack)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWIPPendingVendorInvoiceMigrationDataContract.getQuery", 1, "ixsalio");
                 }
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
        __indexStack.Pop();
             if (__indexStack.Count <= 0)
             {
-                removeIndexList("setQuery");
+                removeIndexStack("setQuery");
             }
         }
             }
@@ -256,13 +256,13 @@ namespace Dynamics.AX.Application
         public void setQueryImpl([System.Runtime.InteropServices.In] Query _query)
         {
             XppPrePostArgs           __xpp_args  = null;
-            bool                     __callStack = false;
+            bool                     publisherScopeEntered = false;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPPendingVendorInvoiceMigrationDataContract.xpp", "Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract::setQuery", 21u);
 
-                __callStack = ManagedSessionState.EnterPublisherScope("class:DLWIPPendingVendorInvoiceMigrationDataContract.setQuery", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPPendingVendorInvoiceMigrationDataContract.setQuery", 1, "ixsalio");
 
          if(__pre_setQuery != null || __post_setQuery != null )
                 {
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPPendingVendorInvoiceMigrationDataContract.xpp", "Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract::setQuery", 21u);
 
-                if (__callStack)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWIPPendingVendorInvoiceMigrationDataContract.setQuery", 1, "ixsalio");
                 }
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
             __indexStackMap.Add(method, stack);
             return stack;
         }
-        private void removeIndexList(string method)
+        private void removeIndexStack(string method)
         {
             __indexStackMap.Remove(method);
         }
@@ -354,19 +354,19 @@ namespace Dynamics.AX.Application
         public class DLWIPPendingVendorInvoiceMigrationDataContractCoCHelper
         {
 
-            public static System.Collections.Generic.List<Mock_DLWIPPendingVendorInvoiceMigrationDataContract_Delegate> parmQueryList = new System.Collections.Generic.List<Mock_DLWIPPendingVendorInvoiceMigrationDataContract_Delegate> (4);
+            public static System.Collections.Generic.List<ParmQueryDelegate> parmQueryList = new System.Collections.Generic.List<ParmQueryDelegate> (4);
             public static System.Collections.Generic.List<System.Type> parmQueryTypeList = new System.Collections.Generic.List<System.Type> (4);
-            public static System.Collections.Generic.List<Mock_DLWIPPendingVendorInvoiceMigrationDataContract_Delegate_00> getQueryList = new System.Collections.Generic.List<Mock_DLWIPPendingVendorInvoiceMigrationDataContract_Delegate_00> (4);
+            public static System.Collections.Generic.List<GetQueryDelegate> getQueryList = new System.Collections.Generic.List<GetQueryDelegate> (4);
             public static System.Collections.Generic.List<System.Type> getQueryTypeList = new System.Collections.Generic.List<System.Type> (4);
-            public static System.Collections.Generic.List<Mock_DLWIPPendingVendorInvoiceMigrationDataContract_Delegate_01> setQueryList = new System.Collections.Generic.List<Mock_DLWIPPendingVendorInvoiceMigrationDataContract_Delegate_01> (4);
+            public static System.Collections.Generic.List<SetQueryDelegate> setQueryList = new System.Collections.Generic.List<SetQueryDelegate> (4);
             public static System.Collections.Generic.List<System.Type> setQueryTypeList = new System.Collections.Generic.List<System.Type> (4);
 
             [DebuggerHidden()]
-            public static string callParmQuery(Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract instance, string _packedQuery, bool _bProcessParm)
+            public static string callParmQuery(Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract instance, string _packedQuery, bool _packedQueryOmitted)
             {
-               System.Collections.Generic.Stack<int> s_qim_indexStack = instance.getIndexStack("parmQuery");
-                System.Collections.Generic.Stack<int> __indexStack = s_qim_indexStack;
-               if (s_qim_indexStack != null && parmQueryList != null && __indexStack.Count != 0)
+               System.Collections.Generic.Stack<int> indexStack = instance.getIndexStack("parmQuery");
+                System.Collections.Generic.Stack<int> __indexStack = indexStack;
+               if (indexStack != null && parmQueryList != null && __indexStack.Count != 0)
             {
                     int callerIndex;
                     if ((callerIndex = __indexStack.Peek()) < parmQueryList.Count)
@@ -383,7 +383,7 @@ namespace Dynamics.AX.Application
             }
                       else
             {
-                        Mock_DLWIPPendingVendorInvoiceMigrationDataContract_Delegate invoker = parmQueryList[callerIndex];
+                        ParmQueryDelegate invoker = parmQueryList[callerIndex];
                         DLWIPPendingVendorInvoiceMigrationDataContract _instance = instance;
                         string __packedQuery = _packedQuery;
                         System.Collections.Generic.Stack<int> stack = __indexStack;
@@ -393,15 +393,15 @@ namespace Dynamics.AX.Application
             }
             }
             }
-                return instance.parmQueryImpl(_packedQuery, _bProcessParm);
+                return instance.parmQueryImpl(_packedQuery, _packedQueryOmitted);
             }
 
             [DebuggerHidden()]
             public static Query callGetQuery(Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract instance)
             {
-               System.Collections.Generic.Stack<int> s_qim_indexStack = instance.getIndexStack("getQuery");
-                System.Collections.Generic.Stack<int> __indexStack = s_qim_indexStack;
-               if (s_qim_indexStack != null && getQueryList != null && __indexStack.Count != 0)
+               System.Collections.Generic.Stack<int> indexStack = instance.getIndexStack("getQuery");
+                System.Collections.Generic.Stack<int> __indexStack = indexStack;
+               if (indexStack != null && getQueryList != null && __indexStack.Count != 0)
             {
                     int callerIndex;
                     if ((callerIndex = __indexStack.Peek()) < getQueryList.Count)
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
             }
                       else
             {
-                        Mock_DLWIPPendingVendorInvoiceMigrationDataContract_Delegate_00 invoker = getQueryList[callerIndex];
+                        GetQueryDelegate invoker = getQueryList[callerIndex];
                         DLWIPPendingVendorInvoiceMigrationDataContract _instance = instance;
                         System.Collections.Generic.Stack<int> stack = __indexStack;
                         stack.Pop();
@@ -433,9 +433,9 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static void callSetQuery(Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract instance, Query _query)
             {
-               System.Collections.Generic.Stack<int> s_qim_indexStack = instance.getIndexStack("setQuery");
-                System.Collections.Generic.Stack<int> __indexStack = s_qim_indexStack;
-               if (s_qim_indexStack != null && setQueryList != null && __indexStack.Count != 0)
+               System.Collections.Generic.Stack<int> indexStack = instance.getIndexStack("setQuery");
+                System.Collections.Generic.Stack<int> __indexStack = indexStack;
+               if (indexStack != null && setQueryList != null && __indexStack.Count != 0)
             {
                     int callerIndex;
                     if ((callerIndex = __indexStack.Peek()) < setQueryList.Count)
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
             }
                       else
             {
-                        Mock_DLWIPPendingVendorInvoiceMigrationDataContract_Delegate_01 invoker = setQueryList[callerIndex];
+                        SetQueryDelegate invoker = setQueryList[callerIndex];
                         DLWIPPendingVendorInvoiceMigrationDataContract _instance = instance;
                         Query __query = _query;
                         System.Collections.Generic.Stack<int> stack = __indexStack;
@@ -466,10 +466,10 @@ namespace Dynamics.AX.Application
                 instance.setQueryImpl(_query);
             }
         }
-        public delegate Query Mock_DLWIPPendingVendorInvoiceMigrationDataContract_Delegate_00(Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract instance);
-        public delegate string Mock_DLWIPPendingVendorInvoiceMigrationDataContract_Delegate(Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract instance, string _packedQuery);
+        public delegate Query GetQueryDelegate(Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract instance);
+        public delegate string ParmQueryDelegate(Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract instance, string _packedQuery);
 
-        public delegate void Mock_DLWIPPendingVendorInvoiceMigrationDataContract_Delegate_01(Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract instance, Query _query);
+        public delegate void SetQueryDelegate(Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationDataContract instance, Query _query);
 
     }
 
@@ -523,14 +523,14 @@ namespace Dynamics.AX.Application
 
         public static void run([System.Runtime.InteropServices.In] Dynamics.AX.Application.Forms.VendInvoiceInfoListPage @this)
         {
-            bool                     __callStack = false;
+            bool                     publisherScopeEntered = false;
             XppPrePostArgs           __xpp_args  = null;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceInfoListPageForm_Extension.xpp", "Dynamics.AX.Application.DLWIPVendInvoiceInfoListPageForm_Extension::run", 40u);
 
-                __callStack = ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceInfoListPageForm_Extension.run", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceInfoListPageForm_Extension.run", 1, "ixsalio");
 
          if(__pre_run != null || __post_run != null )
                 {
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceInfoListPageForm_Extension.xpp", "Dynamics.AX.Application.DLWIPVendInvoiceInfoListPageForm_Extension::run", 40u);
 
-                if (__callStack)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWIPVendInvoiceInfoListPageForm_Extension.run", 1, "ixsalio");
                 }
