@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_DLWIPPendingVendorInvoiceMigrationServiceId;
-        public Query q;
+        public Query query;
         public static XppPrePostDelegate runPreHandler;
         public static XppPrePostDelegate runPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -91,11 +91,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                     DLWCLicenseChecker.check(DLWIPConstants.PackageCode);
-                    this.q = _dataContract.getQuery();
+                    this.query = _dataContract.getQuery();
                     this.modifyQuery();
                     num1 = 0;
                     num2 = 0;
-                    QueryRun run1 = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj(@"", new Args(null, this.q));
+                    QueryRun run1 = (QueryRun)ReflectionCallHelper.MakeNewQueryRunObj(@"", new Args(null, this.query));
                     guard1.PushPrefix(LabelHelper.GetLabel(@"DLWIP", @"DLWIP0026"));
                     while (run1.next() != false)
                     {
@@ -197,7 +197,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPPendingVendorInvoiceMigrationService.xpp", @"Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationService::modifyQuery", 51);
-                QueryBuildDataSource source1 = this.q.dataSourceTable(VendInvoiceInfoTable.__k_VendInvoiceInfoTableId);
+                QueryBuildDataSource source1 = this.query.dataSourceTable(VendInvoiceInfoTable.__k_VendInvoiceInfoTableId);
                 QueryBuildRange range1 = source1.addRange(PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id(@"VendInvoiceInfoTable"), @"DLWIPInvoiceId"));
                 range1.value(SysQuery.valueEmptyString());
                 range1.status(1);
@@ -208,25 +208,25 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private Stack<int> getChainStack(string _mthd)
+        private Stack<int> getChainStack(string _methodName)
         {
             Stack<int> stack2;
             if (this.chainStacks == null)
             {
                 this.chainStacks = new Dictionary<string, Stack<int>>();
             }
-            if (this.chainStacks.TryGetValue(_mthd, out stack2) != false)
+            if (this.chainStacks.TryGetValue(_methodName, out stack2) != false)
             {
                 return stack2;
             }
             stack2 = new Stack<int>();
-            this.chainStacks.Add(_mthd, stack2);
+            this.chainStacks.Add(_methodName, stack2);
             return stack2;
         }
 
-        private void removeChainStack(string _mthd)
+        private void removeChainStack(string _methodName)
         {
-            this.chainStacks.Remove(_mthd);
+            this.chainStacks.Remove(_methodName);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
