@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate __DELEGATE_ThisPostHandler__newFromArgs;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> __processingEventHandlers;
+        private Dictionary<string, Stack<int>> cocStacks;
 
         [System.Diagnostics.DebuggerHidden]
         public DLWIPPendingVendorInvoiceMigrationServiceController() : base()
@@ -66,19 +66,19 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (DLWIPPendingVendorInvoiceMigrationServiceController.get_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack() == null)
+                if (DLWIPPendingVendorInvoiceMigrationServiceController.getMainCallStack() == null)
                 {
-                    DLWIPPendingVendorInvoiceMigrationServiceController.set_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack(new Stack<int>());
+                    DLWIPPendingVendorInvoiceMigrationServiceController.setMainCallStack(new Stack<int>());
                 }
-                DLWIPPendingVendorInvoiceMigrationServiceController.get_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack().Push(0);
+                DLWIPPendingVendorInvoiceMigrationServiceController.getMainCallStack().Push(0);
                 DLWIPPendingVendorInvoiceMigrationServiceController.DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper.callMain(null, _args);
             }
             finally
             {
-                DLWIPPendingVendorInvoiceMigrationServiceController.get_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack().Pop();
-                if (DLWIPPendingVendorInvoiceMigrationServiceController.get_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack().Count <= 0)
+                DLWIPPendingVendorInvoiceMigrationServiceController.getMainCallStack().Pop();
+                if (DLWIPPendingVendorInvoiceMigrationServiceController.getMainCallStack().Count <= 0)
                 {
-                    DLWIPPendingVendorInvoiceMigrationServiceController.set_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack(null);
+                    DLWIPPendingVendorInvoiceMigrationServiceController.setMainCallStack(null);
                 }
             }
         }
@@ -86,13 +86,13 @@ namespace Dynamics.AX.Application
         public static void main_original([In] Args _args)
         {
             var __xppThisPreEventArgs = default(XppPrePostArgs);
-            bool __isProfilingOn = false;
+            bool publisherScopeEntered = false;
 
             #pragma warning disable 612
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPPendingVendorInvoiceMigrationServiceController.xpp", @"Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationServiceController::main", 7U);
-                __isProfilingOn = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPPendingVendorInvoiceMigrationServiceController.main", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPPendingVendorInvoiceMigrationServiceController.main", 1, "ixsalio");
                 if ((__DELEGATE_ThisPreHandler__main != null || __DELEGATE_ThisPostHandler__main != null))
                 {
                     __xppThisPreEventArgs = new XppPrePostArgs(null);
@@ -103,8 +103,8 @@ namespace Dynamics.AX.Application
                         _args = (Args)__xppThisPreEventArgs.getArg(@"_args");
                     }
                 }
-                DLWIPPendingVendorInvoiceMigrationServiceController __require = DLWIPPendingVendorInvoiceMigrationServiceController.newFromArgs(_args);
-                __require.startOperation();
+                DLWIPPendingVendorInvoiceMigrationServiceController controller = DLWIPPendingVendorInvoiceMigrationServiceController.newFromArgs(_args);
+                controller.startOperation();
                 if ((__DELEGATE_ThisPostHandler__main != null))
                 {
                     __xppThisPreEventArgs.setArg(@"_args", _args);
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPPendingVendorInvoiceMigrationServiceController.xpp", @"Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationServiceController::main", 7U);
-                if (__isProfilingOn)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPPendingVendorInvoiceMigrationServiceController.main", 1, "ixsalio");
                 }
@@ -132,19 +132,19 @@ namespace Dynamics.AX.Application
             }
             try
             {
-                if (DLWIPPendingVendorInvoiceMigrationServiceController.get_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack2() == null)
+                if (DLWIPPendingVendorInvoiceMigrationServiceController.getNewFromArgsCallStack() == null)
                 {
-                    DLWIPPendingVendorInvoiceMigrationServiceController.set_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack2(new Stack<int>());
+                    DLWIPPendingVendorInvoiceMigrationServiceController.setNewFromArgsCallStack(new Stack<int>());
                 }
-                DLWIPPendingVendorInvoiceMigrationServiceController.get_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack2().Push(0);
+                DLWIPPendingVendorInvoiceMigrationServiceController.getNewFromArgsCallStack().Push(0);
                 return DLWIPPendingVendorInvoiceMigrationServiceController.DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper.callNewFromArgs(null, _args);
             }
             finally
             {
-                DLWIPPendingVendorInvoiceMigrationServiceController.get_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack2().Pop();
-                if (DLWIPPendingVendorInvoiceMigrationServiceController.get_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack2().Count <= 0)
+                DLWIPPendingVendorInvoiceMigrationServiceController.getNewFromArgsCallStack().Pop();
+                if (DLWIPPendingVendorInvoiceMigrationServiceController.getNewFromArgsCallStack().Count <= 0)
                 {
-                    DLWIPPendingVendorInvoiceMigrationServiceController.set_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack2(null);
+                    DLWIPPendingVendorInvoiceMigrationServiceController.setNewFromArgsCallStack(null);
                 }
             }
         }
@@ -152,14 +152,14 @@ namespace Dynamics.AX.Application
         public static DLWIPPendingVendorInvoiceMigrationServiceController newFromArgs_original([In] Args _args)
         {
             var __xppThisPreEventArgs = default(XppPrePostArgs);
-            bool __isProfilingOn = false;
+            bool publisherScopeEntered = false;
             DLWIPPendingVendorInvoiceMigrationServiceController result;
 
             #pragma warning disable 612
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPPendingVendorInvoiceMigrationServiceController.xpp", @"Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationServiceController::newFromArgs", 14U);
-                __isProfilingOn = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPPendingVendorInvoiceMigrationServiceController.newFromArgs", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPPendingVendorInvoiceMigrationServiceController.newFromArgs", 1, "ixsalio");
                 if ((__DELEGATE_ThisPreHandler__newFromArgs != null || __DELEGATE_ThisPostHandler__newFromArgs != null))
                 {
                     __xppThisPreEventArgs = new XppPrePostArgs(null);
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXInvoiceProcessing\AxClass_DLWIPPendingVendorInvoiceMigrationServiceController.xpp", @"Dynamics.AX.Application.DLWIPPendingVendorInvoiceMigrationServiceController::newFromArgs", 14U);
-                if (__isProfilingOn)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPPendingVendorInvoiceMigrationServiceController.newFromArgs", 1, "ixsalio");
                 }
@@ -194,43 +194,43 @@ namespace Dynamics.AX.Application
             #pragma warning restore 612
         }
 
-        private Stack<int> GetProcessingEventHandlerStack(string tableName)
+        private Stack<int> getCocStack(string methodName)
         {
-            if (this.__processingEventHandlers == null)
+            if (this.cocStacks == null)
             {
-                this.__processingEventHandlers = new Dictionary<string, Stack<int>>();
+                this.cocStacks = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (this.__processingEventHandlers.TryGetValue(tableName, out stack))
+            if (this.cocStacks.TryGetValue(methodName, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            this.__processingEventHandlers.Add(tableName, stack);
+            this.cocStacks.Add(methodName, stack);
             return stack;
         }
 
-        private void RemoveProcessingEventHandler(string tableName)
+        private void removeCocStack(string methodName)
         {
-            this.__processingEventHandlers.Remove(tableName);
+            this.cocStacks.Remove(methodName);
         }
 
-        public static Stack<int> get_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack()
+        public static Stack<int> getMainCallStack()
         {
             return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DLWIPPendingVendorInvoiceMigrationServiceController).TypeHandle.Value, 1));
         }
 
-        public static void set_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack(Stack<int> value)
+        public static void setMainCallStack(Stack<int> value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DLWIPPendingVendorInvoiceMigrationServiceController).TypeHandle.Value, 1), value);
         }
 
-        public static Stack<int> get_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack2()
+        public static Stack<int> getNewFromArgsCallStack()
         {
             return (Stack<int>)Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DLWIPPendingVendorInvoiceMigrationServiceController).TypeHandle.Value, 2));
         }
 
-        public static void set_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack2(Stack<int> value)
+        public static void setNewFromArgsCallStack(Stack<int> value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetKey((long)typeof(DLWIPPendingVendorInvoiceMigrationServiceController).TypeHandle.Value, 2), value);
         }
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void callMain(DLWIPPendingVendorInvoiceMigrationServiceController instance, Args @__Arg0)
             {
-                var @__thisStack = DLWIPPendingVendorInvoiceMigrationServiceController.get_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack();
+                var @__thisStack = DLWIPPendingVendorInvoiceMigrationServiceController.getMainCallStack();
                 var @__callMethods = mainList;
                 var @__thisStack2 = @__thisStack;
                 if ((@__thisStack != null && (object)@__callMethods != null && @__thisStack2.Count != 0))
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static DLWIPPendingVendorInvoiceMigrationServiceController callNewFromArgs(DLWIPPendingVendorInvoiceMigrationServiceController instance, Args @__Arg0)
             {
-                var @__thisStack = DLWIPPendingVendorInvoiceMigrationServiceController.get_DLWIPPendingVendorInvoiceMigrationServiceControllerCoCHelper_CallStack2();
+                var @__thisStack = DLWIPPendingVendorInvoiceMigrationServiceController.getNewFromArgsCallStack();
                 var @__callMethods = newFromArgsList;
                 var @__thisStack2 = @__thisStack;
                 if ((@__thisStack != null && (object)@__callMethods != null && @__thisStack2.Count != 0))
