@@ -18,13 +18,13 @@ namespace Dynamics.AX.Application
 
 		public VendInvoiceJour vendInvoiceJour;
 
-		public static XppPrePostDelegate f_main_event_path;
+		public static XppPrePostDelegate mainPreHandler;
 
-		public static XppPrePostDelegate f_main_event_leave;
+		public static XppPrePostDelegate mainPostHandler;
 
-		public static XppPrePostDelegate f_construct_event_path;
+		public static XppPrePostDelegate constructPreHandler;
 
-		public static XppPrePostDelegate f_construct_event_leave;
+		public static XppPrePostDelegate constructPostHandler;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Dictionary<string, Stack<int>> __callStacks;
@@ -238,13 +238,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPPriorPostingApply.xpp", "Dynamics.AX.Application.DLWIPPriorPostingApply::main", 20u);
 				flag = ManagedSessionState.EnterPublisherScope("class:DLWIPPriorPostingApply.main", 1, "ixsalio");
-				if (f_main_event_path != null || f_main_event_leave != null)
+				if (mainPreHandler != null || mainPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(null);
-					if (f_main_event_path != null)
+					if (mainPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_args", _args);
-						f_main_event_path(xppPrePostArgs);
+						mainPreHandler(xppPrePostArgs);
 						_args = (Args)xppPrePostArgs.getArg("_args");
 					}
 				}
@@ -257,11 +257,11 @@ namespace Dynamics.AX.Application
 					XppObjectBase.MakeReflectionCallOnObjectType(xppObjectBase2, "dlwipApplyPriorPosting", array);
 					formRun.close();
 				}
-				if (f_main_event_leave != null)
+				if (mainPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_args", _args);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					f_main_event_leave(xppPrePostArgs);
+					mainPostHandler(xppPrePostArgs);
 				}
 			}
 			finally
@@ -309,14 +309,14 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPPriorPostingApply.xpp", "Dynamics.AX.Application.DLWIPPriorPostingApply::construct", 30u);
 				flag = ManagedSessionState.EnterPublisherScope("class:DLWIPPriorPostingApply.construct", 1, "ixsalio");
-				if (f_construct_event_path != null || f_construct_event_leave != null)
+				if (constructPreHandler != null || constructPostHandler != null)
 				{
 					xppPrePostArgs = new XppPrePostArgs(null);
-					if (f_construct_event_path != null)
+					if (constructPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_vendInvoiceInfoTable", _vendInvoiceInfoTable);
 						xppPrePostArgs.addArg("_vendInvoiceJour", _vendInvoiceJour);
-						f_construct_event_path(xppPrePostArgs);
+						constructPreHandler(xppPrePostArgs);
 						object obj = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_vendInvoiceInfoTable"));
 						Common common = (obj != null && obj.GetType() != typeof(Common)) ? obj as Common : null;
 						if (common != null)
@@ -346,13 +346,13 @@ namespace Dynamics.AX.Application
 					vendInvoiceInfoTable = _vendInvoiceInfoTable,
 					vendInvoiceJour = _vendInvoiceJour
 				};
-				if (f_construct_event_leave != null)
+				if (constructPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_vendInvoiceInfoTable", _vendInvoiceInfoTable);
 					xppPrePostArgs.setArg("_vendInvoiceJour", _vendInvoiceJour);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(result);
-					f_construct_event_leave(xppPrePostArgs);
+					constructPostHandler(xppPrePostArgs);
 					result = (DLWIPPriorPostingApply)xppPrePostArgs.getReturnValue();
 				}
 			}
