@@ -47,11 +47,11 @@ namespace Dynamics.AX.Application
         }
         public static void buildCreateInvoiceHeaderFromTempTableFieldQuery([In] PurchFormletterParmDataInvoice _this, [In] QueryBuildDataSource _qbdsVendInvoiceInfoTableTmp)
         {
-            bool publisherScopeLeaver = default(bool);
+            bool publisherScopeEntered = default(bool);
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPPurchFormletterParmDataInvoiceClass_Extension.xpp", "Dynamics.AX.Application.DLWIPPurchFormletterParmDataInvoiceClass_Extension::buildCreateInvoiceHeaderFromTempTableFieldQuery", 10u);
-                publisherScopeLeaver = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPPurchFormletterParmDataInvoiceClass_Extension.buildCreateInvoiceHeaderFromTempTableFieldQuery", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPPurchFormletterParmDataInvoiceClass_Extension.buildCreateInvoiceHeaderFromTempTableFieldQuery", 1, "ixsalio");
                 PurchFormletterParmDataInvoice.PurchFormletterParmDataInvoiceCoCHelper.__n60b0ed2969c37af55136507d(_this,_qbdsVendInvoiceInfoTableTmp);
                 _qbdsVendInvoiceInfoTableTmp.addSelectionField(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("VendInvoiceInfoTableTmp"),"DLWIPInvoiceId"));
                 _qbdsVendInvoiceInfoTableTmp.addSelectionField(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("VendInvoiceInfoTableTmp"),"DLWIPMainContactWorker"));
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPPurchFormletterParmDataInvoiceClass_Extension.xpp", "Dynamics.AX.Application.DLWIPPurchFormletterParmDataInvoiceClass_Extension::buildCreateInvoiceHeaderFromTempTableFieldQuery", 10u);
-                if (publisherScopeLeaver)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPPurchFormletterParmDataInvoiceClass_Extension.buildCreateInvoiceHeaderFromTempTableFieldQuery", 1, "ixsalio");
                 }
@@ -67,11 +67,11 @@ namespace Dynamics.AX.Application
         }
         public static Microsoft.Dynamics.Ax.Xpp.Map buildCreateInvoiceHeaderFromTempTableFieldMap([In] PurchFormletterParmDataInvoice _this, [In] QueryBuildDataSource _qbdsVendInvoiceInfoTableTmp)
         {
-            bool publisherScopeLeaver = default(bool);
+            bool publisherScopeEntered = default(bool);
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPPurchFormletterParmDataInvoiceClass_Extension.xpp", "Dynamics.AX.Application.DLWIPPurchFormletterParmDataInvoiceClass_Extension::buildCreateInvoiceHeaderFromTempTableFieldMap", 26u);
-                publisherScopeLeaver = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPPurchFormletterParmDataInvoiceClass_Extension.buildCreateInvoiceHeaderFromTempTableFieldMap", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPPurchFormletterParmDataInvoiceClass_Extension.buildCreateInvoiceHeaderFromTempTableFieldMap", 1, "ixsalio");
                 Microsoft.Dynamics.Ax.Xpp.Map map=PurchFormletterParmDataInvoice.PurchFormletterParmDataInvoiceCoCHelper.__ncce5e99ef13457e25dbcc749(_this,_qbdsVendInvoiceInfoTableTmp);
                 System.Object[] invoiceIdSource = new System.Object[2];
                 Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(_qbdsVendInvoiceInfoTableTmp.uniqueId(), 0, invoiceIdSource);
@@ -86,7 +86,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPPurchFormletterParmDataInvoiceClass_Extension.xpp", "Dynamics.AX.Application.DLWIPPurchFormletterParmDataInvoiceClass_Extension::buildCreateInvoiceHeaderFromTempTableFieldMap", 26u);
-                if (publisherScopeLeaver)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPPurchFormletterParmDataInvoiceClass_Extension.buildCreateInvoiceHeaderFromTempTableFieldMap", 1, "ixsalio");
                 }
