@@ -61,17 +61,17 @@ namespace Dynamics.AX.Application
 		public static bool validateWrite(FormDataSource _this)
 		{
 			bool trueFalse;
-			bool num = false;
+			bool publisherScopeEntered = false;
 			try
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxClass_DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension.xpp", "Dynamics.AX.Application.DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension::validateWrite", 8);
-				num = ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension.validateWrite", 1, "ixsalio");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension.validateWrite", 1, "ixsalio");
 				trueFalse = true;
 			}
 			finally
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWInvoiceProcessing\\AxClass_DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension.xpp", "Dynamics.AX.Application.DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension::validateWrite", 8);
-				if (num)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope("class:DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension.validateWrite", 1, "ixsalio");
 				}
@@ -81,11 +81,11 @@ namespace Dynamics.AX.Application
 
 		public static void write(FormDataSource _this)
 		{
-			bool num = false;
+			bool publisherScopeEntered = false;
 			try
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxClass_DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension.xpp", "Dynamics.AX.Application.DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension::write", 49);
-				num = ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension.write", 1, "ixsalio");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension.write", 1, "ixsalio");
 				FormRun formRun = (FormRun)(_this as FormObjectSet).formRun();
 				if (Global.formHasMethod((FormRun)formRun, "DLWIPGetIsAccountingDistributionControlEnabled"))
 				{
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWInvoiceProcessing\\AxClass_DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension.xpp", "Dynamics.AX.Application.DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension::write", 49);
-				if (num)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope("class:DLWIPVendEditInvoice_DLWIPAccountingDistributionFormDataSource_Extension.write", 1, "ixsalio");
 				}
