@@ -52,19 +52,19 @@ namespace Dynamics.AX.Application
     public static XppPrePostDelegate writePostDelegate;
     public static void init([In] FormDataSource _this)
     {
-      bool publisherScopeLeaver = default(bool);
+      bool publisherScopeEntered = default(bool);
       try
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.xpp", "Dynamics.AX.Application.DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension::init", 11u);
-        publisherScopeLeaver = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.init", 1, "ixsalio");
+        publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.init", 1, "ixsalio");
         FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCall("init", new System.Object[]{_this});
-        QueryBuildDataSource q = _this.queryBuildDataSource();
-        q.addLink(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("VendInvoiceInfoTable"), "DLWIPInvoiceId"), DLWIPInvoice.__k_InvoiceId_ID);
+        QueryBuildDataSource queryBuildDataSource = _this.queryBuildDataSource();
+        queryBuildDataSource.addLink(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Tablename2id("VendInvoiceInfoTable"), "DLWIPInvoiceId"), DLWIPInvoice.__k_InvoiceId_ID);
       }
       finally
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.xpp", "Dynamics.AX.Application.DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension::init", 11u);
-        if (publisherScopeLeaver)
+        if (publisherScopeEntered)
         {
           Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.init", 1, "ixsalio");
         }
@@ -72,26 +72,26 @@ namespace Dynamics.AX.Application
     }
     public static int active([In] FormDataSource _this)
     {
-      bool publisherScopeLeaver = default(bool);
+      bool publisherScopeEntered = default(bool);
       try
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.xpp", "Dynamics.AX.Application.DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension::active", 35u);
-        publisherScopeLeaver = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.active", 1, "ixsalio");
+        publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.active", 1, "ixsalio");
         Common oldCursor = _this.cursor();
         if (oldCursor == null)
         {
           oldCursor = new Common();
           oldCursor.SetNullCursor();
         }
-        DLWIPInvoice cayOldData;
+        DLWIPInvoice oldInvoice;
         if (oldCursor.GetType() != typeof(Common))
         {
-          cayOldData = (DLWIPInvoice)oldCursor.GetMapTable();
+          oldInvoice = (DLWIPInvoice)oldCursor.GetMapTable();
         }
         else
         {
-          cayOldData = new DLWIPInvoice();
-          cayOldData.SetNullCursor();
+          oldInvoice = new DLWIPInvoice();
+          oldInvoice.SetNullCursor();
         }
         int returnValue = CastHelper.ObjectToInt(FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCall("active", new System.Object[]{_this}));
         Common newCursor = _this.cursor();
@@ -100,19 +100,19 @@ namespace Dynamics.AX.Application
           newCursor = new Common();
           newCursor.SetNullCursor();
         }
-        DLWIPInvoice cayNewData;
+        DLWIPInvoice newInvoice;
         if (newCursor.GetType() != typeof(Common))
         {
-          cayNewData = (DLWIPInvoice)newCursor.GetMapTable();
+          newInvoice = (DLWIPInvoice)newCursor.GetMapTable();
         }
         else
         {
-          cayNewData = new DLWIPInvoice();
-          cayNewData.SetNullCursor();
+          newInvoice = new DLWIPInvoice();
+          newInvoice.SetNullCursor();
         }
         FormRun formRun = (FormRun)_this.formRun();
         XppObjectBase formRunObject = formRun;
-        if(!EqualHelper.Equal(cayOldData.Category, cayNewData.Category) && TrueFalseHelper.TrueFalse(formRunObject) && Global.formHasMethod(formRun, "DLWIPcategoryChanged"))
+        if(!EqualHelper.Equal(oldInvoice.Category, newInvoice.Category) && TrueFalseHelper.TrueFalse(formRunObject) && Global.formHasMethod(formRun, "DLWIPcategoryChanged"))
         {
           XppObjectBase.MakeReflectionCallOnObjectType(formRunObject, "DLWIPcategoryChanged", new System.Object[0]);
         }
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
       finally
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.xpp", "Dynamics.AX.Application.DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension::active", 35u);
-        if (publisherScopeLeaver)
+        if (publisherScopeEntered)
         {
           Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.active", 1, "ixsalio");
         }
@@ -129,17 +129,17 @@ namespace Dynamics.AX.Application
     }
     public static bool validateWrite([In] FormDataSource _this)
     {
-      bool publisherScopeLeaver = default(bool);
+      bool publisherScopeEntered = default(bool);
       try
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.xpp", "Dynamics.AX.Application.DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension::validateWrite", 41u);
-        publisherScopeLeaver = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.validateWrite", 1, "ixsalio");
+        publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.validateWrite", 1, "ixsalio");
         return true;
       }
       finally
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.xpp", "Dynamics.AX.Application.DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension::validateWrite", 41u);
-        if (publisherScopeLeaver)
+        if (publisherScopeEntered)
         {
           Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.validateWrite", 1, "ixsalio");
         }
@@ -147,11 +147,11 @@ namespace Dynamics.AX.Application
     }
     public static void write([In] FormDataSource _this)
     {
-      bool publisherScopeLeaver = default(bool);
+      bool publisherScopeEntered = default(bool);
       try
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.xpp", "Dynamics.AX.Application.DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension::write", 96u);
-        publisherScopeLeaver = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.write", 1, "ixsalio");
+        publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.write", 1, "ixsalio");
         FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCall("write", new System.Object[]{_this});
         Common currentCursor = _this.cursor();
         if (currentCursor == null)
@@ -159,26 +159,26 @@ namespace Dynamics.AX.Application
           currentCursor = new Common();
           currentCursor.SetNullCursor();
         }
-        DLWIPInvoice cayCurrentInvoice;
+        DLWIPInvoice currentInvoice;
         if (currentCursor.GetType() != typeof(Common))
         {
-          cayCurrentInvoice = (DLWIPInvoice)currentCursor.GetMapTable();
+          currentInvoice = (DLWIPInvoice)currentCursor.GetMapTable();
         }
         else
         {
-          cayCurrentInvoice = new DLWIPInvoice();
-          cayCurrentInvoice.SetNullCursor();
+          currentInvoice = new DLWIPInvoice();
+          currentInvoice.SetNullCursor();
         }
-        if(cayCurrentInvoice.RecId!=0)
+        if(currentInvoice.RecId!=0)
         {
           nint errorContext = default;
-          bool output=false;
-          DLWIPInvoice cayUpDatedInvoice=new DLWIPInvoice();
+          bool invoiceUpdated=false;
+          DLWIPInvoice updatedInvoice=new DLWIPInvoice();
           Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsbegin();
-          cayUpDatedInvoice=DLWIPInvoice.findInvoiceId(cayCurrentInvoice.InvoiceId, true);
-          if(TrueFalseHelper.TrueFalse(cayUpDatedInvoice) && !EqualHelper.Equal(cayUpDatedInvoice.Category, cayCurrentInvoice.Category))
+          updatedInvoice=DLWIPInvoice.findInvoiceId(currentInvoice.InvoiceId, true);
+          if(TrueFalseHelper.TrueFalse(updatedInvoice) && !EqualHelper.Equal(updatedInvoice.Category, currentInvoice.Category))
           {
-            cayUpDatedInvoice.Category=cayCurrentInvoice.Category;
+            updatedInvoice.Category=currentInvoice.Category;
             DLWIPInvoiceSynchronize.suppressReverseSynchronization(true);
             int __xppSwapOutRetryCount0__ = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.SwapOutRetryCount();
             int __xppTryStartValue0__ = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(ref errorContext);
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
             {
               try
               {
-                cayUpDatedInvoice.update();
+                updatedInvoice.update();
               }
               finally
               {
@@ -208,10 +208,10 @@ namespace Dynamics.AX.Application
               nint __xppTryLeaveValue0__ = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delprefix(errorContext);
               Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ReplaceRetryCount(__xppSwapOutRetryCount0__);
             }
-            output=true;
+            invoiceUpdated=true;
           }
           Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttscommit();
-          if(output)
+          if(invoiceUpdated)
           {
             _this.reread();
             _this.refresh();
@@ -221,7 +221,7 @@ namespace Dynamics.AX.Application
       finally
       {
         Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.xpp", "Dynamics.AX.Application.DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension::write", 96u);
-        if (publisherScopeLeaver)
+        if (publisherScopeEntered)
         {
           Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPVendEditInvoice_DLWIPInvoiceFormDataSource_Extension.write", 1, "ixsalio");
         }
