@@ -30,25 +30,25 @@ namespace Dynamics.AX.Application
             else
             {
                 var bralerixIPInvoice_DS = (FormDataSource)_this.formRun().dataSource("DLWIPInvoice");
-                var trtInvoice = (DLWIPInvoice)bralerixIPInvoice_DS.cursor().GetMapTable();
+                var invoice = (DLWIPInvoice)bralerixIPInvoice_DS.cursor().GetMapTable();
 
-                var oldTrtInvoice = new DLWIPInvoice();
-                var trtInvoice_toUpdate = new DLWIPInvoice();
+                var oldInvoice = new DLWIPInvoice();
+                var invoiceToUpdate = new DLWIPInvoice();
 
-                oldTrtInvoice.data(trtInvoice.orig());
+                oldInvoice.data(invoice.orig());
 
                 PredefinedFunctions.ttsbegin();
-                if (trtInvoice.RecId != 0
-                    && !EqualHelper.Equal(oldTrtInvoice.Category, trtInvoice.Category))
+                if (invoice.RecId != 0
+                    && !EqualHelper.Equal(oldInvoice.Category, invoice.Category))
                 {
-                    trtInvoice_toUpdate = DLWIPInvoice.findInvoiceId(trtInvoice.InvoiceId, true);
-                    if (TrueFalseHelper.TrueFalse(trtInvoice_toUpdate))
+                    invoiceToUpdate = DLWIPInvoice.findInvoiceId(invoice.InvoiceId, true);
+                    if (TrueFalseHelper.TrueFalse(invoiceToUpdate))
                     {
-                        trtInvoice_toUpdate.Category = EdtHelper.GetEdtStringTruncated(trtInvoice.Category, "DLWIPInvoiceCategoryId");
+                        invoiceToUpdate.Category = EdtHelper.GetEdtStringTruncated(invoice.Category, "DLWIPInvoiceCategoryId");
                         DLWIPInvoiceSynchronize.suppressReverseSynchronization(true);
                         try
                         {
-                            trtInvoice_toUpdate.update();
+                            invoiceToUpdate.update();
                         }
                         finally
                         {
