@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool __xpptrace_hit__ = false;
-            Args q;
+            Args returnValue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWInvoiceProcessing\\AxClass_DLWIPVendInvoiceHeaderWorkflowClass_Extension.xpp", "Dynamics.AX.Application.DLWIPVendInvoiceHeaderWorkflowClass_Extension::parmArgs", 0x13);
@@ -101,15 +101,15 @@ namespace Dynamics.AX.Application
                         __GetExtensionFromHost__(workflow).rootCaller = (FormRun)run.args().caller();
                     }
                 }
-                q = VendInvoiceWorkflow.VendInvoiceWorkflowCoCHelper.__nf4d62c1326a68ee165edd7dc(@this, _args, false);
+                returnValue = VendInvoiceWorkflow.VendInvoiceWorkflowCoCHelper.__nf4d62c1326a68ee165edd7dc(@this, _args, false);
                 if (parmArgsPostHandler != null)
                 {
 
                     args.setArg("_args", _args);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue(q);
+                    args.setReturnValue(returnValue);
                     parmArgsPostHandler(args);
-                    q = (Args)args.getReturnValue();
+                    returnValue = (Args)args.getReturnValue();
                 }
             }
             finally
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DLWIPVendInvoiceHeaderWorkflowClass_Extension.parmArgs", 1, "ixsalio");
                 }
             }
-            return q;
+            return returnValue;
         }
 
         public static void submit([In] VendInvoiceHeaderWorkflow @this)
@@ -163,11 +163,11 @@ namespace Dynamics.AX.Application
                     }
                 }
                 @this.vendInvoiceInfoTable.Reread();
-                bool flag2;
+                bool closeRootCaller;
                 if (TrueFalseHelper.TrueFalse(@this.vendInvoiceInfoTable.ParmId))
                 {
 
-                    flag2 = false;
+                    closeRootCaller = false;
                 }
                 else
                 {
@@ -176,10 +176,10 @@ namespace Dynamics.AX.Application
                     {
                         throw new NullReferenceException();
                     }
-                    flag2 = __GetExtensionFromHost__(workflow2).rootCaller != null
+                    closeRootCaller = __GetExtensionFromHost__(workflow2).rootCaller != null
                         && EqualHelper.Equal(((xFormRun)__GetExtensionFromHost__(workflow2).rootCaller).name(), "VendEditInvoice");
                 }
-                if (flag2)
+                if (closeRootCaller)
                 {
                     VendInvoiceHeaderWorkflow workflow3 = @this;
                     if (@this == null)
