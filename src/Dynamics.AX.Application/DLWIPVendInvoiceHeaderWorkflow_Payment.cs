@@ -930,7 +930,7 @@ namespace Dynamics.AX.Application
         public static void main_coc([System.Runtime.InteropServices.In()] Args _args)
         {
             XppPrePostArgs __xpp_args_main = default(XppPrePostArgs);
-            nint retry_res = default;
+            nint infologPrefixLevel = default;
             int mutexTryBlockLevel = default;
             bool publisherScope = false;
             
@@ -1022,7 +1022,7 @@ namespace Dynamics.AX.Application
                 
                 vendInvoiceHeadWf.parmVendInvoiceInfoTable(vendInvoiceInfoTable, false);
                 int retry_count = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.SwapOutRetryCount();
-                int jmprb = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(ref retry_res);
+                int outerTransactionLevel = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.TryStart(ref infologPrefixLevel);
                 
                 try
                 {
@@ -1048,7 +1048,7 @@ namespace Dynamics.AX.Application
                         
                         Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ttsabort();
                         
-                        if (jmprb != 0)
+                        if (outerTransactionLevel != 0)
                         {
                             throw;
                         }
@@ -1058,7 +1058,7 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delprefix(retry_res);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.delprefix(infologPrefixLevel);
 
                     Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.SetTryBlockLevelCount(mutexTryBlockLevel);
                     
