@@ -77,17 +77,17 @@ namespace Dynamics.AX.Application
                 return;
             }
 
-            System.Collections.Generic.Stack<int> s_recursionStack = default(System.Collections.Generic.Stack<int>);
+            System.Collections.Generic.Stack<int> recursionStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                s_recursionStack = getRecursionStack("completed");
-                s_recursionStack.Push(0);
+                recursionStack = getRecursionStack("completed");
+                recursionStack.Push(0);
                 DLWIPVendInvoicePaymentApprovalEventHandler.DLWIPVendInvoicePaymentApprovalEventHandlerCoCHelper.invokeCompleted(this, _workflowElementEventArgs);
             }
             finally
             {
-                s_recursionStack.Pop();
-                if (s_recursionStack.Count <= 0)
+                recursionStack.Pop();
+                if (recursionStack.Count <= 0)
                 {
                     removeRecursionStack("completed");
                 }
@@ -216,17 +216,17 @@ namespace Dynamics.AX.Application
                 return;
             }
 
-            System.Collections.Generic.Stack<int> s_recursionStack = default(System.Collections.Generic.Stack<int>);
+            System.Collections.Generic.Stack<int> recursionStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                s_recursionStack = getRecursionStack("returned");
-                s_recursionStack.Push(0);
+                recursionStack = getRecursionStack("returned");
+                recursionStack.Push(0);
                 DLWIPVendInvoicePaymentApprovalEventHandler.DLWIPVendInvoicePaymentApprovalEventHandlerCoCHelper.invokeReturned(this, _workflowElementEventArgs);
             }
             finally
             {
-                s_recursionStack.Pop();
-                if (s_recursionStack.Count <= 0)
+                recursionStack.Pop();
+                if (recursionStack.Count <= 0)
                 {
                     removeRecursionStack("returned");
                 }
@@ -288,17 +288,17 @@ namespace Dynamics.AX.Application
                 return;
             }
 
-            System.Collections.Generic.Stack<int> s_recursionStack = default(System.Collections.Generic.Stack<int>);
+            System.Collections.Generic.Stack<int> recursionStack = default(System.Collections.Generic.Stack<int>);
             try
             {
-                s_recursionStack = getRecursionStack("started");
-                s_recursionStack.Push(0);
+                recursionStack = getRecursionStack("started");
+                recursionStack.Push(0);
                 DLWIPVendInvoicePaymentApprovalEventHandler.DLWIPVendInvoicePaymentApprovalEventHandlerCoCHelper.invokeStarted(this, _workflowElementEventArgs);
             }
             finally
             {
-                s_recursionStack.Pop();
-                if (s_recursionStack.Count <= 0)
+                recursionStack.Pop();
+                if (recursionStack.Count <= 0)
                 {
                     removeRecursionStack("started");
                 }
