@@ -12,7 +12,6 @@ namespace Dynamics.AX.Application
             long _vendInvoiceTemplateRecId,
             VendInvoiceInfoLine _vendInvoiceLine)
         {
-            VendInvoiceStandardLineTemplate ret;
             VendInvoiceStandardLineTemplate standardLineTemplate = VendInvoiceStandardLineTemplate.VendInvoiceStandardLineTemplateCoCHelper.__na0dbd8b2b7e620eb37639ffd(null, _vendInvoiceTemplateRecId, _vendInvoiceLine);
 
             standardLineTemplate.selectForUpdate();
@@ -21,8 +20,7 @@ namespace Dynamics.AX.Application
             standardLineTemplate.doUpdate();
             PredefinedFunctions.ttscommit();
 
-            ret = standardLineTemplate;
-            return ret;
+            return standardLineTemplate;
         }
     }
 }
