@@ -11,8 +11,6 @@ namespace Dynamics.AX.Application
     {
         public static bool checkInvoice(VendTable _this, string _invoiceId, Date _transDate, bool _silentMode)
         {
-            bool ret;
-
             // Prevent the workflow from considering the current invoice in the duplicate invoice number integrity checks
             DLWIPVendInvoiceWorkflowSubmitContext submitContext = DLWIPVendInvoiceWorkflowSubmitContext.current();
 
@@ -21,9 +19,7 @@ namespace Dynamics.AX.Application
                 _invoiceId = "";
             }
 
-            ret = VendTable.VendTableCoCHelper.__n6826dc7844494a1aa81be982(_this, _invoiceId, _transDate, _silentMode, false, false);
-
-            return ret;
+            return VendTable.VendTableCoCHelper.__n6826dc7844494a1aa81be982(_this, _invoiceId, _transDate, _silentMode, false, false);
         }
 
     }
