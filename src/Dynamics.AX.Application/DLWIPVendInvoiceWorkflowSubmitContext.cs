@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private static DLWIPVendInvoiceWorkflowSubmitContext g_obj
+        private static DLWIPVendInvoiceWorkflowSubmitContext currentContext
         {
             get
             {
@@ -73,7 +73,7 @@ namespace Dynamics.AX.Application
         public static DLWIPVendInvoiceWorkflowSubmitContext construct(VendInvoiceInfoTable _vendInvoiceInfoTable)
         {
 
-            VendInvoiceInfoTable local1 = _vendInvoiceInfoTable;
+            VendInvoiceInfoTable vendInvoiceInfoTable = _vendInvoiceInfoTable;
             if (DLWIPVendInvoiceWorkflowSubmitContext.DLWIPVendInvoiceWorkflowSubmitContextCoCHelper.constructList.Count > 0)
             {
                 try
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
                         DLWIPVendInvoiceWorkflowSubmitContext.setConstructCallStack(new System.Collections.Generic.Stack<int>());
                     }
                     DLWIPVendInvoiceWorkflowSubmitContext.getConstructCallStack().Push(0);
-                    return DLWIPVendInvoiceWorkflowSubmitContext.DLWIPVendInvoiceWorkflowSubmitContextCoCHelper.nextConstruct(null, local1);
+                    return DLWIPVendInvoiceWorkflowSubmitContext.DLWIPVendInvoiceWorkflowSubmitContextCoCHelper.nextConstruct(null, vendInvoiceInfoTable);
                 }
                 finally
                 {
@@ -94,26 +94,26 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return DLWIPVendInvoiceWorkflowSubmitContext.constructCore(local1);
+            return DLWIPVendInvoiceWorkflowSubmitContext.constructCore(vendInvoiceInfoTable);
         }
         public static DLWIPVendInvoiceWorkflowSubmitContext constructCore(VendInvoiceInfoTable _vendInvoiceInfoTable)
         {
 
-            XppPrePostArgs args1 = null;
-            bool flag1 = false;
-            DLWIPVendInvoiceWorkflowSubmitContext context1;
+            XppPrePostArgs prePostArgs = null;
+            bool publisherScopeEntered = false;
+            DLWIPVendInvoiceWorkflowSubmitContext context;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceWorkflowSubmitContext.xpp", "Dynamics.AX.Application.DLWIPVendInvoiceWorkflowSubmitContext::construct", 13);
-                flag1 = ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.construct", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.construct", 1, "ixsalio");
                 if ((constructPreHandler != null) || (constructPostHandler != null))
                 {
-                    args1 = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (constructPreHandler != null)
                     {
-                        args1.addArg("_vendInvoiceInfoTable", _vendInvoiceInfoTable);
-                        constructPreHandler(args1);
-                        object obj1 = CastHelper.ObjectToCommon(args1.getArg("_vendInvoiceInfoTable"));
+                        prePostArgs.addArg("_vendInvoiceInfoTable", _vendInvoiceInfoTable);
+                        constructPreHandler(prePostArgs);
+                        object obj1 = CastHelper.ObjectToCommon(prePostArgs.getArg("_vendInvoiceInfoTable"));
                         Microsoft.Dynamics.Ax.Xpp.Common common1 = obj1 as Microsoft.Dynamics.Ax.Xpp.Common;
                         if ((common1 != null) && (common1.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                         {
@@ -127,43 +127,43 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                DLWIPVendInvoiceWorkflowSubmitContext context2 = new DLWIPVendInvoiceWorkflowSubmitContext();
-                context2.initFromVendInvoiceInfoTable(_vendInvoiceInfoTable);
-                context1 = context2;
+                DLWIPVendInvoiceWorkflowSubmitContext newContext = new DLWIPVendInvoiceWorkflowSubmitContext();
+                newContext.initFromVendInvoiceInfoTable(_vendInvoiceInfoTable);
+                context = newContext;
                 if (constructPostHandler != null)
                 {
-                    args1.setArg("_vendInvoiceInfoTable", _vendInvoiceInfoTable);
-                    args1.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args1.setReturnValue(context1);
-                    constructPostHandler(args1);
-                    context1 = (DLWIPVendInvoiceWorkflowSubmitContext) args1.getReturnValue();
+                    prePostArgs.setArg("_vendInvoiceInfoTable", _vendInvoiceInfoTable);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(context);
+                    constructPostHandler(prePostArgs);
+                    context = (DLWIPVendInvoiceWorkflowSubmitContext) prePostArgs.getReturnValue();
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceWorkflowSubmitContext.xpp", "Dynamics.AX.Application.DLWIPVendInvoiceWorkflowSubmitContext::construct", 13);
-                if (flag1)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.construct", 1, "ixsalio");
                 }
             }
-            return context1;
+            return context;
         }
 
         protected void @new()
         {
-            bool flag1 = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceWorkflowSubmitContext.xpp", "Dynamics.AX.Application.DLWIPVendInvoiceWorkflowSubmitContext::new", 19);
-                flag1 = ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.new", 1, "ixsalio");
-                this.previous = g_obj;
-                g_obj = this;
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.new", 1, "ixsalio");
+                this.previous = currentContext;
+                currentContext = this;
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceWorkflowSubmitContext.xpp", "Dynamics.AX.Application.DLWIPVendInvoiceWorkflowSubmitContext::new", 19);
-                if (flag1)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.new", 1, "ixsalio");
                 }
@@ -175,17 +175,17 @@ namespace Dynamics.AX.Application
         {
             if (DLWIPVendInvoiceWorkflowSubmitContext.DLWIPVendInvoiceWorkflowSubmitContextCoCHelper.disposeList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> stack1 = null;
+                System.Collections.Generic.Stack<int> callStack = null;
                 try
                 {
-                    stack1 = this.getCallStack("dispose");
-                    stack1.Push(0);
+                    callStack = this.getCallStack("dispose");
+                    callStack.Push(0);
                     DLWIPVendInvoiceWorkflowSubmitContext.DLWIPVendInvoiceWorkflowSubmitContextCoCHelper.nextDispose(this);
                 }
                 finally
                 {
-                    stack1.Pop();
-                    if (stack1.Count <= 0)
+                    callStack.Pop();
+                    if (callStack.Count <= 0)
                     {
                         this.removeCallStack("dispose");
                     }
@@ -199,31 +199,31 @@ namespace Dynamics.AX.Application
         public void disposeCore()
         {
 
-            XppPrePostArgs args1 = null;
-            bool flag1 = false;
+            XppPrePostArgs prePostArgs = null;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceWorkflowSubmitContext.xpp", "Dynamics.AX.Application.DLWIPVendInvoiceWorkflowSubmitContext::dispose", 24);
-                flag1 = ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.dispose", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.dispose", 1, "ixsalio");
                 if ((disposePreHandler != null) || (disposePostHandler != null))
                 {
-                    args1 = new XppPrePostArgs(this);
+                    prePostArgs = new XppPrePostArgs(this);
                     if (disposePreHandler != null)
                     {
-                        disposePreHandler(args1);
+                        disposePreHandler(prePostArgs);
                     }
                 }
-                g_obj = this.previous;
+                currentContext = this.previous;
                 if (disposePostHandler != null)
                 {
-                    args1.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    disposePostHandler(args1);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    disposePostHandler(prePostArgs);
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceWorkflowSubmitContext.xpp", "Dynamics.AX.Application.DLWIPVendInvoiceWorkflowSubmitContext::dispose", 24);
-                if (flag1)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.dispose", 1, "ixsalio");
                 }
@@ -257,39 +257,39 @@ namespace Dynamics.AX.Application
         public static DLWIPVendInvoiceWorkflowSubmitContext currentCore()
         {
 
-            XppPrePostArgs args1 = null;
-            bool flag1 = false;
-            DLWIPVendInvoiceWorkflowSubmitContext context1;
+            XppPrePostArgs prePostArgs = null;
+            bool publisherScopeEntered = false;
+            DLWIPVendInvoiceWorkflowSubmitContext context;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceWorkflowSubmitContext.xpp", "Dynamics.AX.Application.DLWIPVendInvoiceWorkflowSubmitContext::current", 29);
-                flag1 = ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.current", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.current", 1, "ixsalio");
                 if ((currentPreHandler != null) || (currentPostHandler != null))
                 {
-                    args1 = new XppPrePostArgs(null);
+                    prePostArgs = new XppPrePostArgs(null);
                     if (currentPreHandler != null)
                     {
-                        currentPreHandler(args1);
+                        currentPreHandler(prePostArgs);
                     }
                 }
-                context1 = DLWIPVendInvoiceWorkflowSubmitContext.g_obj;
+                context = DLWIPVendInvoiceWorkflowSubmitContext.currentContext;
                 if (currentPostHandler != null)
                 {
-                    args1.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args1.setReturnValue(context1);
-                    currentPostHandler(args1);
-                    context1 = (DLWIPVendInvoiceWorkflowSubmitContext) args1.getReturnValue();
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(context);
+                    currentPostHandler(prePostArgs);
+                    context = (DLWIPVendInvoiceWorkflowSubmitContext) prePostArgs.getReturnValue();
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceWorkflowSubmitContext.xpp", "Dynamics.AX.Application.DLWIPVendInvoiceWorkflowSubmitContext::current", 29);
-                if (flag1)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.current", 1, "ixsalio");
                 }
             }
-            return context1;
+            return context;
         }
         private void initFromVendInvoiceInfoTable(VendInvoiceInfoTable _vendInvoiceInfoTable)
         {
@@ -312,17 +312,17 @@ namespace Dynamics.AX.Application
         {
             if (DLWIPVendInvoiceWorkflowSubmitContext.DLWIPVendInvoiceWorkflowSubmitContextCoCHelper.isInvoiceNumberUsedOnlyByOwnPostingList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> stack1 = null;
+                System.Collections.Generic.Stack<int> callStack = null;
                 try
                 {
-                    stack1 = this.getCallStack("isInvoiceNumberUsedOnlyByOwnPosting");
-                    stack1.Push(0);
+                    callStack = this.getCallStack("isInvoiceNumberUsedOnlyByOwnPosting");
+                    callStack.Push(0);
                     return DLWIPVendInvoiceWorkflowSubmitContext.DLWIPVendInvoiceWorkflowSubmitContextCoCHelper.nextIsInvoiceNumberUsedOnlyByOwnPosting(this, _invoiceAccount, _invoiceId);
                 }
                 finally
                 {
-                    stack1.Pop();
-                    if (stack1.Count <= 0)
+                    callStack.Pop();
+                    if (callStack.Count <= 0)
                     {
                         this.removeCallStack("isInvoiceNumberUsedOnlyByOwnPosting");
                     }
@@ -333,24 +333,24 @@ namespace Dynamics.AX.Application
         public bool isInvoiceNumberUsedOnlyByOwnPostingCore(string _invoiceAccount, string _invoiceId)
         {
 
-            XppPrePostArgs args1 = null;
+            XppPrePostArgs prePostArgs = null;
             VendInvoiceJour jour1 = null;
-            bool flag1 = false;
-            bool flag2;
+            bool publisherScopeEntered = false;
+            bool usedOnlyByOwnPosting;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceWorkflowSubmitContext.xpp", "Dynamics.AX.Application.DLWIPVendInvoiceWorkflowSubmitContext::isInvoiceNumberUsedOnlyByOwnPosting", 56);
-                flag1 = ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.isInvoiceNumberUsedOnlyByOwnPosting", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.isInvoiceNumberUsedOnlyByOwnPosting", 1, "ixsalio");
                 if ((isInvoiceNumberUsedOnlyByOwnPostingPreHandler != null) || (isInvoiceNumberUsedOnlyByOwnPostingPostHandler != null))
                 {
-                    args1 = new XppPrePostArgs(this);
+                    prePostArgs = new XppPrePostArgs(this);
                     if (isInvoiceNumberUsedOnlyByOwnPostingPreHandler != null)
                     {
-                        args1.addArg("_invoiceAccount", EdtHelper.GetEdtStringTruncated(_invoiceAccount, "VendInvoiceAccount"));
-                        args1.addArg("_invoiceId", EdtHelper.GetEdtStringTruncated(_invoiceId, "InvoiceId"));
-                        isInvoiceNumberUsedOnlyByOwnPostingPreHandler(args1);
-                        _invoiceAccount = CastHelper.ObjectToString(args1.getArg("_invoiceAccount"));
-                        _invoiceId = CastHelper.ObjectToString(args1.getArg("_invoiceId"));
+                        prePostArgs.addArg("_invoiceAccount", EdtHelper.GetEdtStringTruncated(_invoiceAccount, "VendInvoiceAccount"));
+                        prePostArgs.addArg("_invoiceId", EdtHelper.GetEdtStringTruncated(_invoiceId, "InvoiceId"));
+                        isInvoiceNumberUsedOnlyByOwnPostingPreHandler(prePostArgs);
+                        _invoiceAccount = CastHelper.ObjectToString(prePostArgs.getArg("_invoiceAccount"));
+                        _invoiceId = CastHelper.ObjectToString(prePostArgs.getArg("_invoiceId"));
                     }
                 }
                 _invoiceAccount = EdtHelper.GetEdtStringTruncated(_invoiceAccount, "VendInvoiceAccount");
@@ -369,26 +369,26 @@ namespace Dynamics.AX.Application
                     VendInvoiceJour jour4 = jour1;
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(jour2, VendInvoiceJour.__k_InvoiceId_ID), new valueNode(_invoiceId), BinaryOperation.Equal), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(jour3, VendInvoiceJour.__k_InvoiceAccount_ID), new valueNode(_invoiceAccount), BinaryOperation.Equal), BinaryOperation.AndThen), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(jour4, PredefinedFunctions.Fieldname2id(jour4.__tablehandle(), "RecId")), new valueNode(this.ownVendInvoiceJour.RecId), BinaryOperation.NotEqual), BinaryOperation.AndThen), jour1);
                     jour1.EndFind();
-                    flag2 = jour1.RecId == 0;
+                    usedOnlyByOwnPosting = jour1.RecId == 0;
                 }
                 else
                 {
-                    flag2 = false;
+                    usedOnlyByOwnPosting = false;
                 }
                 if (isInvoiceNumberUsedOnlyByOwnPostingPostHandler != null)
                 {
-                    args1.setArg("_invoiceAccount", _invoiceAccount);
-                    args1.setArg("_invoiceId", _invoiceId);
-                    args1.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args1.setReturnValue(flag2);
-                    isInvoiceNumberUsedOnlyByOwnPostingPostHandler(args1);
-                    flag2 = CastHelper.ToBoolean(args1.getReturnValue());
+                    prePostArgs.setArg("_invoiceAccount", _invoiceAccount);
+                    prePostArgs.setArg("_invoiceId", _invoiceId);
+                    prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    prePostArgs.setReturnValue(usedOnlyByOwnPosting);
+                    isInvoiceNumberUsedOnlyByOwnPostingPostHandler(prePostArgs);
+                    usedOnlyByOwnPosting = CastHelper.ToBoolean(prePostArgs.getReturnValue());
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXInvoiceProcessing\\AxClass_DLWIPVendInvoiceWorkflowSubmitContext.xpp", "Dynamics.AX.Application.DLWIPVendInvoiceWorkflowSubmitContext::isInvoiceNumberUsedOnlyByOwnPosting", 56);
-                if (flag1)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWIPVendInvoiceWorkflowSubmitContext.isInvoiceNumberUsedOnlyByOwnPosting", 1, "ixsalio");
                 }
@@ -397,7 +397,7 @@ namespace Dynamics.AX.Application
                     jour1.dispose();
                 }
             }
-            return flag2;
+            return usedOnlyByOwnPosting;
         }
 
         #region SupportXppMethods
@@ -407,14 +407,14 @@ namespace Dynamics.AX.Application
             {
                 this.callStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
-            System.Collections.Generic.Stack<int> stack1;
-            if (this.callStacks.TryGetValue(_methodName, out stack1))
+            System.Collections.Generic.Stack<int> callStack;
+            if (this.callStacks.TryGetValue(_methodName, out callStack))
             {
-                return stack1;
+                return callStack;
             }
-            stack1 = new System.Collections.Generic.Stack<int>();
-            this.callStacks.Add(_methodName, stack1);
-            return stack1;
+            callStack = new System.Collections.Generic.Stack<int>();
+            this.callStacks.Add(_methodName, callStack);
+            return callStack;
         }
         private void removeCallStack(string _methodName)
         {
@@ -459,15 +459,15 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static DLWIPVendInvoiceWorkflowSubmitContext nextConstruct(DLWIPVendInvoiceWorkflowSubmitContext _instance, VendInvoiceInfoTable _vendInvoiceInfoTable)
             {
-                System.Collections.Generic.Stack<int> stack1 = DLWIPVendInvoiceWorkflowSubmitContext.getConstructCallStack();
-                if ((stack1 != null) && (constructList != null) && (stack1.Count != 0))
+                System.Collections.Generic.Stack<int> callStack = DLWIPVendInvoiceWorkflowSubmitContext.getConstructCallStack();
+                if ((callStack != null) && (constructList != null) && (callStack.Count != 0))
                 {
-                    int index = stack1.Peek();
+                    int index = callStack.Peek();
                     if (index < constructList.Count)
                     {
                         DLWIPVendInvoiceWorkflowSubmitContext.ConstructDelegate next = constructList[index];
-                        stack1.Pop();
-                        stack1.Push(index + 1);
+                        callStack.Pop();
+                        callStack.Push(index + 1);
                         return next(_vendInvoiceInfoTable);
                     }
                 }
@@ -477,10 +477,10 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static void nextDispose(DLWIPVendInvoiceWorkflowSubmitContext _instance)
             {
-                System.Collections.Generic.Stack<int> stack1 = _instance.getCallStack("dispose");
-                if ((stack1 != null) && (disposeList != null) && (stack1.Count != 0))
+                System.Collections.Generic.Stack<int> callStack = _instance.getCallStack("dispose");
+                if ((callStack != null) && (disposeList != null) && (callStack.Count != 0))
                 {
-                    int index = stack1.Peek();
+                    int index = callStack.Peek();
                     if (index < disposeList.Count)
                     {
                         while (index < disposeTypeList.Count
@@ -488,15 +488,15 @@ namespace Dynamics.AX.Application
                         {
                             index++;
                         }
-                        stack1.Pop();
+                        callStack.Pop();
                         if (index < disposeList.Count)
                         {
                             DLWIPVendInvoiceWorkflowSubmitContext.DisposeDelegate next = disposeList[index];
-                            stack1.Push(index + 1);
+                            callStack.Push(index + 1);
                             next(_instance);
                             return;
                         }
-                        stack1.Push(index);
+                        callStack.Push(index);
                     }
                 }
                 _instance.disposeCore();
@@ -505,15 +505,15 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static DLWIPVendInvoiceWorkflowSubmitContext nextCurrent(DLWIPVendInvoiceWorkflowSubmitContext _instance)
             {
-                System.Collections.Generic.Stack<int> stack1 = DLWIPVendInvoiceWorkflowSubmitContext.getCurrentCallStack();
-                if ((stack1 != null) && (currentList != null) && (stack1.Count != 0))
+                System.Collections.Generic.Stack<int> callStack = DLWIPVendInvoiceWorkflowSubmitContext.getCurrentCallStack();
+                if ((callStack != null) && (currentList != null) && (callStack.Count != 0))
                 {
-                    int index = stack1.Peek();
+                    int index = callStack.Peek();
                     if (index < currentList.Count)
                     {
                         DLWIPVendInvoiceWorkflowSubmitContext.CurrentDelegate next = currentList[index];
-                        stack1.Pop();
-                        stack1.Push(index + 1);
+                        callStack.Pop();
+                        callStack.Push(index + 1);
                         return next();
                     }
                 }
@@ -523,10 +523,10 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             public static bool nextIsInvoiceNumberUsedOnlyByOwnPosting(DLWIPVendInvoiceWorkflowSubmitContext _instance, string _invoiceAccount, string _invoiceId)
             {
-                System.Collections.Generic.Stack<int> stack1 = _instance.getCallStack("isInvoiceNumberUsedOnlyByOwnPosting");
-                if ((stack1 != null) && (isInvoiceNumberUsedOnlyByOwnPostingList != null) && (stack1.Count != 0))
+                System.Collections.Generic.Stack<int> callStack = _instance.getCallStack("isInvoiceNumberUsedOnlyByOwnPosting");
+                if ((callStack != null) && (isInvoiceNumberUsedOnlyByOwnPostingList != null) && (callStack.Count != 0))
                 {
-                    int index = stack1.Peek();
+                    int index = callStack.Peek();
                     if (index < isInvoiceNumberUsedOnlyByOwnPostingList.Count)
                     {
                         while (index < isInvoiceNumberUsedOnlyByOwnPostingTypeList.Count
@@ -534,14 +534,14 @@ namespace Dynamics.AX.Application
                         {
                             index++;
                         }
-                        stack1.Pop();
+                        callStack.Pop();
                         if (index < isInvoiceNumberUsedOnlyByOwnPostingList.Count)
                         {
                             DLWIPVendInvoiceWorkflowSubmitContext.IsInvoiceNumberUsedOnlyByOwnPostingDelegate next = isInvoiceNumberUsedOnlyByOwnPostingList[index];
-                            stack1.Push(index + 1);
+                            callStack.Push(index + 1);
                             return next(_instance, _invoiceAccount, _invoiceId);
                         }
-                        stack1.Push(index);
+                        callStack.Push(index);
                     }
                 }
                 return _instance.isInvoiceNumberUsedOnlyByOwnPostingCore(_invoiceAccount, _invoiceId);
