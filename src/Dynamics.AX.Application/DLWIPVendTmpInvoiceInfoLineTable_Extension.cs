@@ -94,9 +94,9 @@ namespace Dynamics.AX.Application
                 VendTmpInvoiceInfoLine.VendTmpInvoiceInfoLineCoCHelper.__naf3b2e7c0a1293f6400a844e(@this, _vendInvoiceInfoTable);
                 if (_vendInvoiceInfoTable.ParmJobStatus == ParmJobStatus.Waiting)
                 {
-                    VendInvoiceInfoTable tableTmptable = new VendInvoiceInfoTable();
+                    VendInvoiceInfoTable vendInvoiceInfoTable = new VendInvoiceInfoTable();
                     VendInvoiceInfoLine realTable = new VendInvoiceInfoLine();
-                    tableTmptable.recordLevelSecurity(true);
+                    vendInvoiceInfoTable.recordLevelSecurity(true);
                     realTable.recordLevelSecurity(true);
                     @this.InsertPrepare();
                     FieldList insertList = new FieldList();
@@ -144,8 +144,8 @@ namespace Dynamics.AX.Application
                     realTable.AggregationList(sumFields);
                     VendInvoiceInfoLine tableModified = realTable;
                     PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tableModified, VendInvoiceInfoLine.__k_TableRefId_ID), new valueNode(_vendInvoiceInfoTable.TableRefId), 18), realTable);
-                    tableTmptable.Join(2, realTable, tableTmptable.__tablehandle());
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tableTmptable, VendInvoiceInfoTable.__k_TableRefId_ID), PredefinedFunctions.newFieldExpr(realTable, VendInvoiceInfoLine.__k_TableRefId_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tableTmptable, VendInvoiceInfoTable.__k_ParmId_ID), PredefinedFunctions.newFieldExpr(realTable, VendInvoiceInfoLine.__k_ParmId_ID), 18), 13), tableTmptable);
+                    vendInvoiceInfoTable.Join(2, realTable, vendInvoiceInfoTable.__tablehandle());
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendInvoiceInfoTable, VendInvoiceInfoTable.__k_TableRefId_ID), PredefinedFunctions.newFieldExpr(realTable, VendInvoiceInfoLine.__k_TableRefId_ID), 18), PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(vendInvoiceInfoTable, VendInvoiceInfoTable.__k_ParmId_ID), PredefinedFunctions.newFieldExpr(realTable, VendInvoiceInfoLine.__k_ParmId_ID), 18), 13), vendInvoiceInfoTable);
                     @this.InsertInto(insertList, realTable);
                 }
 
