@@ -133,11 +133,11 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_vendTrans", _vendTrans);
                         preOverrideApproval.Invoke(args);
-                        object obj2 = CastHelper.ObjectToCommon(args.getArg("_vendTrans"));
+                        object vendTransArg = CastHelper.ObjectToCommon(args.getArg("_vendTrans"));
                         VendTrans mappedVendTrans = null;
-                        if ((obj2 != null) && (obj2.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+                        if ((vendTransArg != null) && (vendTransArg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                         {
-                            Microsoft.Dynamics.Ax.Xpp.Common common = obj2 as Microsoft.Dynamics.Ax.Xpp.Common;
+                            Microsoft.Dynamics.Ax.Xpp.Common common = vendTransArg as Microsoft.Dynamics.Ax.Xpp.Common;
                             if (common != null)
                             {
                                 mappedVendTrans = (VendTrans) common.GetMapTable();
@@ -339,25 +339,25 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private System.Collections.Generic.Stack<int> getNestingStack(string _syncRoot)
+        private System.Collections.Generic.Stack<int> getNestingStack(string _methodName)
         {
             if (this.nestingStacks == null)
             {
                 this.nestingStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
             System.Collections.Generic.Stack<int> stack;
-            if (this.nestingStacks.TryGetValue(_syncRoot, out stack))
+            if (this.nestingStacks.TryGetValue(_methodName, out stack))
             {
                 return stack;
             }
             stack = new System.Collections.Generic.Stack<int>();
-            this.nestingStacks.Add(_syncRoot, stack);
+            this.nestingStacks.Add(_methodName, stack);
             return stack;
         }
 
-        private void removeNestingStack(string _syncRoot)
+        private void removeNestingStack(string _methodName)
         {
-            this.nestingStacks.Remove(_syncRoot);
+            this.nestingStacks.Remove(_methodName);
         }
 
         [SpecialName]
@@ -367,9 +367,9 @@ namespace Dynamics.AX.Application
         }
 
         [SpecialName]
-        public static void setOverrideApprovalStack(System.Collections.Generic.Stack<int> p_staticVar)
+        public static void setOverrideApprovalStack(System.Collections.Generic.Stack<int> _stack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWIPVendTransOverrideApproval).TypeHandle.Value, 1), p_staticVar);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWIPVendTransOverrideApproval).TypeHandle.Value, 1), _stack);
         }
 
         [SpecialName]
@@ -379,9 +379,9 @@ namespace Dynamics.AX.Application
         }
 
         [SpecialName]
-        public static void setMainStack(System.Collections.Generic.Stack<int> p_staticVar)
+        public static void setMainStack(System.Collections.Generic.Stack<int> _stack)
         {
-            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWIPVendTransOverrideApproval).TypeHandle.Value, 2), p_staticVar);
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWIPVendTransOverrideApproval).TypeHandle.Value, 2), _stack);
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
