@@ -49,7 +49,7 @@ namespace Dynamics.AX.Application
             {
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWIPVendUnpostedInvoiceJournalForm_VendInvoiceInfoTable_DS_Extension.active", 1, "ixsalio");
 
-                int num1 = CastHelper.ObjectToInt(FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCall(nameof (active), new object[1]
+                int ret = CastHelper.ObjectToInt(FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCall(nameof (active), new object[1]
                 {
             @this
                 }));
@@ -64,7 +64,7 @@ namespace Dynamics.AX.Application
                 FormRun formRun = @this.formRun() as FormRun;
                 if (formRun != null)
                     XppObjectBase.MakeReflectionCallOnObjectType(formRun, "DLWIPUpdateWorkflowControls", new object[0]);
-                return num1;
+                return ret;
             }
             finally
             {
