@@ -112,17 +112,17 @@ namespace Dynamics.AX.Application
                 disposeScope_ManagedSesionState = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendUnpostedInvoiceJournalForm_VendTmpInvoiceInfoLine_DS_Extension.active", 1, "ixsalio");
 
                 {
-                    int run;
+                    int ret;
                     object[] xppls_Arguments = new object[1];
                     xppls_Arguments[0] = @this;
-                    run = (Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCall(@"active", xppls_Arguments))));
-                    Dynamics.AX.Application.FormRun f = @this.formRun() as Dynamics.AX.Application.FormRun;
-                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)f))
+                    ret = (Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCall(@"active", xppls_Arguments))));
+                    Dynamics.AX.Application.FormRun formRun = @this.formRun() as Dynamics.AX.Application.FormRun;
+                    if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse((Microsoft.Dynamics.Ax.Xpp.XppObjectBase)formRun))
                     {
                         object[] xppls_Arguments_118 = new object[0];
-                        Microsoft.Dynamics.Ax.Xpp.XppObjectBase.MakeReflectionCallOnObjectType(f, "DLWIPUpdateWorkflowControls", xppls_Arguments_118);
+                        Microsoft.Dynamics.Ax.Xpp.XppObjectBase.MakeReflectionCallOnObjectType(formRun, "DLWIPUpdateWorkflowControls", xppls_Arguments_118);
                     }
-                    __xpp_returnValue = run;
+                    __xpp_returnValue = ret;
                 }
             }
             finally
