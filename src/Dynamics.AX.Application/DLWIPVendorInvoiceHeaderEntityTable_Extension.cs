@@ -48,11 +48,11 @@ namespace Dynamics.AX.Application
         public static void mapEntityToDataSource([System.Runtime.InteropServices.In()] global::Dynamics.AX.Application.VendorInvoiceHeaderEntity @this, [System.Runtime.InteropServices.In()] DataEntityRuntimeContext _entityCtx, [System.Runtime.InteropServices.In()] DataEntityDataSourceRuntimeContext _dataSourceCtx)
         {
             global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = default(global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/DLWInvoiceProcessing\AxClass_DLWIPVendorInvoiceHeaderEntityTable_Extension.xpp", "Dynamics.AX.Application.DLWIPVendorInvoiceHeaderEntityTable_Extension::mapEntityToDataSource", 24);
-                flag = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendorInvoiceHeaderEntityTable_Extension.mapEntityToDataSource", 1, @"ixsalio");
+                publisherScopeEntered = global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWIPVendorInvoiceHeaderEntityTable_Extension.mapEntityToDataSource", 1, @"ixsalio");
                 if (((global::System.Delegate)mapEntityToDataSourcePre) != null || ((global::System.Delegate)mapEntityToDataSourcePost) != null)
                 {
                     xppPrePostArgs = new global::Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
@@ -71,16 +71,16 @@ namespace Dynamics.AX.Application
                     DataEntityDataSourceRuntimeContext ctxDs = _dataSourceCtx;
                     if (global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(ctxDs.name(), "VendInvoiceInfoTable"))
                     {
-                        global::Microsoft.Dynamics.Ax.Xpp.Common ctxHelper = ctxDs.getBuffer();
-                        if (ctxHelper == null)
+                        global::Microsoft.Dynamics.Ax.Xpp.Common dataSourceBuffer = ctxDs.getBuffer();
+                        if (dataSourceBuffer == null)
                         {
-                            ctxHelper = new global::Microsoft.Dynamics.Ax.Xpp.Common();
-                            ctxHelper.SetNullCursor();
+                            dataSourceBuffer = new global::Microsoft.Dynamics.Ax.Xpp.Common();
+                            dataSourceBuffer.SetNullCursor();
                         }
                         VendInvoiceInfoTable mapTable;
-                        if (!(ctxHelper.GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common)))
+                        if (!(dataSourceBuffer.GetType() == typeof(global::Microsoft.Dynamics.Ax.Xpp.Common)))
                         {
-                            mapTable = (VendInvoiceInfoTable)ctxHelper.GetMapTable();
+                            mapTable = (VendInvoiceInfoTable)dataSourceBuffer.GetMapTable();
                         }
                         else
                         {
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/DLWInvoiceProcessing\AxClass_DLWIPVendorInvoiceHeaderEntityTable_Extension.xpp", "Dynamics.AX.Application.DLWIPVendorInvoiceHeaderEntityTable_Extension::mapEntityToDataSource", 24);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     global::Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWIPVendorInvoiceHeaderEntityTable_Extension.mapEntityToDataSource", 1, @"ixsalio");
                 }
