@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> staticFieldsCollections;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> instanceCallStacks;
 
         [System.Diagnostics.DebuggerHidden()]
         [Dynamics.AX.Application.Attributes.SubscribesTo("WorkflowHierarchyProviderHelper", "addAdditonalSupportedDataTypesDelegate")]
@@ -81,7 +81,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                WorkflowHierarchyProviderHelper_addAdditonalSupportedDataTypesDelegate_Pre(_supportedDataTypes);
+                WorkflowHierarchyProviderHelper_addAdditonalSupportedDataTypesDelegateCore(_supportedDataTypes);
             }
         }
 
@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
         (
             [System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Set p0
         );
-        public static void WorkflowHierarchyProviderHelper_addAdditonalSupportedDataTypesDelegate_Pre([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Set _supportedDataTypes)
+        public static void WorkflowHierarchyProviderHelper_addAdditonalSupportedDataTypesDelegateCore([System.Runtime.InteropServices.In()] Microsoft.Dynamics.Ax.Xpp.Set _supportedDataTypes)
         {
             bool managedSessionStateEntered = false;
 
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                WorkflowHierarchyProviderHelper_getPersonnelNumberIdBySysDictType_Pre(_dictType, _value, _eventHandlerResult);
+                WorkflowHierarchyProviderHelper_getPersonnelNumberIdBySysDictTypeCore(_dictType, _value, _eventHandlerResult);
             }
         }
 
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
             [System.Runtime.InteropServices.In()] object p1,
             [System.Runtime.InteropServices.In()] EventHandlerResult p2
         );
-        public static void WorkflowHierarchyProviderHelper_getPersonnelNumberIdBySysDictType_Pre([System.Runtime.InteropServices.In()] SysDictType _dictType, [System.Runtime.InteropServices.In()] object _value, [System.Runtime.InteropServices.In()] EventHandlerResult _eventHandlerResult)
+        public static void WorkflowHierarchyProviderHelper_getPersonnelNumberIdBySysDictTypeCore([System.Runtime.InteropServices.In()] SysDictType _dictType, [System.Runtime.InteropServices.In()] object _value, [System.Runtime.InteropServices.In()] EventHandlerResult _eventHandlerResult)
         {
             bool managedSessionStateEntered = false;
 
@@ -225,27 +225,27 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private System.Collections.Generic.Stack<int> getStaticFieldsCollection(string _staticFieldsCollectionsKey)
+        private System.Collections.Generic.Stack<int> getInstanceCallStack(string _methodName)
         {
-            if (this.staticFieldsCollections == null)
+            if (this.instanceCallStacks == null)
             {
-                this.staticFieldsCollections = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+                this.instanceCallStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
 
             System.Collections.Generic.Stack<int> value;
-            if (this.staticFieldsCollections.TryGetValue(_staticFieldsCollectionsKey, out value))
+            if (this.instanceCallStacks.TryGetValue(_methodName, out value))
             {
                 return value;
             }
 
             value = new System.Collections.Generic.Stack<int>();
-            this.staticFieldsCollections.Add(_staticFieldsCollectionsKey, value);
+            this.instanceCallStacks.Add(_methodName, value);
             return value;
         }
 
-        private void removeStaticFieldsCollection(string _staticFieldsCollectionsKey)
+        private void removeInstanceCallStack(string _methodName)
         {
-            this.staticFieldsCollections.Remove(_staticFieldsCollectionsKey);
+            this.instanceCallStacks.Remove(_methodName);
         }
 
         [System.Runtime.CompilerServices.SpecialName]
@@ -284,7 +284,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                DLWIPWorkflowHierarchyProviderHelperClassEvents.WorkflowHierarchyProviderHelper_addAdditonalSupportedDataTypesDelegate_Pre(arg0);
+                DLWIPWorkflowHierarchyProviderHelperClassEvents.WorkflowHierarchyProviderHelper_addAdditonalSupportedDataTypesDelegateCore(arg0);
             }
 
             [System.Diagnostics.DebuggerHidden()]
@@ -309,7 +309,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                DLWIPWorkflowHierarchyProviderHelperClassEvents.WorkflowHierarchyProviderHelper_getPersonnelNumberIdBySysDictType_Pre(arg0, arg1, arg2);
+                DLWIPWorkflowHierarchyProviderHelperClassEvents.WorkflowHierarchyProviderHelper_getPersonnelNumberIdBySysDictTypeCore(arg0, arg1, arg2);
             }
         }
 
