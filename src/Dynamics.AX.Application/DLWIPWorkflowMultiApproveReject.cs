@@ -108,25 +108,25 @@ namespace Dynamics.AX.Application
             #pragma warning restore 612
         }
 
-        private Stack<int> GetProcessingEventHandlerStack(string tableName)
+        private Stack<int> GetProcessingEventHandlerStack(string methodName)
         {
             if (this.__processingEventHandlers == null)
             {
                 this.__processingEventHandlers = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (this.__processingEventHandlers.TryGetValue(tableName, out stack))
+            if (this.__processingEventHandlers.TryGetValue(methodName, out stack))
             {
                 return stack;
             }
             stack = new Stack<int>();
-            this.__processingEventHandlers.Add(tableName, stack);
+            this.__processingEventHandlers.Add(methodName, stack);
             return stack;
         }
 
-        private void RemoveProcessingEventHandler(string tableName)
+        private void RemoveProcessingEventHandler(string methodName)
         {
-            this.__processingEventHandlers.Remove(tableName);
+            this.__processingEventHandlers.Remove(methodName);
         }
 
         public static Stack<int> get_DLWIPWorkflowMultiApproveRejectCoCHelper_CallStack()
