@@ -96,6 +96,5 @@ namespace BRALERIXInvoiceProcessing.Tests
             Assert.Equal("new", Text(reopened, "AzureBlobStorageNew").text());
             Assert.Equal("UseDevelopmentStorage=true", Text(reopened, "AzureBlobStorageConnectionString").text());
         }
-
     }
 }
