@@ -274,13 +274,14 @@ namespace BRALERIXInvoiceProcessing.Tests
         }
 
         [Fact]
-        public void DeletingAnImportFileLooksForALocalFileAndLeavesTheBlob()
+        public void DeletingAnImportFileDeletesItsBlob()
         {
-            string container = azurite.Container(("not-on-disk-" + Guid.NewGuid().ToString("N") + ".xml", "<Invoice/>"));
+            string container = azurite.Container(("invoice.xml", "<Invoice/>"));
             var file = DLWIPERFileSourceAzureBlobStorage.construct(azurite.ConnectionString, container).GetFiles().Single();
 
+            Assert.True(file.Delete().IsSuccess);
+            Assert.Empty(azurite.Blobs(container));
             Assert.False(file.Delete().IsSuccess);
-            Assert.Single(azurite.Blobs(container));
         }
 
         [Fact]

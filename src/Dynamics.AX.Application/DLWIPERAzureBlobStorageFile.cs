@@ -22,6 +22,7 @@ namespace Dynamics.AX.Application
         private Microsoft.Dynamics365.LocalizationFramework.XppSupportLayer.utcdatetime createdDateTime;
         private Microsoft.Dynamics365.LocalizationFramework.XppSupportLayer.utcdatetime modifiedDateTime;
         private string sourceSettingsKey;
+        private Microsoft.WindowsAzure.Storage.Blob.CloudBlockBlob blob;
 
         // Delegates
 
@@ -185,6 +186,15 @@ namespace Dynamics.AX.Application
 
                 }
             }
+        }
+
+        /// <summary>
+        /// Gets or sets the blob from which the file instance was received.
+        /// </summary>
+        public Microsoft.WindowsAzure.Storage.Blob.CloudBlockBlob parmBlob(Microsoft.WindowsAzure.Storage.Blob.CloudBlockBlob _blob)
+        {
+            blob = _blob;
+            return blob;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -606,9 +616,8 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(System.IO.File.Exists(System.IO.Path.Combine(folderPath, name))))
+                if (blob != null && Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(blob.DeleteIfExists(Microsoft.WindowsAzure.Storage.Blob.DeleteSnapshotsOption.None, (Microsoft.WindowsAzure.Storage.AccessCondition)(null), (Microsoft.WindowsAzure.Storage.Blob.BlobRequestOptions)(null), (Microsoft.WindowsAzure.Storage.OperationContext)(null))))
                 {
-                    System.IO.File.Delete(System.IO.Path.Combine(folderPath, name));
                     ERRETVAL = Microsoft.Dynamics365.LocalizationFramework.ERFileDeleteResult.Success();
                 }
                 else

@@ -314,6 +314,7 @@ _azureBlobStorageImportPathNew);
                         
                         
                         erFile.set_SourceSettingsKey((string)DLWIPERImportFormatSourceAzureBlobStorageSettings.SettingsKey, false);
+                        erFile.parmBlob(blob);
                         
                         
                         eRIFiles.Add((Microsoft.Dynamics365.LocalizationFramework.ERIFile)erFile);
