@@ -189,7 +189,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Gets or sets the blob from which the file instance was received.
+        /// Sets the blob from which the file instance was received, the one that Delete deletes.
         /// </summary>
         public Microsoft.WindowsAzure.Storage.Blob.CloudBlockBlob parmBlob(Microsoft.WindowsAzure.Storage.Blob.CloudBlockBlob _blob)
         {
